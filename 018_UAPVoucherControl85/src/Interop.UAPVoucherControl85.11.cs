@@ -1,0 +1,1898 @@
+namespace UAPVoucherControl85 {
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System;
+    
+    
+    /// <summary>
+    /// ComImport interface with no InterfaceType attribute, so the runtime treats it as dual and
+    /// calls members through vtable slots in declaration order. Adding, removing or reordering
+    /// members here shifts every later slot and breaks calls into the control. The Guid must stay
+    /// equal to the interface ID the control registers.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("121A9DF7-8515-40B1-9355-9B410AD1736A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    public interface ctlVoucher___v33 {
+        
+        /// <summary>
+        /// The DispId on a property must match the DispId on both of its accessors, because
+        /// late-bound callers reach the property only through that number.
+        /// </summary>
+        [DispId(1073938437)]
+        int Version
+        {
+            // InternalCall accessors have no managed body. The runtime forwards each call to the
+            // COM object behind the interface.
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938437)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938437)]
+            [param: In]
+            set;
+        }
+        
+        /// <summary>
+        /// BSTR marshalling on both accessors. A managed null string crosses as a null BSTR.
+        /// </summary>
+        [DispId(1073938478)]
+        string m_sPrintEntir {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938478)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938478)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        /// <summary>
+        /// Marshalled as IDispatch, so whatever is assigned must expose IDispatch or the set fails
+        /// during marshalling.
+        /// </summary>
+        [DispId(1073938481)]
+        object CallBackObject {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938481)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938481)]
+            [param: In, MarshalAs(UnmanagedType.IDispatch)]
+            set;
+        }
+        
+        [DispId(1073938485)]
+        string LogoPictureDataString {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938485)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938485)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1073938486)]
+        bool m_InvokSortObjectSwitch {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938486)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938486)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1073938487)]
+        bool m_BodyChineseData {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938487)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1073938487)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// With an omitted nRow, C# passes 0, because this int is [Optional] with no default value.
+        /// An omitted sLine is passed as Missing, because it is an object parameter. Relative falls
+        /// back to ALSLast when left out.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809403)]
+        bool AddLine(
+                    [In, Optional] int nRow, 
+                    [In, Optional] [MarshalAs(UnmanagedType.Struct)] object sLine, 
+                    [In] AddLineStateConstants Relative = AddLineStateConstants.ALSLast);
+        
+        /// <summary>
+        /// When left out, nInsertBefore is sent as -1 and bOverwrite as false. Callers that depend
+        /// on either value should pass it explicitly so the call does not hinge on these defaults.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809404)]
+        bool AddMultiLineByDom(
+                                [In] [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 InsertDom, 
+                                [In] int nInsertBefore = -1, 
+                                [In] bool bOverwrite = false);
+        
+        /// <summary>
+        /// currentRow defaults to -1 when omitted. Pass a real row number to target a particular
+        /// line.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809405)]
+        void ExecCalcExpression(
+                                [In] int currentRow = -1);
+
+        /// <summary>
+        /// An omitted nRow becomes 0, not the current row. The parameter is [Optional] without a
+        /// DefaultParameterValue.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809407)]
+        bool DelLine(
+                    [In, Optional] int nRow);
+
+        /// <summary>
+        /// Both documents are marshalled as interface pointers, so callers keep owning them and can
+        /// still use them after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809411)]
+        void AddNew(
+                    [In] AddNewModeConstants eMode, 
+                    [In] [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDOmHead, 
+                    [In] [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDomBody);
+        
+        /// <summary>
+        /// The recordset comes back as a live ADODB interface. Release it when you are done so the
+        /// COM object is freed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809414)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        ADODB.Recordset GetTemplateData();
+        
+        /// <summary>
+        /// Passed by ref as a VARIANT, so the control may replace the caller's reference. Because
+        /// this is a COM interface, C# lets callers omit the ref keyword, and the compiler then
+        /// supplies a temporary whose new value is thrown away.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809415)]
+        void setTemplateData(
+                            [In, Out] [MarshalAs(UnmanagedType.Struct)] ref object rstTemplate);
+        
+        /// <summary>
+        /// Getter half of one parameterised COM property. set_headerText shares DispId 1745027129.
+        /// C# has no parameterised properties, so the pair is split into two methods. Their
+        /// separate slots must stay where they are.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027129)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_headerText(
+                    [In] [MarshalAs(UnmanagedType.Struct)] object Index);
+
+        /// <summary>
+        /// IndexerName only sets the CLR name of this read-only indexer. COM reaches it through
+        /// DispId 1745027128, which differs from the headerText pair.
+        /// </summary>
+        [IndexerName("headerDisplayText")]
+        [DispId(1745027128)]
+        object this[
+                    [In] [MarshalAs(UnmanagedType.Struct)] object Index] {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027128)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// eSection is in/out, so the control may overwrite the section the caller passed in. Read
+        /// it again after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809416)]
+        int LookUpArray(
+                        [In] [MarshalAs(UnmanagedType.BStr)] string sKey, 
+                        [In, Out] ref SectionsConstants eSection);
+        
+        /// <summary>
+        /// Like LookUpArray, eSection is returned by ref. Do not rely on it keeping its input
+        /// value.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809417)]
+        int LookUpArrayFromKey(
+                                [In] [MarshalAs(UnmanagedType.BStr)] string sKey, 
+                                [In, Out] ref SectionsConstants eSection);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809418)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string Debug_KeyWord(
+                            [In] SectionsConstants eSection);
+        
+        /// <summary>
+        /// Setter half of the headerText property (DispId 1745027129). p1 is passed by ref as a
+        /// VARIANT even though it is the new value, so a literal can be given only because COM ref
+        /// arguments may be omitted-or-temporaries in C#.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027129)]
+        void set_headerText(
+                    [In] [MarshalAs(UnmanagedType.Struct)] object Index, 
+                    [In, Out] [MarshalAs(UnmanagedType.Struct)] ref object p1);
+        
+        /// <summary>
+        /// Index is a 16-bit short. Values outside -32768..32767 will not compile without a cast.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809419)]
+        void DealWithCustimzeDocument(
+                                        [In] [MarshalAs(UnmanagedType.Struct)] object vis, 
+                                        [In] short Index);
+        
+        /// <summary>
+        /// Col is a VARIANT, so it can be passed as a number or as a string. The control decides
+        /// how to read it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809420)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetFormatStringByValue(
+                                        [In] int Row, 
+                                        [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                                        [In] [MarshalAs(UnmanagedType.BStr)] string v);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809421)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object GetInteralBodyText(
+                            [In] int Row, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col);
+        
+        /// <summary>
+        /// Getter half of the bodyText property. set_bodyText reuses DispId 1745027127, and both
+        /// take the same Row/Col pair.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027127)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_bodyText(
+                            [In] int Row, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col);
+
+        /// <summary>
+        /// Setter half of bodyText (DispId 1745027127). The value goes last, as p2, after the index
+        /// arguments, following COM put-property order.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027127)]
+        void set_bodyText(
+                            [In] int Row, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object p2);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809426)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string getActiveCellText();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809428)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetLastError();
+        
+        /// <summary>
+        /// nCol defaults to -1 when omitted. Pass a real column to total just that column.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809429)]
+        bool BodyTotal(
+                        [In] int nCol = -1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809430)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        clsBillInformation GetVoucherState();
+        
+        /// <summary>
+        /// Index is an in/out VARIANT, so the control may rewrite it. section is a plain int, not
+        /// SectionsConstants.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809431)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        clsItemState ItemState(
+                                [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index, 
+                                [In] int section);
+        
+        /// <summary>
+        /// nRow is required here, with no optional default, unlike DelLine and DuplicatedLine.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809432)]
+        bool BodyRowIsEmpty(
+                            [In] int nRow);
+
+        /// <summary>
+        /// Both arguments are in/out. tempCol is a VBA.Collection the control can fill or replace,
+        /// so pass a variable, not a fresh expression, if the result is needed.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809436)]
+        void GetCollectFromEnumString(
+                            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sEnumString, 
+                            [In, Out, MarshalAs(UnmanagedType.Interface)] ref VBA.Collection tempCol);
+        
+        /// <summary>
+        /// Returns a 16-bit short, and nRefType is also handed back by ref as a VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809441)]
+        short getRefType(
+                        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object nRefType);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809443)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetTitleLabelObj();
+        
+        /// <summary>
+        /// Index is passed by ref, so the caller's variable may be changed by the control.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809449)]
+        void EnableHead(
+                        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index, 
+                        [In] bool bEnable);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809457)]
+        void CallAutoFillBackEvent(
+                                    [In] [MarshalAs(UnmanagedType.BStr)] string sFieldName, 
+                                    [In] int Row);
+        
+        /// <summary>
+        /// OLE_COLOR values are carried as uint. Assigning a negative int needs an explicit
+        /// unchecked cast.
+        /// </summary>
+        [DispId(1745027126)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027126)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027126)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        /// <summary>
+        /// Read-only property exposed as a VARIANT. It has no setter, so assignment will not
+        /// compile.
+        /// </summary>
+        [DispId(1745027125)]
+        object VoucherBody {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027125)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+
+        /// <summary>
+        /// Same OLE_COLOR-as-uint rule as BackColor.
+        /// </summary>
+        [DispId(1745027124)]
+        [ComAliasName("stdole.OLE_COLOR")] uint BackColorBkg {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027124)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027124)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [DispId(1745027123)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColorFixed {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027123)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027123)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [DispId(1745027122)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColorSel {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027122)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027122)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [DispId(1745027121)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint BackColorTotal {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027121)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027121)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        [DispId(1745027120)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint DisabledColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027120)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027120)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        /// <summary>
+        /// Row and Col are both ref, so the control may move the caller's coordinates.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809516)]
+        void SetDisibleColor(
+                            [In, Out] ref int Row, 
+                            [In, Out] ref int Col);
+        
+        /// <summary>
+        /// All three arguments are by ref, including color. Literals work only through the COM
+        /// ref-omission rule, and any value written back is lost.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809517)]
+        void ClearDisibleColor2(
+                    [In, Out] ref int Row, 
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Col, 
+                    [In, Out, ComAliasName("stdole.OLE_COLOR")] ref uint color);
+        
+        /// <summary>
+        /// Same as SetDisibleColor, except that Col is a VARIANT and can therefore also be given as
+        /// a key.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809518)]
+        void SetDisibleColor2(
+                            [In, Out] ref int Row, 
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Col);
+        
+        /// <summary>
+        /// Typed with the VoucherStatusConstants enum. Values outside that enum still marshal as
+        /// their integer.
+        /// </summary>
+        [DispId(1745027119)]
+        VoucherStatusConstants VoucherStatus {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027119)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027119)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027118)]
+        int Col {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027118)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027118)]
+            [param: In]
+            set;
+        }
+        
+        /// <summary>
+        /// Read-only, with no setter, unlike Col.
+        /// </summary>
+        [DispId(1745027117)]
+        int colEx {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027117)]
+            get;
+        }
+
+        [DispId(1745027116)]
+        int Row {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027116)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027116)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// Getter half of the ColAlignment property (DispId 1745027115). Alignment is a 16-bit
+        /// short.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027115)]
+        short get_ColAlignment(
+                                [In] int Index);
+
+        /// <summary>
+        /// Setter half of ColAlignment. It shares DispId 1745027115 with get_ColAlignment.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027115)]
+        void set_ColAlignment(
+                                [In] int Index, 
+                                [In] short p1);
+        
+        /// <summary>
+        /// Read-only. Rows cannot be set directly, so add or remove lines through the line methods
+        /// instead.
+        /// </summary>
+        [DispId(1745027114)]
+        int Rows {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027114)]
+            get;
+        }
+
+        [DispId(1745027113)]
+        int BodyRows {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027113)]
+            get;
+        }
+
+        /// <summary>
+        /// Read-only. There is no way to set RowSel from here.
+        /// </summary>
+        [DispId(1745027112)]
+        int RowSel {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027112)]
+            get;
+        }
+
+        [DispId(1745027111)]
+        bool MultiLineSelect {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027111)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027111)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// Read-only column count.
+        /// </summary>
+        [DispId(1745027110)]
+        int Cols {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027110)]
+            get;
+        }
+
+        [DispId(1745027109)]
+        int ColSel {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027109)]
+            get;
+        }
+
+        [DispId(1745027108)]
+        int HeadInfoCount {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027108)]
+            get;
+        }
+
+        [DispId(1745027107)]
+        int BodyInfoCount {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027107)]
+            get;
+        }
+
+        /// <summary>
+        /// Unlike Rows and BodyRows, this one has a setter.
+        /// </summary>
+        [DispId(1745027106)]
+        int BodyMaxRows {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027106)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027106)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745027105)]
+        string TitleCaption {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027105)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027105)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027104)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TitleForeColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027104)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027104)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+
+        /// <summary>
+        /// Font crosses as an interface pointer, so the control holds a reference to the caller's
+        /// StdFont object rather than a copy of its values.
+        /// </summary>
+        [DispId(1745027103)]
+        stdole.StdFont TitleFont {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027103)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027103)]
+            [param: In, MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
+        
+        /// <summary>
+        /// Declared as plain int, not as OLE_COLOR uint like the other colour properties. Keep the
+        /// int type so its vtable signature stays unchanged.
+        /// </summary>
+        [DispId(1745027102)]
+        int AddnewColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027102)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027102)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745027101)]
+        int ModifyColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027101)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027101)]
+            [param: In]
+            set;
+        }
+
+        /// <summary>
+        /// Getter half of TotalText (DispId 1745027100). It returns a BSTR, not a VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027100)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_TotalText(
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col);
+        
+        /// <summary>
+        /// Setter half of TotalText. It shares DispId 1745027100 with get_TotalText.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027100)]
+        void set_TotalText(
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                            [In] [MarshalAs(UnmanagedType.BStr)] string p1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809522)]
+        void ProtectUnload();
+        
+        /// <summary>
+        /// Returns an enum defined in UAPUfToolKit85, so that interop assembly must be referenced
+        /// wherever this member is called.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809525)]
+        UAPUfToolKit85.OpType ProtectUnload2();
+
+        /// <summary>
+        /// Both documents are in/out VARIANTs, so the control may replace the caller's references.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809526)]
+        bool setVoucherDataXML(
+                                [In, Out, MarshalAs(UnmanagedType.Struct)] ref object oDOmHead, 
+                                [In, Out, MarshalAs(UnmanagedType.Struct)] ref object oDomBody);
+        
+        /// <summary>
+        /// Both documents are in/out VARIANTs, which lets the control return data through the
+        /// caller's variables. Pass variables and read them after the call.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809527)]
+        void getVoucherDataXML(
+                                [In, Out, MarshalAs(UnmanagedType.Struct)] ref object oDOmHead, 
+                                [In, Out, MarshalAs(UnmanagedType.Struct)] ref object oDomBody);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809534)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetChineseFieldNameMap(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string sChineseFieldName);
+        
+        /// <summary>
+        /// Row is an optional ref int that defaults to -1. The control may write back to it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809535)]
+        bool UpdateLineData(
+                            [In] [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 dom, 
+                            [In, Out, Optional, DefaultParameterValue(-1)] ref int Row);
+
+        /// <summary>
+        /// nRow defaults to 0 here, unlike QueryDataLineStatus, which defaults to -1.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809538)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MSXML2.IXMLDOMDocument2 GetLineDom(
+                                    [In] int nRow = 0);
+        
+        /// <summary>
+        /// nRow defaults to -1 when omitted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809539)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string QueryDataLineStatus(
+                            [In] int nRow = -1);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809540)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MSXML2.IXMLDOMDocument2 GetHeadDom();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809541)]
+        bool headVaildIsNull();
+        
+        /// <summary>
+        /// strTip is an in/out VARIANT the control may fill. Pass a variable to read it back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809543)]
+        bool headVaildIsNull2(
+                        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object strTip);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809544)]
+        bool bodyVaildIsNull();
+        
+        /// <summary>
+        /// Same ref contract as headVaildIsNull2.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809545)]
+        bool bodyVaildIsNull2(
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object strTip);
+
+        [DispId(1745027099)]
+        string BillNumberPip {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027099)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027099)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809546)]
+        bool SetBillNumberRule(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string sXML);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809549)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object About();
+        
+        /// <summary>
+        /// All four arguments are in/out VARIANTs. Compare PreParePrint, which takes typed
+        /// recordsets and BSTR strings.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809550)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object PreParePrintWeb(
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object rs, 
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object rsFixel, 
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object sStyle, 
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] ref object sData);
+        
+        /// <summary>
+        /// rs and rsFixel go in as typed ADODB.Recordset. sStyle and sData are ref BSTRs the
+        /// control can rewrite. Both flags default to false.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809554)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object PreParePrint(
+                    [In] [MarshalAs(UnmanagedType.Interface)] ADODB.Recordset rs, 
+                    [In] [MarshalAs(UnmanagedType.Interface)] ADODB.Recordset rsFixel, 
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sStyle, 
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sData, 
+                    [In] bool bHorzTile = false, 
+                    [In] bool bWord = false);
+        
+        /// <summary>
+        /// Defaults: bShowPrintViewDlg true, bHorzTile false, DisableOutput false. Pass false for
+        /// the first flag to skip the preview dialog.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809556)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object PrintVoucher(
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsTemplate, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsField, 
+                            [In] bool bShowPrintViewDlg = true, 
+                            [In] bool bHorzTile = false, 
+                            [In] bool DisableOutput = false);
+        
+        /// <summary>
+        /// bshowPrintDlg defaults to true. It returns an int, unlike PrintVoucher, which returns a
+        /// VARIANT.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809557)]
+        int PrintVoucherEx(
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsTemplate, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsField, 
+                            [In] bool bshowPrintDlg = true);
+        
+        /// <summary>
+        /// The last three are optional ref arguments. blnEmail defaults to false and sFileType to
+        /// 0. An omitted OutputFileName is passed as Missing, and any value written back to an
+        /// omitted argument is dropped.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809558)]
+        bool ExportToFile(
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsTemplate, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object rsField, 
+                            [In, Out, Optional, DefaultParameterValue(false)] ref bool blnEmail, 
+                            [In, Out, MarshalAs(UnmanagedType.Struct)] [Optional] ref object OutputFileName, 
+                            [In, Out, Optional, DefaultParameterValue((short)0)] ref short sFileType);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809559)]
+        bool SetVoucherAuth(
+                            [In] [MarshalAs(UnmanagedType.BStr)] string sAuth);
+        /// <summary>
+        /// An omitted nRow is sent as 0, the same rule as DelLine.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809560)]
+        bool DuplicatedLine(
+                    [In, Optional] int nRow);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809561)]
+        void ShowFindDlg();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809562)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object Find();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809563)]
+        void ClearFindTextBKColor();
+        /// <summary>
+        /// oDom is passed by ref, so the control may replace the caller's document reference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809565)]
+        void FillList(
+                        [In, Out, MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument2 oDom);
+        /// <summary>
+        /// Read-only, and returns a VBA.Collection interface.
+        /// </summary>
+        [DispId(1745027098)]
+        VBA.Collection GetFindTextCollection {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027098)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+        }
+        /// <summary>
+        /// Write-only. There is no getter, so reading LocWhere will not compile.
+        /// </summary>
+        [DispId(1745027097)]
+        string LocWhere {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027097)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// Write-only property, with no getter.
+        /// </summary>
+        [DispId(1745027096)]
+        SearchEum LocDirection {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027096)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809566)]
+        void Locate(
+                    [In] bool LocState);
+        /// <summary>
+        /// Both colours are by ref. The control may hand back different values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809567)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetRuleColor(
+                        [In, Out, ComAliasName("stdole.OLE_COLOR")] ref uint clrDisable, 
+                        [In, Out, ComAliasName("stdole.OLE_COLOR")] ref uint clrNeed);
+        [DispId(1745027095)]
+        bool WebMode {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027095)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027095)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027094)]
+        bool ShowSorter {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027094)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027094)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027093)]
+        bool ShowFixColer {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027093)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027093)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Getter half of BodyColWidth (DispId 1745027092).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027092)]
+        int get_BodyColWidth(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object Col);
+        /// <summary>
+        /// Setter half of BodyColWidth. The width goes last, as p1.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027092)]
+        void set_BodyColWidth(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                        [In] int p1);
+        /// <summary>
+        /// section is a plain int, while varIndex is a VARIANT that can be given by position or by
+        /// key.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809568)]
+        bool SetNumberPointer(
+                    [In] int section, 
+                    [In] [MarshalAs(UnmanagedType.Struct)] object varIndex, 
+                    [In] int n);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809570)]
+        int BodyProtectUnload();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809571)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ResetSigh();
+        [DispId(1745027091)]
+        bool UpdateEditSign {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027091)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027091)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027090)]
+        bool BodyReadOnly {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027090)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027090)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027089)]
+        bool BodyRedraw {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027089)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027089)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809572)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object UpdateCmdBtn();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809574)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        MSXML2.IXMLDOMDocument2 GetBodyDelDom();
+        [DispId(1745027088)]
+        int BodyTopRow {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027088)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027088)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809576)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetBodyObject();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809577)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetHeadVisible(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object sKeyName, 
+                        [In] bool bShow);
+        /// <summary>
+        /// Getter half of ItemCaption (DispId 1745027087), indexed by both nIndex and nSection.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027087)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_ItemCaption(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object nIndex, 
+                        [In] SectionsConstants nSection);
+        /// <summary>
+        /// Setter half of ItemCaption. The new value comes last, as p2, after both index arguments.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027087)]
+        void set_ItemCaption(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object nIndex, 
+                        [In] SectionsConstants nSection, 
+                        [In] [MarshalAs(UnmanagedType.Struct)] object p2);
+        [DispId(1745027086)]
+        string BodyBadStr {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027086)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027086)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// Getter half of HeadBadStr (DispId 1745027085). Index is by ref even on the read.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027085)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_HeadBadStr(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index);
+        /// <summary>
+        /// Setter half of HeadBadStr. Index is by ref here as well.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027085)]
+        void set_HeadBadStr(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index, 
+                    [In] [MarshalAs(UnmanagedType.BStr)] string p1);
+        /// <summary>
+        /// vtRecordSet is an in/out VARIANT, so the control may replace the caller's reference.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809579)]
+        bool SetCustomRelation(
+                        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vtRecordSet);
+        /// <summary>
+        /// oResult carries the output back by ref.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809580)]
+        bool IsAutoFillBackFillCustomField(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object vtIndex, 
+                        [In, Out, MarshalAs(UnmanagedType.Struct)] ref object oResult);
+        [DispId(1745027084)]
+        object CurrentFocus {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027084)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+        }
+        /// <summary>
+        /// eSection and Row are both by ref. Row is optional, so omitting it passes 0 through a
+        /// compiler temporary.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809581)]
+        void SetCellFocus(
+                        [In, Out] ref SectionsConstants eSection, 
+                        [In] [MarshalAs(UnmanagedType.Struct)] object sKey, 
+                        [In, Out, Optional] ref int Row);
+        /// <summary>
+        /// oSort must expose IDispatch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809582)]
+        void SetSortCallBackObject(
+                        [In] [MarshalAs(UnmanagedType.IDispatch)] object oSort);
+        /// <summary>
+        /// Once this returns, use of the control may not be valid. Nothing in this interface
+        /// reports that state.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809583)]
+        void UnInitialise();
+        [DispId(1745027083)]
+        ControlScrollBars ControlScrollBars {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027083)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027083)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027082)]
+        ControlAutoScales ControlAutoScales {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027082)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027082)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027081)]
+        float BaseOfVScrollPoint {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027081)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809589)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object GetControlScrollBarObject(
+                        [In] bool Hori);
+        [DispId(1745027080)]
+        bool IsAllowskipTapstopItem {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027080)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Returns a BSTR.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809592)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SelectFile();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809593)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object DeleteAccessories();
+        /// <summary>
+        /// errDesc is an in/out VARIANT for the message.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809594)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAccessoriesInfo(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object errDesc);
+        /// <summary>
+        /// errDesc is an in/out BSTR. Pass a variable to receive text.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809595)]
+        void SaveAsAccessories(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809598)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object OpenAccessories(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809601)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object LoadAccessoriesInfo(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+        /// <summary>
+        /// blnCancel is an optional ref bool that defaults to false, so the control can report
+        /// cancellation back through it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809602)]
+        void AggregateSubtotals(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAggreagateInfo, 
+                    [In, Out, Optional, DefaultParameterValue(false)] ref bool blnCancel);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809603)]
+        void SHowAggregateSetupDlg();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809604)]
+        void SetAggregateInfoCancelFlag();
+        /// <summary>
+        /// Setter half of SetDataSource (DispId 1745027079). It is declared before the getter, and
+        /// that vtable order must be kept. p0 must expose IDispatch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)]
+        void set_SetDataSource(
+                    [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        /// <summary>
+        /// Getter half of SetDataSource. It returns a VARIANT even though the setter takes
+        /// IDispatch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027079)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object get_SetDataSource();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809606)]
+        void NotifyVoucherSortChange(
+                        [In] [MarshalAs(UnmanagedType.BStr)] string strSortCommand);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809607)]
+        void SaveCustomerInfo(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strInfo);
+        /// <summary>
+        /// Both arguments are optional ref BSTRs that default to an empty string.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809608)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object GetCustomerInfo(
+                        [In, Out, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string sType, 
+                        [In, Out, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string sTemplateID);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809609)]
+        void SetCurrentRow(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string strCondition);
+        /// <summary>
+        /// Read-only window handle held in a 32-bit int. Store it in an IntPtr before passing it to
+        /// Win32 calls.
+        /// </summary>
+        [DispId(1745027078)]
+        int Hwnd {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027078)]
+            get;
+        }
+        /// <summary>
+        /// Read-only, with no setter.
+        /// </summary>
+        [DispId(1745027077)]
+        bool IsAggregateStatus {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027077)]
+            get;
+        }
+        [DispId(1745027076)]
+        bool SkipLoadAccessories {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027076)]
+            [param: In]
+            set;
+        }
+        [DispId(1745027075)]
+        bool AutoDisplayAggregate {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027075)]
+            [param: In]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809610)]
+        void AutoAggregate();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809612)]
+        void RefreshTemplate();
+        
+        [DispId(1745027074)]
+        string ExamineFlowAuditInfo {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027074)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809622)]
+        void UpdateAddNewFlag();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809623)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object UpdateBodyDom(
+                        [In] [MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDomBody);
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809629)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string UFFormatDate(
+                        [In] [MarshalAs(UnmanagedType.BStr)] string strDate, 
+                        [In, Out, MarshalAs(UnmanagedType.Interface)] ref clsItemState vis);
+        
+        /// <summary>
+        /// Getter half of LoginObj (DispId 1745027073).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_LoginObj();
+
+        /// <summary>
+        /// Setter half of LoginObj. p0 is ref IDispatch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027073)]
+        void set_LoginObj(
+                        [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809631)]
+        void RefreshFont();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809632)]
+        void RemoveEmptyRow();
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809634)]
+        void test();
+        
+        /// <summary>
+        /// fld is by ref. FieldSize defaults to -1, and Threshold defaults to 1048576, which is
+        /// 1024 × 1024.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809636)]
+        void BlobToFile(
+            [In, Out, MarshalAs(UnmanagedType.Interface)] ref ADODB.Field fld, 
+            [In] [MarshalAs(UnmanagedType.BStr)] string FName, 
+            [In, Out, Optional, DefaultParameterValue(-1)] ref int FieldSize, 
+            [In, Out, Optional, DefaultParameterValue(1048576)] ref int Threshold);
+        
+        /// <summary>
+        /// F and FieldSize are plain ints, and only fld is by ref.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809637)]
+        void WriteFromBinary(
+            [In] int F, 
+            [In, Out, MarshalAs(UnmanagedType.Interface)] ref ADODB.Field fld, 
+            [In] int FieldSize);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809638)]
+        void ShowPrintRecordDetail();
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809640)]
+        void InitDataSource();
+        
+        /// <summary>
+        /// Write-only flag.
+        /// </summary>
+        [DispId(1745027072)]
+        bool StopSetDefaultValue {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745027072)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809789)]
+        void ShowBatchModify();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809798)]
+        bool GetColAutoDisplayText(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object Col);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610809905)]
+        void VoucherSetFocus(
+                        [In] SectionsConstants eSection);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810062)]
+        void SetTxtHeadNumPoint(
+                        [In] int sIndex, 
+                        [In] short nNumPoint);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810082)]
+        void SetFirstTxtheadFocus();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810220)]
+        void SetTxtHeadCanModify(
+                    [In] int sIndex, 
+                    [In] bool bCanModify);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810377)]
+        void OnMouseWheel(
+                        [In] bool bDown);
+        /// <summary>
+        /// All three arguments are optional. An omitted eSection is sent as enum value 0, an
+        /// omitted sKey as Missing, and an omitted Row as 0.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810535)]
+        void ShowRef(
+                    [In, Optional] SectionsConstants eSection, 
+                    [In, Optional, MarshalAs(UnmanagedType.Struct)] object sKey, 
+                    [In, Optional] int Row);
+        
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810693)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetOldValue();
+        
+        /// <summary>
+        /// Setter half of PortalBusinessObject (DispId 1745028423). Its getter is declared further
+        /// down, after PortalBizGUID. Keep both in place to preserve the vtable slots.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028423)]
+        void set_PortalBusinessObject(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object p0);
+        [DispId(1745028422)]
+        string PortalBizGUID {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028422)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028422)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// Getter half of PortalBusinessObject. It shares DispId 1745028423 with
+        /// set_PortalBusinessObject.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028423)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_PortalBusinessObject();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810699)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object InitHeadDefaultValue();
+        
+        /// <summary>
+        /// bOverwrite is an optional ref bool that defaults to true.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810700)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object InitBodyDefaultValue(
+                    [In] int RowIndex, 
+                    [In, Out, Optional, DefaultParameterValue(true)] ref bool bOverwrite);
+
+        [DispId(1745028429)]
+        bool StopAssistantMessage {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028429)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028429)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610810882)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetBodyPKName();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811009)]
+        bool EmailFile(
+                        [In] [MarshalAs(UnmanagedType.Struct)] object sFileName);
+        /// <summary>
+        /// sRetValue and eCheck are returned by ref.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811190)]
+        void SimulateInput(
+                            [In] SectionsConstants section, 
+                            [In] int nRow, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sRetValue, 
+                            [In, Out] ref int eCheck);
+        
+        /// <summary>
+        /// Same ref contract as SimulateInput.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811191)]
+        void SimulateRefer(
+                            [In] SectionsConstants section, 
+                            [In] int nRow, 
+                            [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                            [In, Out, MarshalAs(UnmanagedType.BStr)] ref string sRetValue, 
+                            [In, Out] ref int eCheck);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811193)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetAggregateParameters();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811194)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetSelectedRows();
+        [DispId(1745028923)]
+        bool StopVoucherSortor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028923)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028923)]
+            [param: In]
+            set;
+        }
+        [DispId(1745028924)]
+        bool ShowSummaryView {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028924)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745028924)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// pCom is ref IDispatch, so the control may replace it.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811385)]
+        void SimulateFillComboBox(
+                                    [In] SectionsConstants section, 
+                                    [In] int nRow, 
+                                    [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                                    [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object pCom);
+        [DispId(1745029115)]
+        bool StopUpdateRowNo {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029115)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029115)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// An omitted nCurrentRowNO is sent as 0. IsAdd defaults to true.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811390)]
+        void CalcRowNO(
+                        [In] int nPosition, 
+                        [In, Optional] int nCurrentRowNO, 
+                        [In] bool IsAdd = true);
+        [DispId(1745029119)]
+        string VoucherType {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029119)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029119)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(1745029120)]
+        short CaleRowNOMode {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029120)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029120)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811595)]
+        void SendButtonClickMessageToUAP(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string sToken);
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745029324)]
+        bool TemplateIsChanged {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029324)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745029325)]
+        string SaveContinueItems {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029325)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610811805)]
+        bool ShowVoucherDesign();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812013)]
+        void ShowRowSpiltter();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812015)]
+        void ExecRowSpilter_XML(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string spara);
+        /// <summary>
+        /// bShow defaults to true. errDesc is an optional ref BSTR.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812224)]
+        void SaveVoucherTemplateInfo(
+                [In, Optional, DefaultParameterValue(true)] bool bShow, 
+                [In, Out, Optional, MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+        [DispId(1745029953)]
+        bool StopPrintControl {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029953)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029953)]
+            [param: In]
+            set;
+        }
+        [DispId(1745029954)]
+        string CardnumAndValueForPrintControl {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029954)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029954)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [DispId(1745029955)]
+        bool EnableLinkQuery {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029955)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029955)]
+            [param: In]
+            set;
+        }
+
+        [DispId(1745029956)]
+        bool SorterExcludeExtendedField {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029956)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745029956)]
+            [param: In]
+            set;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812420)]
+        void SetBodyNumPoint(
+                [In] int sIndex, 
+                [In] short nNumPoint);
+        [DispId(1745030159)]
+        bool TitleBarVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030159)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030159)]
+            [param: In]
+            set;
+        }
+        [DispId(1745030158)]
+        bool TitleVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030158)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030158)]
+            [param: In]
+            set;
+        }
+        [DispId(1745030157)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TitleBarForeColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030157)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030157)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        [DispId(1745030156)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint TitleBarBackColor {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030156)]
+            [return: ComAliasName("stdole.OLE_COLOR")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030156)]
+            [param: In, ComAliasName("stdole.OLE_COLOR")]
+            set;
+        }
+        [DispId(1745030155)]
+        string SearchDefaultValue {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030155)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030155)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        /// <summary>
+        /// Getter half of OToolbar (DispId 1745030154).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030154)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object get_OToolbar();
+        /// <summary>
+        /// Setter half of OToolbar. p0 is ref IDispatch.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030154)]
+        void set_OToolbar(
+                    [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+        /// <summary>
+        /// Getter half of key (DispId 1745030153).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030153)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_key();
+        /// <summary>
+        /// Setter half of key. The value is passed as a ref BSTR.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030153)]
+        void set_key(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812652)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetBodyScreenMax(
+                        [In] bool bBodyScreenMax);
+        [DispId(1745030152)]
+        bool SetRedBlueVoucher {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030152)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030152)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Read-only, despite the Get prefix in its name.
+        /// </summary>
+        [DispId(1745030151)]
+        RedBlueStatusConstants GetRedBlueVoucherStatus {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030151)]
+            get;
+        }
+        /// <summary>
+        /// The three position arguments are by ref, so the control can adjust them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812653)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ShowArchivesList(
+                    [In] bool bShowFrame, 
+                    [In, Out] ref int lImgArchivesLeft, 
+                    [In, Out] ref int lImgArchivesTop, 
+                    [In, Out] ref int lImgArchivesHeight);
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745030150)]
+        SearchTypeConstants SearchValueType {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030150)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812655)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ShowVoucherNotes(
+                    [In] bool bShow, 
+                    [In] int lBtnLeft, 
+                    [In] int lBtnTop, 
+                    [In] int lBtnWidth, 
+                    [In] int lBtnHeight);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812656)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object ShowAddVoucherNote(
+                    [In] bool bShow, 
+                    [In] int lBtnLeft, 
+                    [In] int lBtnTop, 
+                    [In] int lBtnWidth, 
+                    [In] int lBtnHeight);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812657)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object HideVoucherNotes();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812658)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetStampEx(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string stampStatus);
+        /// <summary>
+        /// iGroup is a 16-bit short.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812659)]
+        bool SetStamp(
+                    [In] short iGroup, 
+                    [In] [MarshalAs(UnmanagedType.BStr)] string cSection);
+        [DispId(1745030149)]
+        string SearchTableName {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030149)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030149)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812667)]
+        bool BatchDelLines(
+                    [In] [MarshalAs(UnmanagedType.BStr)] string DeleteRows);
+        [DispId(1745030388)]
+        bool ClearButtonVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030388)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030388)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610812901)]
+        bool SetStampAll();
+        [DispId(1745030396)]
+        bool EnableIMMessage {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030396)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745030396)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610813134)]
+        bool DelVoucherNotesByVoucherID();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610813375)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object AutoWordWrap();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610813616)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object CancelAutoWordWrap();
+        [DispId(1745031345)]
+        bool ScanControlVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745031345)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745031345)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610813832)]
+        void SetTxtHeadReferType(
+                        [In] int sIndex, 
+                        [In] int nReferType);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610813906)]
+        void Aggregate(
+                        [In] bool bIsAggregate);
+        [DispId(1745031561)]
+        bool LocationGroupVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745031561)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745031561)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814077)]
+        void UserDefineSort();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814078)]
+        void CancelSort();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814079)]
+        void FrozenCols();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814080)]
+        void UnFrozenCols();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814081)]
+        void BodyAscending();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814082)]
+        void BodyDescending();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814325)]
+        void AutoSizeColWidth();
+        [DispId(1745032054)]
+        string FormCode {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032054)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032054)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814568)]
+        void ClearVoucherStamp();
+        /// <summary>
+        /// Write-only. Compare SetBodyScreenMax, which is the method form.
+        /// </summary>
+        [DispId(1745032297)]
+        bool BodyScreenMax {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032297)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745032298)]
+        bool VoucherNotesIconVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032298)]
+            [param: In]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814647)]
+        void BussinessNotify();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814890)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VBA.Collection GetDraftList(
+                        [In] TemplateModes enmType);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814891)]
+        void OpenDraft(
+                        [In] TemplateModes enmType, 
+                        [In] [MarshalAs(UnmanagedType.BStr)] string VoucherDraftID);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814892)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string SaveAsDraft(
+                    [In] TemplateModes enmType);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814893)]
+        void DeleteDraft(
+                    [In] TemplateModes nMode, 
+                    [In] [MarshalAs(UnmanagedType.BStr)] string VoucherDraftID);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814894)]
+        void DraftsManagement(
+                    [In] TemplateModes enmMode);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610814972)]
+        void UTUDiscuss();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610815218)]
+        void SetScanFocus();
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745032947)]
+        bool ScanDetailButtonVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032947)]
+            [param: In]
+            set;
+        }
+        [DispId(1745032948)]
+        bool LinkQueryVoucherTypeVisible {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032948)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745032948)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// cFormCode defaults to an empty string and bShowMsg to false. sMsg is an optional ref
+        /// BSTR, defaulting to an empty string, that can carry text back.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610815470)]
+        bool PubButtonsAuth(
+                            [In] [MarshalAs(UnmanagedType.BStr)] string FunctionKey, 
+                            [In] [MarshalAs(UnmanagedType.BStr)] string ProcessName, 
+                            [In, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] string cFormCode, 
+                            [In, Optional, DefaultParameterValue(false)] bool bShowMsg, 
+                            [In, Out, Optional, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string sMsg);
+        /// <summary>
+        /// Write-only property.
+        /// </summary>
+        [DispId(1745033199)]
+        string HistoryVoucherPara {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033199)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        
+        [DispId(1745033200)]
+        bool bNotHaveHead {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033200)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033200)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// iLeft is by ref.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610815723)]
+        void SetBarCodeLeft(
+                    [In, Out] ref int iLeft);
+        [DispId(1745033452)]
+        bool SkinFlag {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033452)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033452)]
+            [param: In]
+            set;
+        }
+        
+        [DispId(1745033453)]
+        string BizObjectID {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033453)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033453)]
+            [param: In, MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610815916)]
+        void SaveCustomerInfoEx(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string strInfo, 
+                    [In] [MarshalAs(UnmanagedType.BStr)] string sType);
+        [DispId(1745033645)]
+        bool bNotHaveTitle {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033645)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033645)]
+            [param: In]
+            set;
+        }
+        /// <summary>
+        /// All three strings are out-values returned by ref. Pass variables to read them.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610816171)]
+        void GetCurrentBillInfo(
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string cardNum, 
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string billid, 
+                    [In, Out, MarshalAs(UnmanagedType.BStr)] ref string billuserid);
+        /// <summary>
+        /// Getter half of HeadBadStrException (DispId 1745033900).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033900)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string get_HeadBadStrException(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index);
+        /// <summary>
+        /// Setter half of HeadBadStrException. It shares DispId 1745033900.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033900)]
+        void set_HeadBadStrException(
+                    [In, Out, MarshalAs(UnmanagedType.Struct)] ref object Index, 
+                    [In] [MarshalAs(UnmanagedType.BStr)] string p1);
+        /// <summary>
+        /// thumbWidth and thumbHeight default to 0 when omitted.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1610816191)]
+        bool SetBodyPicture(
+                        [In] int Row, 
+                        [In] [MarshalAs(UnmanagedType.Struct)] object Col, 
+                        [In] [MarshalAs(UnmanagedType.Struct)] object thumbnail, 
+                        [In] [MarshalAs(UnmanagedType.BStr)] string sGUID, 
+                        [In] int thumbWidth = 0, 
+                        [In] int thumbHeight = 0);
+        [DispId(1745033920)]
+        bool PreserveLastValue {
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033920)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(1745033920)]
+            [param: In]
+            set;
+        }
+    }
+}

@@ -1,0 +1,2359 @@
+namespace UAPVoucherControl85;
+
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using System;
+
+/// <summary>
+/// Declaration order of members in this interface is significant. With no InterfaceType attribute
+/// it is treated as dual, so calls through the vtable go by member position. Inserting, removing or
+/// reordering members, including splitting or moving get_/set_ pairs, makes every later call land
+/// on the wrong slot. TypeLibType(16) is TypeLibTypeFlags.FHidden.
+/// </summary>
+[ComImport]
+[Guid("927A4463-60EA-46BF-9A56-79D4C1811CC5")]
+[TypeLibType(16)]
+public interface ctlVoucher___v22
+{
+    /// <summary>
+    /// The getter and setter of each property must carry the same DispId as the property.
+    /// Late-bound callers reach both accessors through that single ID and tell them apart only by
+    /// the invoke kind.
+    /// </summary>
+    [DispId(1073938437)]
+    int Version
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1073938437)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1073938437)]
+        set;
+    }
+
+    /// <summary>
+    /// Strings cross as BSTR in both directions. Member names are kept exactly as the type library
+    /// spells them, because late-bound lookup matches by name.
+    /// </summary>
+    [DispId(1073938478)]
+    string m_sPrintEntir
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1073938478)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1073938478)]
+        set;
+    }
+
+    /// <summary>
+    /// Marshalled as IDispatch, so any object assigned here must expose IDispatch for the control
+    /// to call back into it.
+    /// </summary>
+    [DispId(1073938481)]
+    object CallBackObject
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(1073938481)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.IDispatch)]
+        [DispId(1073938481)]
+        set;
+    }
+
+    [DispId(1073938485)]
+    string LogoPictureDataString
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1073938485)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1073938485)]
+        set;
+    }
+
+    [DispId(1073938486)]
+    bool m_InvokSortObjectSwitch
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1073938486)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1073938486)]
+        set;
+    }
+
+    [DispId(1073938487)]
+    bool m_BodyChineseData
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1073938487)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1073938487)]
+        set;
+    }
+
+    /// <summary>
+    /// The return value reports success of the call. When nRow is omitted from C#, it is passed as
+    /// 0 and the omitted sLine goes as Type.Missing. Relative falls back to ALSLast when not given.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809403)]
+    bool AddLine(
+        [In][Optional] int nRow,
+        [In][Optional][MarshalAs(UnmanagedType.Struct)] object sLine,
+        [In] AddLineStateConstants Relative = AddLineStateConstants.ALSLast
+    );
+
+    /// <summary>
+    /// nInsertBefore defaults to -1 and bOverwrite to false. Callers that rely on those defaults
+    /// get whatever the control does for -1 and for a non-overwriting insert.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809404)]
+    bool AddMultiLineByDom(
+        [In][MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 InsertDom,
+        [In] int nInsertBefore = -1,
+        [In] bool bOverwrite = false
+    );
+
+    /// <summary>
+    /// currentRow defaults to -1, so a call without arguments passes -1 rather than a concrete row.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809405)]
+    void ExecCalcExpression([In] int currentRow = -1);
+
+    /// <summary>
+    /// An omitted nRow is passed as 0, not as "the current row". Pass the row explicitly if 0 is
+    /// not meant.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809407)]
+    bool DelLine([In][Optional] int nRow);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809411)]
+    void AddNew(
+        [In] AddNewModeConstants eMode,
+        [In][MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDOmHead,
+        [In][MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDomBody
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809414)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    ADODB.Recordset GetTemplateData();
+
+    /// <summary>
+    /// rstTemplate is passed by reference as a VARIANT, so the control may replace the object the
+    /// caller's variable holds.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809415)]
+    void setTemplateData(
+        [In][MarshalAs(UnmanagedType.Struct)][Out] ref object rstTemplate
+    );
+
+    /// <summary>
+    /// This is the getter of a parameterized property. C# permits only one indexer per type, so
+    /// every other parameterized property here is declared as a get_/set_ method pair sharing one
+    /// DispId. This getter pairs with set_headerText below.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027129)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_headerText([In][MarshalAs(UnmanagedType.Struct)] object Index);
+
+    /// <summary>
+    /// This is the single indexer the interface can have. IndexerName makes it appear as
+    /// headerDisplayText to other languages, and it is read-only.
+    /// </summary>
+    [IndexerName("headerDisplayText")]
+    [DispId(1745027128)]
+    object this[[In][MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)][DispId(1745027128)] get; }
+
+    /// <summary>
+    /// eSection is in/out, so the control may overwrite the caller's section value along with
+    /// returning the index.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809416)]
+    int LookUpArray(
+        [In][MarshalAs(UnmanagedType.BStr)] string sKey,
+        [In][Out] ref SectionsConstants eSection
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809417)]
+    int LookUpArrayFromKey(
+        [In][MarshalAs(UnmanagedType.BStr)] string sKey,
+        [In][Out] ref SectionsConstants eSection
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809418)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string Debug_KeyWord([In] SectionsConstants eSection);
+
+    /// <summary>
+    /// The setter shares DispId 1745027129 with get_headerText. Its position apart from the getter
+    /// mirrors the vtable and must not be changed. p1 is passed by reference, so the control may
+    /// write back into it.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027129)]
+    void set_headerText(
+        [In][MarshalAs(UnmanagedType.Struct)] object Index,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object p1
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809419)]
+    void DealWithCustimzeDocument(
+        [In][MarshalAs(UnmanagedType.Struct)] object vis,
+        [In] short Index
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809420)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetFormatStringByValue(
+        [In] int Row,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][MarshalAs(UnmanagedType.BStr)] string v
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809421)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object GetInteralBodyText(
+        [In] int Row,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col
+    );
+
+    /// <summary>
+    /// get_bodyText and set_bodyText share DispId 1745027127. Row is a plain int, while Col is a
+    /// VARIANT, so callers may pass either a column number or a key.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027127)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_bodyText(
+        [In] int Row,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027127)]
+    void set_bodyText(
+        [In] int Row,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][MarshalAs(UnmanagedType.Struct)] object p2
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809426)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string getActiveCellText();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809428)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetLastError();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809429)]
+    bool BodyTotal([In] int nCol = -1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809430)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    clsBillInformation GetVoucherState();
+
+    /// <summary>
+    /// Index is passed by reference, so the VARIANT the caller supplies can come back changed.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809431)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    clsItemState ItemState(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index,
+        [In] int section
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809432)]
+    bool BodyRowIsEmpty([In] int nRow);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809436)]
+    void GetCollectFromEnumString(
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sEnumString,
+        [In][Out][MarshalAs(UnmanagedType.Interface)] ref VBA.Collection tempCol
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809441)]
+    short getRefType([In][Out][MarshalAs(UnmanagedType.Struct)] ref object nRefType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809443)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object GetTitleLabelObj();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809449)]
+    void EnableHead(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index,
+        [In] bool bEnable
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809457)]
+    void CallAutoFillBackEvent(
+        [In][MarshalAs(UnmanagedType.BStr)] string sFieldName,
+        [In] int Row
+    );
+
+    /// <summary>
+    /// OLE_COLOR values are carried as uint. The same mapping applies to every color property
+    /// below, so values built as signed ints need an unchecked cast.
+    /// </summary>
+    [DispId(1745027126)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint BackColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027126)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027126)]
+        set;
+    }
+
+    /// <summary>
+    /// VoucherBody is read-only and returned as a VARIANT, so callers must cast the result
+    /// themselves.
+    /// </summary>
+    [DispId(1745027125)]
+    object VoucherBody
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(1745027125)]
+        get;
+    }
+
+    [DispId(1745027124)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint BackColorBkg
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027124)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027124)]
+        set;
+    }
+
+    [DispId(1745027123)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint BackColorFixed
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027123)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027123)]
+        set;
+    }
+
+    [DispId(1745027122)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint BackColorSel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027122)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027122)]
+        set;
+    }
+
+    [DispId(1745027121)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint BackColorTotal
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027121)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027121)]
+        set;
+    }
+
+    [DispId(1745027120)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint DisabledColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027120)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027120)]
+        set;
+    }
+
+    /// <summary>
+    /// Row and Col are passed by reference, which means callers need assignable variables even for
+    /// constants.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809516)]
+    void SetDisibleColor(
+        [In][Out] ref int Row,
+        [In][Out] ref int Col
+    );
+
+    /// <summary>
+    /// color is an in/out OLE_COLOR, so the value in the caller's variable may differ after the
+    /// call.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809517)]
+    void ClearDisibleColor2(
+        [In][Out] ref int Row,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Col,
+        [In][Out][ComAliasName("stdole.OLE_COLOR")] ref uint color
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809518)]
+    void SetDisibleColor2(
+        [In][Out] ref int Row,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Col
+    );
+
+    [DispId(1745027119)]
+    VoucherStatusConstants VoucherStatus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027119)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027119)]
+        set;
+    }
+
+    [DispId(1745027118)]
+    int Col
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027118)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027118)]
+        set;
+    }
+
+    /// <summary>
+    /// colEx has only a getter, and assignments to it do not compile.
+    /// </summary>
+    [DispId(1745027117)]
+    int colEx
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027117)]
+        get;
+    }
+
+    [DispId(1745027116)]
+    int Row
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027116)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027116)]
+        set;
+    }
+
+    /// <summary>
+    /// get_ColAlignment and set_ColAlignment share DispId 1745027115, and the alignment is carried
+    /// as a 16-bit short.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027115)]
+    short get_ColAlignment([In] int Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027115)]
+    void set_ColAlignment(
+        [In] int Index,
+        [In] short p1
+    );
+
+    /// <summary>
+    /// Rows, BodyRows, RowSel, Cols and ColSel are read-only. They report grid state and cannot be
+    /// used to resize or select.
+    /// </summary>
+    [DispId(1745027114)]
+    int Rows
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027114)]
+        get;
+    }
+
+    [DispId(1745027113)]
+    int BodyRows
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027113)]
+        get;
+    }
+
+    [DispId(1745027112)]
+    int RowSel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027112)]
+        get;
+    }
+
+    [DispId(1745027111)]
+    bool MultiLineSelect
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027111)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027111)]
+        set;
+    }
+
+    [DispId(1745027110)]
+    int Cols
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027110)]
+        get;
+    }
+
+    [DispId(1745027109)]
+    int ColSel
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027109)]
+        get;
+    }
+
+    [DispId(1745027108)]
+    int HeadInfoCount
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027108)]
+        get;
+    }
+
+    [DispId(1745027107)]
+    int BodyInfoCount
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027107)]
+        get;
+    }
+
+    [DispId(1745027106)]
+    int BodyMaxRows
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027106)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027106)]
+        set;
+    }
+
+    [DispId(1745027105)]
+    string TitleCaption
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027105)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027105)]
+        set;
+    }
+
+    [DispId(1745027104)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint TitleForeColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027104)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745027104)]
+        set;
+    }
+
+    [DispId(1745027103)]
+    stdole.StdFont TitleFont
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1745027103)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1745027103)]
+        set;
+    }
+
+    [DispId(1745027102)]
+    int AddnewColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027102)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027102)]
+        set;
+    }
+
+    [DispId(1745027101)]
+    int ModifyColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027101)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027101)]
+        set;
+    }
+
+    /// <summary>
+    /// get_TotalText and set_TotalText share DispId 1745027100 and are keyed by a VARIANT column.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027100)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_TotalText([In][MarshalAs(UnmanagedType.Struct)] object Col);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027100)]
+    void set_TotalText(
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][MarshalAs(UnmanagedType.BStr)] string p1
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809522)]
+    void ProtectUnload();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809525)]
+    UAPUfToolKit85.OpType ProtectUnload2();
+
+    /// <summary>
+    /// Both DOM arguments are VARIANTs passed by reference, so the control may replace the objects
+    /// the caller's variables hold.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809526)]
+    bool setVoucherDataXML(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object oDOmHead,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object oDomBody
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809527)]
+    void getVoucherDataXML(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object oDOmHead,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object oDomBody
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809534)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetChineseFieldNameMap([In][MarshalAs(UnmanagedType.BStr)] string sChineseFieldName);
+
+    /// <summary>
+    /// Row is in/out with a default of -1. Because it is by reference, a C# caller must still
+    /// supply a variable, and the control may write a different row back into it.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809535)]
+    bool UpdateLineData(
+        [In][MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 dom,
+        [In][Out][Optional][DefaultParameterValue(-1)] ref int Row
+    );
+
+    /// <summary>
+    /// nRow defaults to 0 here, unlike the -1 used by QueryDataLineStatus below. Omitting the
+    /// argument selects different rows in the two methods.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809538)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    MSXML2.IXMLDOMDocument2 GetLineDom([In] int nRow = 0);
+
+    /// <summary>
+    /// This method defaults to -1, whereas GetLineDom defaults to 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809539)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string QueryDataLineStatus([In] int nRow = -1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809540)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    MSXML2.IXMLDOMDocument2 GetHeadDom();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809541)]
+    bool headVaildIsNull();
+
+    /// <summary>
+    /// strTip is by reference, so the control can return text through it alongside the bool result.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809543)]
+    bool headVaildIsNull2([In][Out][MarshalAs(UnmanagedType.Struct)] ref object strTip);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809544)]
+    bool bodyVaildIsNull();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809545)]
+    bool bodyVaildIsNull2([In][Out][MarshalAs(UnmanagedType.Struct)] ref object strTip);
+
+    [DispId(1745027099)]
+    string BillNumberPip
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027099)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027099)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809546)]
+    bool SetBillNumberRule([In][MarshalAs(UnmanagedType.BStr)] string sXML);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809549)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object About();
+
+    /// <summary>
+    /// All four arguments are by-reference VARIANTs, so each may be replaced on return.
+    /// PreParePrint below takes typed recordsets and strings for the same roles.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809550)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object PreParePrintWeb(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object rs,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object rsFixel,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object sStyle,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object sData
+    );
+
+    /// <summary>
+    /// sStyle and sData are in/out BSTRs that may be rewritten by the call. bHorzTile and bWord
+    /// both default to false.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809554)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object PreParePrint(
+        [In][MarshalAs(UnmanagedType.Interface)] ADODB.Recordset rs,
+        [In][MarshalAs(UnmanagedType.Interface)] ADODB.Recordset rsFixel,
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sStyle,
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sData,
+        [In] bool bHorzTile = false,
+        [In] bool bWord = false
+    );
+
+    /// <summary>
+    /// bShowPrintViewDlg defaults to true, so a call without that argument passes true. Pass false
+    /// explicitly when no dialog is wanted.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809556)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object PrintVoucher(
+        [In][MarshalAs(UnmanagedType.Struct)] object rsTemplate,
+        [In][MarshalAs(UnmanagedType.Struct)] object rsField,
+        [In] bool bShowPrintViewDlg = true,
+        [In] bool bHorzTile = false,
+        [In] bool DisableOutput = false
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809557)]
+    int PrintVoucherEx(
+        [In][MarshalAs(UnmanagedType.Struct)] object rsTemplate,
+        [In][MarshalAs(UnmanagedType.Struct)] object rsField,
+        [In] bool bshowPrintDlg = true
+    );
+
+    /// <summary>
+    /// The trailing arguments are optional by-reference values with defaults of false, missing and
+    /// 0. Their values after the call may differ from what was passed in.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809558)]
+    bool ExportToFile(
+        [In][MarshalAs(UnmanagedType.Struct)] object rsTemplate,
+        [In][MarshalAs(UnmanagedType.Struct)] object rsField,
+        [In][Out][Optional][DefaultParameterValue(false)] ref bool blnEmail,
+        [In][Out][Optional][MarshalAs(UnmanagedType.Struct)] ref object OutputFileName,
+        [In][Out][Optional][DefaultParameterValue((short)0)] ref short sFileType
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809559)]
+    bool SetVoucherAuth(
+        [In][MarshalAs(UnmanagedType.BStr)] string sAuth
+    );
+
+    /// <summary>
+    /// An omitted nRow is passed as 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809560)]
+    bool DuplicatedLine([In] [Optional] int nRow);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809561)]
+    void ShowFindDlg();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809562)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object Find();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809563)]
+    void ClearFindTextBKColor();
+
+    /// <summary>
+    /// oDom is by reference, so the caller's variable may point to a different document after the
+    /// call.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809565)]
+    void FillList([In][Out][MarshalAs(UnmanagedType.Interface)] ref MSXML2.IXMLDOMDocument2 oDom);
+
+    [DispId(1745027098)]
+    VBA.Collection GetFindTextCollection
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1745027098)]
+        get;
+    }
+
+    /// <summary>
+    /// LocWhere and LocDirection are write-only properties, so their current values cannot be read
+    /// back through this interface.
+    /// </summary>
+    [DispId(1745027097)]
+    string LocWhere
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027097)]
+        set;
+    }
+
+    [DispId(1745027096)]
+    SearchEum LocDirection
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027096)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809566)]
+    void Locate([In] bool LocState);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809567)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetRuleColor(
+        [In][Out][ComAliasName("stdole.OLE_COLOR")] ref uint clrDisable,
+        [In][Out][ComAliasName("stdole.OLE_COLOR")] ref uint clrNeed
+    );
+
+    [DispId(1745027095)]
+    bool WebMode
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027095)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027095)]
+        set;
+    }
+
+    [DispId(1745027094)]
+    bool ShowSorter
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027094)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027094)]
+        set;
+    }
+
+    [DispId(1745027093)]
+    bool ShowFixColer
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027093)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027093)]
+        set;
+    }
+
+    /// <summary>
+    /// get_BodyColWidth and set_BodyColWidth share DispId 1745027092, with the width carried as an
+    /// int.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027092)]
+    int get_BodyColWidth([In][MarshalAs(UnmanagedType.Struct)] object Col);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027092)]
+    void set_BodyColWidth(
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In] int p1
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809568)]
+    bool SetNumberPointer(
+        [In] int section,
+        [In][MarshalAs(UnmanagedType.Struct)] object varIndex,
+        [In] int n
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809570)]
+    int BodyProtectUnload();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809571)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object ResetSigh();
+
+    [DispId(1745027091)]
+    bool UpdateEditSign
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027091)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027091)]
+        set;
+    }
+
+    [DispId(1745027090)]
+    bool BodyReadOnly
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027090)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027090)]
+        set;
+    }
+
+    [DispId(1745027089)]
+    bool BodyRedraw
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027089)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027089)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809572)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object UpdateCmdBtn();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809574)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    MSXML2.IXMLDOMDocument2 GetBodyDelDom();
+
+    [DispId(1745027088)]
+    int BodyTopRow
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027088)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027088)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809576)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object GetBodyObject();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809577)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetHeadVisible(
+        [In][MarshalAs(UnmanagedType.Struct)] object sKeyName,
+        [In] bool bShow
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027087)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_ItemCaption(
+        [In][MarshalAs(UnmanagedType.Struct)] object nIndex,
+        [In] SectionsConstants nSection
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027087)]
+    void set_ItemCaption(
+        [In][MarshalAs(UnmanagedType.Struct)] object nIndex,
+        [In] SectionsConstants nSection,
+        [In][MarshalAs(UnmanagedType.Struct)] object p2
+    );
+
+    [DispId(1745027086)]
+    string BodyBadStr
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027086)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027086)]
+        set;
+    }
+
+    /// <summary>
+    /// get_HeadBadStr and set_HeadBadStr share DispId 1745027085. Index is by reference in both, so
+    /// callers need a variable even for a constant key.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027085)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_HeadBadStr([In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027085)]
+    void set_HeadBadStr(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index,
+        [In][MarshalAs(UnmanagedType.BStr)] string p1
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809579)]
+    bool SetCustomRelation(
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object vtRecordSet
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809580)]
+    bool IsAutoFillBackFillCustomField(
+        [In][MarshalAs(UnmanagedType.Struct)] object vtIndex,
+        [In][Out][MarshalAs(UnmanagedType.Struct)] ref object oResult
+    );
+
+    [DispId(1745027084)]
+    object CurrentFocus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(1745027084)]
+        get;
+    }
+
+    /// <summary>
+    /// eSection and Row are by reference, and an omitted Row is passed as 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809581)]
+    void SetCellFocus(
+        [In][Out] ref SectionsConstants eSection,
+        [In][MarshalAs(UnmanagedType.Struct)] object sKey,
+        [In][Out][Optional] ref int Row
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809582)]
+    void SetSortCallBackObject([In][MarshalAs(UnmanagedType.IDispatch)] object oSort);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809583)]
+    void UnInitialise();
+
+    [DispId(1745027083)]
+    ControlScrollBars ControlScrollBars
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027083)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027083)]
+        set;
+    }
+
+    [DispId(1745027082)]
+    ControlAutoScales ControlAutoScales
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027082)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027082)]
+        set;
+    }
+
+    [DispId(1745027081)]
+    float BaseOfVScrollPoint
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027081)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027081)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809589)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object GetControlScrollBarObject([In] bool Hori);
+
+    [DispId(1745027080)]
+    bool IsAllowskipTapstopItem
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027080)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027080)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809592)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string SelectFile();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809593)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object DeleteAccessories();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809594)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetAccessoriesInfo([In][Out][MarshalAs(UnmanagedType.Struct)] ref object errDesc);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809595)]
+    void SaveAsAccessories([In][Out][MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809598)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object OpenAccessories([In][Out][MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809601)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object LoadAccessoriesInfo([In][Out][MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809602)]
+    void AggregateSubtotals(
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string strAggreagateInfo,
+        [In][Out][Optional][DefaultParameterValue(false)] ref bool blnCancel
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809603)]
+    void SHowAggregateSetupDlg();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809604)]
+    void SetAggregateInfoCancelFlag();
+
+    /// <summary>
+    /// set_SetDataSource takes its value by reference as IDispatch, while get_SetDataSource returns
+    /// a VARIANT. The two sides are therefore not symmetric in type.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027079)]
+    void set_SetDataSource([In][Out][MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027079)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object get_SetDataSource();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809606)]
+    void NotifyVoucherSortChange([In][MarshalAs(UnmanagedType.BStr)] string strSortCommand);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809607)]
+    void SaveCustomerInfo([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strInfo);
+
+    /// <summary>
+    /// Both arguments are optional by-reference BSTRs that default to empty strings.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809608)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object GetCustomerInfo(
+        [In][Out][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] ref string sType,
+        [In][Out][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] ref string sTemplateID
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809609)]
+    void SetCurrentRow([In][MarshalAs(UnmanagedType.BStr)] string strCondition);
+
+    /// <summary>
+    /// Hwnd is exposed as a 32-bit int, and it is read-only.
+    /// </summary>
+    [DispId(1745027078)]
+    int Hwnd
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027078)]
+        get;
+    }
+
+    [DispId(1745027077)]
+    bool IsAggregateStatus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027077)]
+        get;
+    }
+
+    [DispId(1745027076)]
+    bool SkipLoadAccessories
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027076)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027076)]
+        set;
+    }
+
+    [DispId(1745027075)]
+    bool AutoDisplayAggregate
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745027075)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027075)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809610)]
+    void AutoAggregate();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809612)]
+    void RefreshTemplate();
+
+    [DispId(1745027074)]
+    string ExamineFlowAuditInfo
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027074)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027074)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809622)]
+    void UpdateAddNewFlag();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809623)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object UpdateBodyDom([In][MarshalAs(UnmanagedType.Interface)] MSXML2.IXMLDOMDocument2 oDomBody);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809629)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string UFFormatDate(
+        [In][MarshalAs(UnmanagedType.BStr)] string strDate,
+        [In][Out][MarshalAs(UnmanagedType.Interface)] ref clsItemState vis
+    );
+
+    /// <summary>
+    /// get_LoginObj and set_LoginObj share DispId 1745027073. The setter takes the object by
+    /// reference.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027073)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object get_LoginObj();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745027073)]
+    void set_LoginObj([In][Out][MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809631)]
+    void RefreshFont();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809632)]
+    void RemoveEmptyRow();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809634)]
+    void test();
+
+    /// <summary>
+    /// FieldSize defaults to -1. Threshold defaults to 1048576, which is 1024 × 1024. Both are by
+    /// reference and may be changed by the call.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809636)]
+    void BlobToFile(
+        [In][Out][MarshalAs(UnmanagedType.Interface)] ref ADODB.Field fld,
+        [In][MarshalAs(UnmanagedType.BStr)] string FName,
+        [In][Out][Optional][DefaultParameterValue(-1)] ref int FieldSize,
+        [In][Out][Optional][DefaultParameterValue(1048576)] ref int Threshold
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809637)]
+    void WriteFromBinary(
+        [In] int F,
+        [In][Out][MarshalAs(UnmanagedType.Interface)] ref ADODB.Field fld,
+        [In] int FieldSize
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809638)]
+    void ShowPrintRecordDetail();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809640)]
+    void InitDataSource();
+
+    /// <summary>
+    /// StopSetDefaultValue is write-only.
+    /// </summary>
+    [DispId(1745027072)]
+    bool StopSetDefaultValue
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745027072)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809789)]
+    void ShowBatchModify();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809798)]
+    bool GetColAutoDisplayText(
+        [In][MarshalAs(UnmanagedType.Struct)] object Col
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610809905)]
+    void VoucherSetFocus([In] SectionsConstants eSection);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810062)]
+    void SetTxtHeadNumPoint(
+        [In] int sIndex,
+        [In] short nNumPoint
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810082)]
+    void SetFirstTxtheadFocus();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810220)]
+    void SetTxtHeadCanModify(
+        [In] int sIndex,
+        [In] bool bCanModify
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810377)]
+    void OnMouseWheel([In] bool bDown);
+
+    /// <summary>
+    /// Arguments that are left out arrive as defaults: eSection as 0, sKey as Type.Missing and Row
+    /// as 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810535)]
+    void ShowRef(
+        [In][Optional] SectionsConstants eSection,
+        [In][Optional][MarshalAs(UnmanagedType.Struct)] object sKey,
+        [In][Optional] int Row
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810693)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetOldValue();
+
+    /// <summary>
+    /// set_PortalBusinessObject and get_PortalBusinessObject share DispId 1745028423 even though
+    /// they sit apart here. Their positions must be kept as they are.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745028423)]
+    void set_PortalBusinessObject([In][Out][MarshalAs(UnmanagedType.Struct)] ref object p0);
+
+    [DispId(1745028422)]
+    string PortalBizGUID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745028422)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745028422)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745028423)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object get_PortalBusinessObject();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810699)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object InitHeadDefaultValue();
+
+    /// <summary>
+    /// bOverwrite defaults to true and is by reference.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810700)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object InitBodyDefaultValue(
+        [In] int RowIndex,
+        [In][Out][Optional][DefaultParameterValue(true)] ref bool bOverwrite
+    );
+
+    [DispId(1745028429)]
+    bool StopAssistantMessage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745028429)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745028429)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610810882)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetBodyPKName();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811009)]
+    bool EmailFile([In][MarshalAs(UnmanagedType.Struct)] object sFileName);
+
+    /// <summary>
+    /// sRetValue and eCheck are in/out, so results come back through them rather than as a return
+    /// value.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811190)]
+    void SimulateInput(
+        [In] SectionsConstants section,
+        [In] int nRow,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sRetValue,
+        [In][Out] ref int eCheck
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811191)]
+    void SimulateRefer(
+        [In] SectionsConstants section,
+        [In] int nRow,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][Out][MarshalAs(UnmanagedType.BStr)] ref string sRetValue,
+        [In][Out] ref int eCheck
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811193)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetAggregateParameters();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811194)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string GetSelectedRows();
+
+    [DispId(1745028923)]
+    bool StopVoucherSortor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745028923)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745028923)]
+        set;
+    }
+
+    [DispId(1745028924)]
+    bool ShowSummaryView
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745028924)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745028924)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811385)]
+    void SimulateFillComboBox(
+        [In] SectionsConstants section,
+        [In] int nRow,
+        [In][MarshalAs(UnmanagedType.Struct)] object Col,
+        [In][Out][MarshalAs(UnmanagedType.IDispatch)] ref object pCom
+    );
+
+    [DispId(1745029115)]
+    bool StopUpdateRowNo
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745029115)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029115)]
+        set;
+    }
+
+    /// <summary>
+    /// IsAdd defaults to true, and an omitted nCurrentRowNO is passed as 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811390)]
+    void CalcRowNO(
+        [In] int nPosition,
+        [In][Optional] int nCurrentRowNO,
+        [In] bool IsAdd = true
+    );
+
+    [DispId(1745029119)]
+    string VoucherType
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745029119)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745029119)]
+        set;
+    }
+
+    [DispId(1745029120)]
+    short CaleRowNOMode
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745029120)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029120)]
+        set;
+    }
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811595)]
+    void SendButtonClickMessageToUAP(
+        [In][MarshalAs(UnmanagedType.BStr)] string sToken
+    );
+
+    /// <summary>
+    /// TemplateIsChanged and SaveContinueItems are write-only.
+    /// </summary>
+    [DispId(1745029324)]
+    bool TemplateIsChanged
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029324)]
+        set;
+    }
+
+    [DispId(1745029325)]
+    string SaveContinueItems
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745029325)]
+        set;
+    }
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610811805)]
+    bool ShowVoucherDesign();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812013)]
+    void ShowRowSpiltter();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812015)]
+    void ExecRowSpilter_XML([In][MarshalAs(UnmanagedType.BStr)] string spara);
+
+    /// <summary>
+    /// bShow defaults to true. errDesc is an optional by-reference BSTR through which the call may
+    /// report text.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812224)]
+    void SaveVoucherTemplateInfo([In][Optional][DefaultParameterValue(true)] bool bShow, [In][Out][Optional][MarshalAs(UnmanagedType.BStr)] ref string errDesc);
+
+    [DispId(1745029953)]
+    bool StopPrintControl
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745029953)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029953)]
+        set;
+    }
+
+    [DispId(1745029954)]
+    string CardnumAndValueForPrintControl
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745029954)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745029954)]
+        set;
+    }
+
+    [DispId(1745029955)]
+    bool EnableLinkQuery
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745029955)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029955)]
+        set;
+    }
+
+    [DispId(1745029956)]
+    bool SorterExcludeExtendedField
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745029956)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745029956)]
+        set;
+    }
+
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812420)]
+    void SetBodyNumPoint(
+        [In] int sIndex,
+        [In] short nNumPoint
+    );
+
+    [DispId(1745030159)]
+    bool TitleBarVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030159)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030159)]
+        set;
+    }
+
+    [DispId(1745030158)]
+    bool TitleVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030158)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030158)]
+        set;
+    }
+
+    [DispId(1745030157)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint TitleBarForeColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745030157)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745030157)]
+        set;
+    }
+
+    [DispId(1745030156)]
+    [ComAliasName("stdole.OLE_COLOR")]
+    uint TitleBarBackColor
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745030156)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: ComAliasName("stdole.OLE_COLOR")]
+        [DispId(1745030156)]
+        set;
+    }
+
+    [DispId(1745030155)]
+    string SearchDefaultValue
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745030155)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745030155)]
+        set;
+    }
+
+    /// <summary>
+    /// get_OToolbar and set_OToolbar share DispId 1745030154. The setter takes the object by
+    /// reference.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745030154)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    object get_OToolbar();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745030154)]
+    void set_OToolbar([In][Out][MarshalAs(UnmanagedType.IDispatch)] ref object p0);
+
+    /// <summary>
+    /// get_key and set_key share DispId 1745030153. The setter takes the string by reference.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745030153)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_key();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745030153)]
+    void set_key([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812652)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetBodyScreenMax([In] bool bBodyScreenMax);
+
+    [DispId(1745030152)]
+    bool SetRedBlueVoucher
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030152)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030152)]
+        set;
+    }
+
+    /// <summary>
+    /// Despite its name, GetRedBlueVoucherStatus is a read-only property and not a method.
+    /// </summary>
+    [DispId(1745030151)]
+    RedBlueStatusConstants GetRedBlueVoucherStatus
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030151)]
+        get;
+    }
+
+    /// <summary>
+    /// The three position values are in/out, so the control may adjust them.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812653)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object ShowArchivesList(
+        [In] bool bShowFrame,
+        [In][Out] ref int lImgArchivesLeft,
+        [In][Out] ref int lImgArchivesTop,
+        [In][Out] ref int lImgArchivesHeight
+    );
+
+    /// <summary>
+    /// SearchValueType is write-only.
+    /// </summary>
+    [DispId(1745030150)]
+    SearchTypeConstants SearchValueType
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030150)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812655)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object ShowVoucherNotes(
+        [In] bool bShow,
+        [In] int lBtnLeft,
+        [In] int lBtnTop,
+        [In] int lBtnWidth,
+        [In] int lBtnHeight
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812656)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object ShowAddVoucherNote(
+        [In] bool bShow,
+        [In] int lBtnLeft,
+        [In] int lBtnTop,
+        [In] int lBtnWidth,
+        [In] int lBtnHeight
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812657)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object HideVoucherNotes();
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812658)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object SetStampEx([In][MarshalAs(UnmanagedType.BStr)] string stampStatus);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812659)]
+    bool SetStamp(
+        [In] short iGroup,
+        [In][MarshalAs(UnmanagedType.BStr)] string cSection
+    );
+
+    [DispId(1745030149)]
+    string SearchTableName
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745030149)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745030149)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812667)]
+    bool BatchDelLines([In][MarshalAs(UnmanagedType.BStr)] string DeleteRows);
+
+
+    [DispId(1745030388)]
+    bool ClearButtonVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030388)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030388)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610812901)]
+    bool SetStampAll();
+
+    [DispId(1745030396)]
+    bool EnableIMMessage
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745030396)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745030396)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610813134)]
+    bool DelVoucherNotesByVoucherID();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610813375)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object AutoWordWrap();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610813616)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    object CancelAutoWordWrap();
+
+    [DispId(1745031345)]
+    bool ScanControlVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745031345)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745031345)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610813832)]
+    void SetTxtHeadReferType(
+        [In] int sIndex,
+        [In] int nReferType
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610813906)]
+    void Aggregate([In] bool bIsAggregate);
+
+    [DispId(1745031561)]
+    bool LocationGroupVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745031561)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745031561)]
+        set;
+    }
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814077)]
+    void UserDefineSort();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814078)]
+    void CancelSort();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814079)]
+    void FrozenCols();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814080)]
+    void UnFrozenCols();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814081)]
+    void BodyAscending();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814082)]
+    void BodyDescending();
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814325)]
+    void AutoSizeColWidth();
+
+    [DispId(1745032054)]
+    string FormCode
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745032054)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745032054)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814568)]
+    void ClearVoucherStamp();
+
+    /// <summary>
+    /// BodyScreenMax and VoucherNotesIconVisible are write-only. SetBodyScreenMax, by contrast, is
+    /// the method form that returns a value.
+    /// </summary>
+    [DispId(1745032297)]
+    bool BodyScreenMax
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745032297)]
+        set;
+    }
+
+    [DispId(1745032298)]
+    bool VoucherNotesIconVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745032298)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814647)]
+    void BussinessNotify();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814890)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    VBA.Collection GetDraftList([In] TemplateModes enmType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814891)]
+    void OpenDraft(
+        [In] TemplateModes enmType,
+        [In][MarshalAs(UnmanagedType.BStr)] string VoucherDraftID
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814892)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string SaveAsDraft([In] TemplateModes enmType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814893)]
+    void DeleteDraft(
+        [In] TemplateModes nMode,
+        [In][MarshalAs(UnmanagedType.BStr)] string VoucherDraftID
+    );
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814894)]
+    void DraftsManagement([In] TemplateModes enmMode);
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610814972)]
+    void UTUDiscuss();
+
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610815218)]
+    void SetScanFocus();
+
+    /// <summary>
+    /// ScanDetailButtonVisible is write-only.
+    /// </summary>
+    [DispId(1745032947)]
+    bool ScanDetailButtonVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745032947)]
+        set;
+    }
+
+    [DispId(1745032948)]
+    bool LinkQueryVoucherTypeVisible
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745032948)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745032948)]
+        set;
+    }
+
+    /// <summary>
+    /// cFormCode defaults to an empty string and bShowMsg to false. sMsg is an optional
+    /// by-reference string through which text may be returned.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610815470)]
+    bool PubButtonsAuth([In][MarshalAs(UnmanagedType.BStr)] string FunctionKey, [In][MarshalAs(UnmanagedType.BStr)] string ProcessName, [In][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] string cFormCode, [In][Optional][DefaultParameterValue(false)] bool bShowMsg, [In][Out][Optional][DefaultParameterValue("")][MarshalAs(UnmanagedType.BStr)] ref string sMsg);
+
+    /// <summary>
+    /// HistoryVoucherPara is write-only.
+    /// </summary>
+    [DispId(1745033199)]
+    string HistoryVoucherPara
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745033199)]
+        set;
+    }
+
+    [DispId(1745033200)]
+    bool bNotHaveHead
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745033200)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745033200)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610815723)]
+    void SetBarCodeLeft([In][Out] ref int iLeft);
+
+    [DispId(1745033452)]
+    bool SkinFlag
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745033452)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745033452)]
+        set;
+    }
+
+    [DispId(1745033453)]
+    string BizObjectID
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745033453)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [param: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745033453)]
+        set;
+    }
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610815916)]
+    void SaveCustomerInfoEx([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strInfo, [In][MarshalAs(UnmanagedType.BStr)] string sType);
+
+    [DispId(1745033645)]
+    bool bNotHaveTitle
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745033645)]
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745033645)]
+        set;
+    }
+
+    /// <summary>
+    /// All three strings are by reference, and the values are returned through them.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610816171)]
+    void GetCurrentBillInfo([In][Out][MarshalAs(UnmanagedType.BStr)] ref string cardNum, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string billid, [In][Out][MarshalAs(UnmanagedType.BStr)] ref string billuserid);
+
+    /// <summary>
+    /// get_HeadBadStrException and set_HeadBadStrException share DispId 1745033900. Index is by
+    /// reference in both.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745033900)]
+    [return: MarshalAs(UnmanagedType.BStr)]
+    string get_HeadBadStrException([In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(1745033900)]
+    void set_HeadBadStrException([In][Out][MarshalAs(UnmanagedType.Struct)] ref object Index, [In][MarshalAs(UnmanagedType.BStr)] string p1);
+
+    /// <summary>
+    /// thumbWidth and thumbHeight default to 0.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610816191)]
+    bool SetBodyPicture([In] int Row, [In][MarshalAs(UnmanagedType.Struct)] object Col, [In][MarshalAs(UnmanagedType.Struct)] object thumbnail, [In][MarshalAs(UnmanagedType.BStr)]
+string sGUID, [In] int thumbWidth = 0, [In] int thumbHeight = 0);
+
+    [DispId(1745033920)]
+    bool PreserveLastValue
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1745033920)]
+
+        get;
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [param: In]
+        [DispId(1745033920)]
+
+        set;
+    }
+}

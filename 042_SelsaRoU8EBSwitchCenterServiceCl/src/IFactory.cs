@@ -1,0 +1,9 @@
+namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
+{
+    public interface IFactory<T> where T : class
+    {
+        T CreateFactory(string Category);
+
+    }
+
+}
