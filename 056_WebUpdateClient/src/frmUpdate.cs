@@ -308,7 +308,7 @@ namespace WebUpdateClient
         {
             string ss = null;
             string windir = Environment.GetFolderPath(Environment.SpecialFolder.System);
-            string syswow64 = windir.Substring(0, windir.LastIndexOf("\\")) + "\\SysWOW64";
+            string syswow64 = windir.Substring(0, Math.Max(0, windir.LastIndexOf("\\"))) + "\\SysWOW64";
             if (File.Exists(windir + "\\cmd.exe") && File.Exists(syswow64 + "\\cmd.exe") && File.Exists(syswow64 + "\\msiexec.exe"))
             {
                 ss = "64";
@@ -350,6 +350,7 @@ namespace WebUpdateClient
             }
             else
             {
+                GiveTipToUpate();
                 LogManager.WriteLogFile(" Threads(updates, Application.StartupPath, new OutputDelegate( UpdateText ), new ProgressDelegate( UpdateProgress ) ) ");
                 Threads threads = new Threads(updates, Application.StartupPath, new OutputDelegate(UpdateText), new ProgressDelegate(UpdateProgress));
                 Thread thread = new Thread(new ThreadStart(threads.Do));
