@@ -3,7 +3,7 @@ namespace SelsaRo.U8.Framework.BizEntity
 	/// <summary>
 	/// IAddin 的摘要说明。
 	/// </summary>
-	internal interface IAddin
+	public interface IAddin
 	{
 		/// <summary>
 		/// The return value's meaning is set by each implementation.

@@ -342,6 +342,20 @@ namespace SelsaRo.U8.Framework.Common
             this.m_innerErrorCol = (U8ExceptionCollection)info.GetValue("InnerExceptionCollection", typeof(U8ExceptionCollection));
         }
 
+        /// <summary>
+        /// 序列化, 写入反序列化构造函数读取的名称
+        /// </summary>
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("Loc", this.m_location, typeof(Location));
+            info.AddValue("ErrorLevel", this.m_errorLevel, typeof(U8ErrorLevel));
+            info.AddValue("ErrorNumber", this.m_errorNumber);
+            info.AddValue("OcuurTime", this.m_Occurtime);
+            info.AddValue("ErrorMessageArgs", this.m_messageArgs, typeof(object[]));
+            info.AddValue("InnerExceptionCollection", this.m_innerErrorCol, typeof(U8ExceptionCollection));
+        }
+
         #region Local方法
         
         /// <summary>

@@ -49,7 +49,9 @@ namespace SelsaRo.U8.Framework.ServiceMarkable
         /// No explicit values, so SingleCall is 0 and is the result of default(ServiceTypes).
         /// </summary>
         SingleCall,
-        Singleton
+        Singleton,
+        BF,
+        Business
     }
     #endregion
 }

@@ -6,7 +6,7 @@ namespace UFIDA.U8.Framework.Lib.Context
     using System.Diagnostics;
     using System.IO;
     using System.Xml;
-    using UFIDA.U8.Framework.Lib.Utils;
+    using UFIDA.U8.Framework.LibEx;
     using SelsaRo.U8.Framework.LoginContext;
     using System.Configuration;
 
