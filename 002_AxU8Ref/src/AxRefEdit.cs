@@ -34,7 +34,8 @@ namespace AxU8Ref
 		/// Needed to undo the connection made in CreateSink; it stays null if that connection was
 		/// not made.
 		/// </summary>
-		private AxHost.ConnectionPointCookie cookie;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint;
+		private int cookie;
 
 		/// <summary>
 		/// The CLSID passed here must match the ClsidAttribute on the class, because AxHost creates
@@ -1548,7 +1549,7 @@ namespace AxU8Ref
 		protected override void CreateSink()
 		{
 			// Any failure is absorbed here. The wrapper stays usable, but none of its events are
-			// raised and cookie remains null.
+			// raised and no connection is kept.
 			try 
 			{
 				// Connect the event multicaster to the control's __RefEdit
@@ -1556,7 +1557,11 @@ namespace AxU8Ref
 				eventMulticaster = new AxRefEditEventMulticaster(this);
 				// DetachSink later uses this cookie to disconnect. The __RefEdit type given here
 				// must be the control's event interface for the connection to be made.
-				cookie = new AxHost.ConnectionPointCookie(ocx, eventMulticaster, typeof(U8Ref.__RefEdit));
+				// AxHost.ConnectionPointCookie is not implemented on Mono: the connection is made
+				// through the control's IConnectionPointContainer, as the cookie itself does.
+				Guid iid = typeof(U8Ref.__RefEdit).GUID;
+				((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)ocx).FindConnectionPoint(ref iid, out connectionPoint);
+				connectionPoint.Advise(eventMulticaster, out cookie);
 			}
 			catch (Exception ) 
 			{
@@ -1570,7 +1575,7 @@ namespace AxU8Ref
 			try 
 			{
 				// Disconnect the Connection point.
-				cookie.Disconnect();
+				connectionPoint.Unadvise(cookie);
 			}
 			catch (Exception ) 
 			{

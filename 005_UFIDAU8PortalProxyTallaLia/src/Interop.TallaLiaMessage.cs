@@ -102,6 +102,29 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
             System.GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point.
+        /// </summary>
+        private void Dispose(bool disposing)
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (null != m_ConnectionPoint)
+                {
+                    foreach (__IMessageHandler_SinkHelper EvPrHlpr in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(EvPrHlpr.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         #endregion
     }
 }

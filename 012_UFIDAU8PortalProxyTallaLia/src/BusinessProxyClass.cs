@@ -95,6 +95,8 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809368)] [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetText([In] int lpText);
+        [DispId(0x68030000)]
+        public virtual extern string CurrentSubSys { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] set; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610809369)]
         public virtual extern void PortalStartEnd();
         /// <summary>
@@ -104,5 +106,13 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         /// </summary>
         [DispId(1610809379), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern bool OpenReport([MarshalAs(UnmanagedType.BStr), In, Out] ref string sReportID, [MarshalAs(UnmanagedType.IDispatch), In, Out] ref object objU8Login, [Optional, In, Out, DefaultParameterValue(""), MarshalAs(UnmanagedType.BStr)] ref string SubID, [Optional, In, Out, IDispatchConstant, MarshalAs(UnmanagedType.IDispatch)] ref object rawfilter);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_BeforeLogin(__BusinessProxy_BeforeLoginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_BeforeLogin(__BusinessProxy_BeforeLoginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_AfterLogin(__BusinessProxy_AfterLoginEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_AfterLogin(__BusinessProxy_AfterLoginEventHandler handler);
     }
 }

@@ -236,10 +236,6 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
 		[DispId(0x68024008)]
 		[SpecialName]
 		public virtual extern void set_Tooltip([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
-		/// <summary>
-		/// The class declares no Style member or members in the 0x6802400e to 0x68024015 range.
-		/// Those are reached only through the interfaces it implements.
-		/// </summary>
 		[DispId(0x68024006)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[SpecialName]
@@ -303,5 +299,27 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string ToStringEx();
+		[DispId(0x68024007)]
+		public virtual extern ToolButtonSyle Style { [DispId(0x68024007), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] [DispId(0x68024007)] set; }
+		[DispId(0x68024015)]
+		public virtual extern string ToolbarPos { [DispId(0x68024015), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x68024015)] set; }
+		[DispId(0x68024014)]
+		public virtual extern int ButtonHeight { [DispId(0x68024014), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] [DispId(0x68024014)] set; }
+		[DispId(0x68024013)]
+		public virtual extern string actionSet { [DispId(0x68024013), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x68024013)] set; }
+		[DispId(0x68024012)]
+		public virtual extern string ParentKey { [DispId(0x68024012), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x68024012)] set; }
+		[DispId(0x68024011)]
+		public virtual extern string ForegroundColor { [DispId(0x68024011), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x68024011)] set; }
+		[DispId(0x68024010)]
+		public virtual extern string BackgroundColor { [DispId(0x68024010), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x68024010)] set; }
+		[DispId(0x6802400f)]
+		public virtual extern string SetGroup { [DispId(0x6802400f), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In][param: MarshalAs(UnmanagedType.BStr)] [DispId(0x6802400f)] set; }
+		[DispId(0x6802400e)]
+		public virtual extern short SetGroupRow { [DispId(0x6802400e), MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)][param: In] [DispId(0x6802400e)] set; }
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void add_PropertyChanged(__ButtonInfo_PropertyChangedEventHandler handler);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void remove_PropertyChanged(__ButtonInfo_PropertyChangedEventHandler handler);
 	}
 }

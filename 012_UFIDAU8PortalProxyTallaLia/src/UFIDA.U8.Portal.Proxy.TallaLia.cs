@@ -21,17 +21,17 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030006)]
-        void attach([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Observer ober);
+        void attach([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Observer ober);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030008)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object debugResult([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sFlag, [In, Out, Optional] ref bool bDeal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000a)]
-        void dettach([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Observer ober);
+        void dettach([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Observer ober);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000c)]
-        void Initialize([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Subject s);
+        void Initialize([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Subject s);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000e)]
         int notify();
@@ -49,16 +49,16 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         void set_State([MarshalAs(UnmanagedType.Struct), In, Out] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000f)]
-        void AddListener([In, Out, MarshalAs(UnmanagedType.Interface)] ref TallaLiaInterface.Listener lner);
+        void AddListener([In, Out, MarshalAs(UnmanagedType.Interface)] ref Listener lner);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030010)]
-        int addButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int addButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030011)]
-        int removeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int removeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030013)]
-        int changeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int changeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         /// <summary>
         /// get_Buttons and set_Buttons form one indexed property under DispId 0x68030001. Index is
         /// passed by ref, so the callee can write to it.
@@ -66,10 +66,10 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030001)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TallaLiaInterface.ButtonInfo get_Buttons([In, Out] ref int Index);
+        ButtonInfo get_Buttons([In, Out] ref int Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030001)]
-        void set_Buttons([In, Out] ref int Index, [MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo p1);
+        void set_Buttons([In, Out] ref int Index, [MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo p1);
         /// <summary>
         /// Read-only count under DispId 0x68030000. Its relation to the Index base used by
         /// get_Buttons is not fixed here.
@@ -78,10 +78,10 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         int ButtonCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030015)]
-        int RaiseButtonClickEvent([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int RaiseButtonClickEvent([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030016)]
-        int RaiseButtonsChangeEvent([In] TallaLiaInterface.VBButtonChangeType changeType);
+        int RaiseButtonsChangeEvent([In] VBButtonChangeType changeType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030017)]
         void Dispose();
@@ -97,11 +97,11 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001b)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TallaLiaInterface.ButtonInfos GetPopMenu([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
+        ButtonInfos GetPopMenu([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030029)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TallaLiaInterface.ButtonInfos GetComboBoxItems([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
+        ButtonInfos GetComboBoxItems([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
         /// <summary>
         /// The FormCode setter takes an in-only BSTR, so assigning null sends a null BSTR.
         /// </summary>
@@ -135,17 +135,17 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030006)]
-        void attach([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Observer ober);
+        void attach([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Observer ober);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030008)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object debugResult([In, Out, MarshalAs(UnmanagedType.BStr)] ref string sFlag, [In, Out, Optional] ref bool bDeal);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000a)]
-        void dettach([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Observer ober);
+        void dettach([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Observer ober);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000c)]
-        void Initialize([In, Out, MarshalAs(UnmanagedType.Interface)] ref U8Login._Subject s);
+        void Initialize([In, Out, MarshalAs(UnmanagedType.Interface)] ref _Subject s);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000e)]
         int notify();
@@ -158,31 +158,31 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         void set_State([MarshalAs(UnmanagedType.Struct), In, Out] ref object p0);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003000f)]
-        void AddListener([In, Out, MarshalAs(UnmanagedType.Interface)] ref TallaLiaInterface.Listener lner);
+        void AddListener([In, Out, MarshalAs(UnmanagedType.Interface)] ref Listener lner);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030010)]
-        int addButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int addButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030011)]
-        int removeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int removeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030013)]
-        int changeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int changeButton([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030001)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TallaLiaInterface.ButtonInfo get_Buttons([In, Out] ref int Index);
+        ButtonInfo get_Buttons([In, Out] ref int Index);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x68030001)]
-        void set_Buttons([In, Out] ref int Index, [MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo p1);
+        void set_Buttons([In, Out] ref int Index, [MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo p1);
         [DispId(0x68030000)]
         int ButtonCount { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030015)]
-        int RaiseButtonClickEvent([MarshalAs(UnmanagedType.Interface), In, Out] ref TallaLiaInterface.ButtonInfo btnInfo);
+        int RaiseButtonClickEvent([MarshalAs(UnmanagedType.Interface), In, Out] ref ButtonInfo btnInfo);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030016)]
-        int RaiseButtonsChangeEvent([In] TallaLiaInterface.VBButtonChangeType changeType);
+        int RaiseButtonsChangeEvent([In] VBButtonChangeType changeType);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60030017)]
         void Dispose();
@@ -198,11 +198,11 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x6003001b)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        TallaLiaInterface.ButtonInfos GetPopMenu([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
+        ButtonInfos GetPopMenu([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         [DispId(0x60030029)]
-        TallaLiaInterface.ButtonInfos GetComboBoxItems([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
+        ButtonInfos GetComboBoxItems([MarshalAs(UnmanagedType.BStr), In, Out] ref string btnKey);
         [DispId(0x6803002a)]
         string FormCode { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803002a)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6803002a)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(0x6803002b)]

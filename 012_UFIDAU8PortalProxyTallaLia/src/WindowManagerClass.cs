@@ -17,5 +17,9 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         /// </summary>
         [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int ShowFormInEditor([In, MarshalAs(UnmanagedType.BStr)] string editorID, [MarshalAs(UnmanagedType.IDispatch), In, Out] ref object objForm);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void add_ShowFormInEditorEvent(__WindowManager_ShowFormInEditorEventEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void remove_ShowFormInEditorEvent(__WindowManager_ShowFormInEditorEventEventHandler handler);
     }
 }

@@ -66,8 +66,8 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
         [return: MarshalAs(UnmanagedType.BStr)] [DispId(1610809368), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         string GetText([In] int lpText);
         /// <summary>
-        /// The CurrentSubSys property appears only on the interface, and its slot lies between
-        /// GetText and PortalStartEnd. The get and set share DispId 0x68030000.
+        /// The CurrentSubSys property's slot lies between GetText and PortalStartEnd. The get and
+        /// set share DispId 0x68030000.
         /// </summary>
         [DispId(0x68030000)]
         string CurrentSubSys { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x68030000)] set; }

@@ -65,7 +65,6 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
         }
         
         public void Dispose () {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -67,7 +67,6 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
         }
         
         public void Dispose () {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }

@@ -272,7 +272,7 @@ namespace UAPVoucherControl85
             if (m_RowColChangeDelegate != null)
                 m_RowColChangeDelegate();
         }
-        public void RowDataCheck(ref UAPRennoLio85.OpType a, int b, ref int c)
+        public void RowDataCheck(ref UAPUfToolKit85.OpType a, int b, ref int c)
         {
             if (m_RowDataCheckDelegate != null)
                 m_RowDataCheckDelegate(ref a, b, ref c);
