@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace SelsaRo.U8.Framework.SoftCertParam

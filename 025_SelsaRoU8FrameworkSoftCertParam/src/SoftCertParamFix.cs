@@ -13,7 +13,7 @@ using SelsaRo.U8.Framework.LoginContext;
 using System.IO;
 
 using ICSharpCode.SharpZipLib.Zip;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
 namespace SelsaRo.U8.Framework.SoftCertParam
 {
@@ -83,15 +83,6 @@ namespace SelsaRo.U8.Framework.SoftCertParam
     [ComVisible(true)]
     public class SoftCertParam : _SoftCertParam, IDisposable
     {
-        [DllImport("shell32.dll")]
-        private static extern bool SHGetSpecialFolderPath(IntPtr hwndOwner, [Out]StringBuilder lpszPath, int nFolder, bool fCreate);
-
-        [DllImport("Kernel32.dll")]
-        static extern uint GetSystemWow64Directory(
-         [Out] StringBuilder lpBuffer,
-         uint uSize
-        );
-
         #region constructor
         /// <summary>
         /// Activation through the ProgId needs this public parameterless constructor.
@@ -543,18 +534,12 @@ namespace SelsaRo.U8.Framework.SoftCertParam
         }
 
         /// <summary>
-        /// Prefers the WOW64 system folder. GetSystemWow64Directory returns 0 on 32-bit Windows,
-        /// and the shell folder lookup then fills the same buffer.
+        /// The 32-bit system folder: the WOW64 system folder on 64-bit Windows, the system folder
+        /// on 32-bit Windows (CSIDL 41).
         /// </summary>
         static string GetSystemDirectoryEx()
         {
-            // 260 is the buffer capacity and must match the size passed to the API.
-            var sb = new StringBuilder(260);
-            if (GetSystemWow64Directory(sb, 260u) == 0u)
-            {
-                SHGetSpecialFolderPath(IntPtr.Zero, sb, 41, false);
-            }
-            return sb.ToString();
+            return Environment.GetFolderPath(Environment.SpecialFolder.SystemX86);
         }
 
         static string GetValidFileName(string fileName)

@@ -6,7 +6,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
     /// <summary>
     /// SqlServer数据库的快捷数据访问类
     /// </summary>
-    internal class SimpleSqlDbSession : IDbSession
+    public class SimpleSqlDbSession : IDbSession
     {
         #region Constructors
 

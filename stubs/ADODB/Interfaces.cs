@@ -21,6 +21,7 @@ namespace ADODB
         void MoveFirst();
         void MoveNext();
         void Save([Optional] object Destination, PersistFormatEnum PersistFormat = PersistFormatEnum.adPersistADTG);
+        Recordset Clone(LockTypeEnum LockType = LockTypeEnum.adLockUnspecified);
         void Close();
     }
 

@@ -180,6 +180,22 @@ namespace ADODB
             }
         }
 
+        /// <summary>A second recordset over the same rows, at its first record.</summary>
+        public Recordset Clone(LockTypeEnum LockType = LockTypeEnum.adLockUnspecified)
+        {
+            RecordsetClass copy = new RecordsetClass();
+            foreach (FieldImpl field in this.fields)
+            {
+                FieldImpl same = copy.fields.Add(field.Name, field.Type, field.DefinedSize, field.Attributes);
+                same.Precision = field.Precision;
+                same.NumericScale = field.NumericScale;
+            }
+            copy.cursorType = this.cursorType;
+            copy.cursorLocation = this.cursorLocation;
+            copy.SetTable(this.Opened());
+            return copy;
+        }
+
         public void Close()
         {
             this.Opened();
