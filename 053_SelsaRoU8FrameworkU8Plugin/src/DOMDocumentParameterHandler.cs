@@ -72,6 +72,32 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			// Always a new, empty MSXML document; typeinfo serves only to validate the name.
 			return (object)new MSXML2.DOMDocumentClass();
 		}
+
+		/// <summary>
+		/// 类型转换
+		/// </summary>
+		/// <param name="paramValue">值</param>
+		/// <param name="toType">目标类型</param>
+		/// <returns>转换后的值</returns>
+		public object ConvertTo(object paramValue, Type toType)
+		{
+			LogService.Instance.WriteInfo(string.Format("类型转换,目标类型为：{0}，方法：{1}",toType.Name,"DOMDocumentParameterHandler.ConvertTo"));
+			if( paramValue == null )
+				return paramValue;
+			// A document already of the target type, or any value toward Object, is returned as it is.
+			if( toType.IsInstanceOfType( paramValue ) )
+				return paramValue;
+			// Document to string gives its XML text.
+			if( toType == typeof(System.String) && paramValue is MSXML2.DOMDocumentClass )
+				return ((MSXML2.DOMDocumentClass)paramValue).xml;
+			if( toType != typeof(MSXML2.DOMDocumentClass) || !(paramValue is string) )
+				throw new System.NotSupportedException(string.Format("not support convert from {0} to {1}",paramValue.GetType().Name,toType.Name));
+			// String to document: the text is loaded as XML; text that is not XML throws.
+			MSXML2.DOMDocumentClass doc = new MSXML2.DOMDocumentClass();
+			if( !doc.loadXML( (string)paramValue ) )
+				throw new System.FormatException("DOMDocumentParameterHandler can'nt load the xml: " + paramValue);
+			return doc;
+		}
 		#endregion
 
 	}

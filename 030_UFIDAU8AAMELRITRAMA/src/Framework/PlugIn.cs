@@ -46,7 +46,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
             MethodInfo MethodObj = TypeObj.GetMethod("GetPrice");
             object[] args = new object[] { this.ExtLogin, codycode, free1, free2, free3, free4, free5, free6, free7, free8, free9, free10, ccuscode, iquantity };
 
-            thePrice = (double)MethodObj.Invoke(TypeObj, args);
+            thePrice = (double)MethodObj.Invoke(ExtObj, args);
 
             return thePrice;
         }
@@ -63,7 +63,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
             MethodInfo methODobj = TypeObj.GetMethod("GetValidQuantity");
             object[] args = new object[] { ExtLogin, CodyCode };
 
-            thedblValidQuantity = (double)methODobj.Invoke(TypeObj, args);
+            thedblValidQuantity = (double)methODobj.Invoke(ExtObj, args);
 
             return thedblValidQuantity;
         }

@@ -36,7 +36,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb
             try
             {
                 // A new COM object is created on every call and never released explicitly.
-                pInvBasPrice = Activator.CreateInstance(Type.GetTypeFromProgID("HY_KU_Inventory.clsDotNetInteface"));
+                pInvBasPrice = Activator.CreateInstance(Type.GetType("HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory", true));
 
                 // The login object is always passed first, followed by the item code, ten
                 // free-item values, the customer code and the quantity.

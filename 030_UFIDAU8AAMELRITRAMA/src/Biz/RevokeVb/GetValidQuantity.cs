@@ -39,7 +39,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb
                 systmDate = DateTime.Now.ToString("yyyy-MM-dd");
                 strQuery = " 1=1";
                 rstKCZWData = new ADODB.Recordset();
-                kczwObj = Activator.CreateInstance(Type.GetTypeFromProgID("UfSTKcView.clsKcView"));
+                kczwObj = Activator.CreateInstance(Type.GetType("UfSTKcView.clsKcView, UfSTKcView", true));
 
                 // InitClass has to run before the free-item condition is set and before the query.
                 Exec(kczwObj, "InitClass", new object[] { mILogin, "", kczwcheck });
@@ -132,7 +132,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb
            // The result is an inventory-code filter, not a warehouse code, despite the variable's
            // name.
            string cWhCode = ProssString("T.cInvCode", InvCode);  //货位   
-           object pKczw = Activator.CreateInstance(Type.GetTypeFromProgID("HY_KU_Inventory.clsDotNetInteface"));
+           object pKczw = Activator.CreateInstance(Type.GetType("HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory", true));
 
            ADODB.Recordset adors = (ADODB.Recordset)Exec(pKczw, "GetValidQuantity", new object[] { mILogin,
                cWhCode,DateTime.Now.ToString("yyyy-MM-dd"),ByInvFree});
