@@ -32,6 +32,8 @@
 //   @Name (variables and parameters) -> @name (T-SQL names are case-insensitive);  @@SPID -> tsql_spid()
 //   (SELECT x FROM .. FOR XML PATH('')) -> (SELECT group_concat(x, '') FROM (SELECT x FROM ..)) (XML-escaped)
 //   CREATE TABLE with a timestamp/rowversion column -> triggers setting it from tsql_rowversion() on insert/update
+//   CREATE TABLE: a char/varchar/nchar/nvarchar/text/ntext column -> COLLATE NOCASE (SQL Server's default collation
+//     compares text case-insensitively)
 // Run by the batch runner (Batch.cs) instead of being sent to SQLite:
 //   statements without ';' are split on their first keyword; IF/ELSE, BEGIN..END, WHILE, BEGIN TRY/CATCH;
 //   DECLARE @v, SET @v = e, SELECT @v = e ..; SET NOCOUNT ON/OFF (other SET options are accepted and ignored);
@@ -759,6 +761,14 @@ namespace SqlServerStandIn
                 if (t[a].IsAny("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK", "INDEX")) continue;
                 if (a + 1 < b && t[a + 1].Kind == TK.Quoted && TypeNames.Contains(t[a + 1].Value)) t[a + 1] = Tok.Word(t[a + 1].Value);
                 if (a + 1 < b && t[a + 1].IsAny("timestamp", "rowversion") && after != null) RowVersion(t, open, t[a], after);
+                if (a + 1 < b && t[a + 1].IsAny("char", "varchar", "nchar", "nvarchar", "text", "ntext", "sysname"))
+                {
+                    // SQL Server's default collation compares text case-insensitively.
+                    int collateAt = a + 2;
+                    if (collateAt < b && t[collateAt].IsSym("(")) collateAt = Close(t, collateAt) + 1;
+                    t.InsertRange(collateAt, new[] { Tok.Word("COLLATE"), Tok.Word("NOCASE") });
+                    b += 2;
+                }
                 int id = -1;
                 for (int i = a; i < b; i++) if (t[i].Is("IDENTITY")) { id = i; break; }
                 if (id < 0) continue;

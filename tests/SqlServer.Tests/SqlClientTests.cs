@@ -77,6 +77,8 @@ namespace SqlServer.Tests
                 {
                     other.Open();
                     Assert.Equal(2, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM Trade", other).ExecuteScalar()));
+                    // Text compares case-insensitively, as under SQL Server's default collation.
+                    Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM Trade WHERE cCode = 'b'", other).ExecuteScalar()));
                 }
             }
         }
