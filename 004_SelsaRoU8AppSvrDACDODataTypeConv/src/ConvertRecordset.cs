@@ -14,13 +14,81 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             // Each recordset is filled into a DataTable named by its collection key, in collection
             // order.
             DataSet dataSet = new DataSet();
-            System.Data.OleDb.OleDbDataAdapter dataAdapter = new System.Data.OleDb.OleDbDataAdapter();
             for (int i = 1; i <= RsCollection.Count(); i++)
             {
-                // OleDbDataAdapter.Fill accepts an ADO Recordset object as its source.
-                dataAdapter.Fill(dataSet, RsCollection.Item(i), RsCollection.GetKey(i));
+                // Filled as OleDbDataAdapter.Fill(DataSet, ADODB.Recordset, string) does (Mono has no OleDb).
+                Fill(dataSet, (ADODB.Recordset)RsCollection.Item(i), RsCollection.GetKey(i));
             }
             return dataSet;
+        }
+
+        /// <summary>
+        /// Adds the recordset's fields as columns (by ADO type, as OleDb maps it) and its rows, unchanged,
+        /// to the table srcTable of dataSet.
+        /// </summary>
+        private static int Fill(DataSet dataSet, ADODB.Recordset recordset, string srcTable)
+        {
+            DataTable table = dataSet.Tables.Contains(srcTable) ? dataSet.Tables[srcTable] : dataSet.Tables.Add(srcTable);
+            foreach (ADODB.Field field in recordset.Fields)
+            {
+                if (!table.Columns.Contains(field.Name))
+                    table.Columns.Add(field.Name, TransADOTypeTODOTNETType(field.Type));
+            }
+            int count = 0;
+            if (!(recordset.BOF && recordset.EOF))
+            {
+                recordset.MoveFirst();
+            }
+            while (!recordset.EOF)
+            {
+                DataRow row = table.NewRow();
+                foreach (ADODB.Field field in recordset.Fields)
+                {
+                    row[field.Name] = field.Value;
+                }
+                table.Rows.Add(row);
+                count++;
+                recordset.MoveNext();
+            }
+            table.AcceptChanges();
+            return count;
+        }
+
+        private static Type TransADOTypeTODOTNETType(ADODB.DataTypeEnum ADOType)
+        {
+            switch (ADOType)
+            {
+                case ADODB.DataTypeEnum.adBoolean: return typeof(bool);
+                case ADODB.DataTypeEnum.adTinyInt: return typeof(sbyte);
+                case ADODB.DataTypeEnum.adUnsignedTinyInt: return typeof(byte);
+                case ADODB.DataTypeEnum.adSmallInt: return typeof(short);
+                case ADODB.DataTypeEnum.adUnsignedSmallInt: return typeof(ushort);
+                case ADODB.DataTypeEnum.adInteger: return typeof(int);
+                case ADODB.DataTypeEnum.adUnsignedInt: return typeof(uint);
+                case ADODB.DataTypeEnum.adBigInt: return typeof(long);
+                case ADODB.DataTypeEnum.adUnsignedBigInt: return typeof(ulong);
+                case ADODB.DataTypeEnum.adSingle: return typeof(float);
+                case ADODB.DataTypeEnum.adDouble: return typeof(double);
+                case ADODB.DataTypeEnum.adCurrency:
+                case ADODB.DataTypeEnum.adDecimal:
+                case ADODB.DataTypeEnum.adNumeric:
+                case ADODB.DataTypeEnum.adVarNumeric: return typeof(decimal);
+                case ADODB.DataTypeEnum.adDate:
+                case ADODB.DataTypeEnum.adDBDate:
+                case ADODB.DataTypeEnum.adDBTimeStamp: return typeof(DateTime);
+                case ADODB.DataTypeEnum.adGUID: return typeof(Guid);
+                case ADODB.DataTypeEnum.adBinary:
+                case ADODB.DataTypeEnum.adVarBinary:
+                case ADODB.DataTypeEnum.adLongVarBinary: return typeof(byte[]);
+                case ADODB.DataTypeEnum.adBSTR:
+                case ADODB.DataTypeEnum.adChar:
+                case ADODB.DataTypeEnum.adVarChar:
+                case ADODB.DataTypeEnum.adLongVarChar:
+                case ADODB.DataTypeEnum.adWChar:
+                case ADODB.DataTypeEnum.adVarWChar:
+                case ADODB.DataTypeEnum.adLongVarWChar: return typeof(string);
+                default: return typeof(object);
+            }
         }
 
         /// <summary>

@@ -10,6 +10,7 @@ using TalvaLor.U8.U8M.ForEBImpl.DAC;
 using TalvaLor.U8.U8M.ForEBImpl.DO;
 using System.Data.SqlClient;
 using System.IO;
+using SelsaRo.U8.AppSvr.DAC.DODataTypeConvert;
 
 
 
@@ -23,7 +24,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
     public class EBBOMImpl : IBom,IBomOfVB
     {
         #region About Login Information
-        private readonly string m_userToken;
+        private string m_userToken;
 
         private UserData m_userData;
         /// <summary>
@@ -194,6 +195,190 @@ namespace TalvaLor.U8.U8M.ForEBImpl
 
             return _bomIds;
 
+        }
+
+        /// <summary>
+        /// 母件的某类型 BOM Id（类型 0 为全部）。与 GetCBomIdsByPartId 一样，查无结果时返回 null。
+        /// </summary>
+        public Int32[] GetBomIdsByPartId(Int32 partId, Int16 bomType)
+        {
+            int[] _bomIds = new int[] { };
+            if (partId > 0)
+            {
+                _bomIds = MyEBDAC.GetBomIdsByParentId(partId, bomType);
+            }
+
+            return _bomIds;
+        }
+
+        /// <summary>
+        /// 同 GetBomId，另在 status 中返回所得 BOM 的状态（未找到 BOM 时为空数组）。
+        /// </summary>
+        public Int32 GetBomIdStatus(string invCode, ref string[] frees, DateTime startDate, Int32 version, string identcode,
+                             ref Int32 partId, ref Int32[] status)
+        {
+            int bomId = GetBomId(invCode, ref frees, startDate, version, identcode, ref partId);
+            status = bomId > 0 ? new int[] { MyEBDAC.GetBomStatus(bomId) } : new int[] { };
+            return bomId;
+        }
+
+        /// <summary>
+        /// 母件的某类型 BOM 表头（ADO XML），status 为各 BOM 的状态；返回 BOM 个数。
+        /// </summary>
+        public Int32 GetBomDsByPartIdInterface(Int32 partId, Int16 bomType, ref Int32[] status, ref string rsDataXml)
+        {
+            DataTable dt = MyEBDAC.GetBomsByParentId(partId, bomType);
+            status = new int[dt.Rows.Count];
+            for (int i = 0; i < dt.Rows.Count; i++)
+                status[i] = Convert.ToInt32(dt.Rows[i]["Status"]);
+            rsDataXml = __ToRsXml(dt);
+            return dt.Rows.Count;
+        }
+
+        public bool IsCBomCodeExist(string code)
+        {
+            return MyEBDAC.IsCBomCodeExist(code);
+        }
+
+        /// <summary>
+        /// 子件用量的小数位数。
+        /// </summary>
+        public Int32 GetScale()
+        {
+            return MyEBDAC.GetQtyScale();
+        }
+
+        /// <summary>
+        /// 按天数偏移取日期，与子项需求日期（开工日加偏置期）的算法相同。
+        /// </summary>
+        public DateTime GetWorkDateByOffset(DateTime nDate, Int32 offset)
+        {
+            return nDate.AddDays(offset);
+        }
+
+        /// <summary>
+        /// BOM 的子项明细（BomDs 的 XML），由 Usp_BO_ExpandCompQty 展开，今日为需求日。
+        /// </summary>
+        public bool GetBomDsByBomIdInterface(Int32 bomId, ref string bomdsXML)
+        {
+            BomDs ds = __ExpandBom(MyEBDAC.GetParentIdByBomId(bomId), bomId, DateTime.Today);
+            if (ds == null)
+                return false;
+            bomdsXML = ds.GetXml();
+            return true;
+        }
+
+        /// <summary>
+        /// BOM 的子项明细（ADO XML）；返回子项行数，BOM 不存在或展开失败时为 -1。
+        /// </summary>
+        public Int32 GetComponentDsInterface(Int32 bomId, ref string rsDataXML)
+        {
+            BomDs ds = __ExpandBom(MyEBDAC.GetParentIdByBomId(bomId), bomId, DateTime.Today);
+            if (ds == null)
+                return -1;
+            rsDataXML = __ToRsXml(ds.BOM);
+            return ds.BOM.Rows.Count;
+        }
+
+        /// <summary>
+        /// ATO BOM 的子项明细，同 GetComponentDsInterface（展开时 PTO/ATO 比例表恒取限定比例）。
+        /// </summary>
+        public Int32 GetATOComponentDsInterface(Int32 bomId, ref string rsDataXML)
+        {
+            return GetComponentDsInterface(bomId, ref rsDataXML);
+        }
+
+        /// <summary>
+        /// 按日期展开 ATO 件：有选配 BOM 时展开选配 BOM，否则展开 bomId。
+        /// </summary>
+        public Int32 GetExpandATOInterface(Int32 partId, Int32 bomId, DateTime date, Int32 cBomId, ref string rsDataXml)
+        {
+            BomDs ds = __ExpandBom(partId, cBomId > 0 ? cBomId : bomId, date);
+            if (ds == null)
+                return -1;
+            rsDataXml = __ToRsXml(ds.BOM);
+            return ds.BOM.Rows.Count;
+        }
+
+        /// <summary>
+        /// BOM 子项用到的工序（工序行号、工序说明）；给了标识码时取母件的该标识 BOM。
+        /// </summary>
+        public bool GetProcListByBomID(Int32 iBomId, string identCode, ref string rsDataXML)
+        {
+            int partId = MyEBDAC.GetParentIdByBomId(iBomId);
+            if (partId > 0 && !string.IsNullOrEmpty(identCode))
+                iBomId = _GetIdByParentIdent(partId, identCode);
+            BomDs ds = __ExpandBom(partId, iBomId, DateTime.Today);
+            if (ds == null)
+                return false;
+            rsDataXML = __ToRsXml(ds.BOM.DefaultView.ToTable("BOM", true, "OpSeq", "OpDesc"));
+            return true;
+        }
+
+        /// <summary>
+        /// BOM 中作替代料的子项（SubFlag）；返回行数，失败时为 -1。
+        /// </summary>
+        public Int32 LoadComponentSubByBomId(Int32 bomId, ref string rsDataXML)
+        {
+            BomDs ds = __ExpandBom(MyEBDAC.GetParentIdByBomId(bomId), bomId, DateTime.Today);
+            if (ds == null)
+                return -1;
+            DataTable dt = new DataView(ds.BOM, "SubFlag = true", "autoid", DataViewRowState.CurrentRows).ToTable("BOM");
+            rsDataXML = __ToRsXml(dt);
+            return dt.Rows.Count;
+        }
+
+        /// <summary>
+        /// 生产订单的 BOM：生产订单表不在本组件读取的 BOM 表之中。
+        /// </summary>
+        public bool GetBOMbyMO(string cMOID, Int32 iMOSubSN, ref Int32 iPartId, ref Int32 iBomType, ref Int32 cBOMVer)
+        {
+            throw new NotSupportedException("GetBOMbyMO: manufacturing order data is not read by TalvaLor.U8.U8M.ForEBImpl.");
+        }
+
+        /// <summary>
+        /// 生产订单子件的倒冲数据：生产订单表不在本组件读取的 BOM 表之中。
+        /// </summary>
+        public bool GetBFRds(Int32 moDId, object netChgQty, bool bCheck, ref string billListRsXML)
+        {
+            throw new NotSupportedException("GetBFRds: manufacturing order data is not read by TalvaLor.U8.U8M.ForEBImpl.");
+        }
+
+        /// <summary>
+        /// COM 调用方先设用户令牌，再调 InitEnvironment。
+        /// </summary>
+        public void SetUserToken(string token)
+        {
+            m_userToken = token;
+        }
+
+        /// <summary>
+        /// 按 BOM Id 展开子项（数量 1，不拆零）；BOM 不存在或展开失败时返回 null。
+        /// </summary>
+        private BomDs __ExpandBom(int partId, int bomId, DateTime date)
+        {
+            if (partId <= 0 || bomId <= 0)
+                return null;
+
+            DataSet rs;
+            string errMsg;
+            if (!_GetBomComponent(partId, false, out rs, out errMsg, 1, bomId, date, false, false, false, date,
+                    false, false, null, 0, 0, false, string.Empty, false, string.Empty))
+            {
+                Logger(errMsg);
+                return null;
+            }
+            return (BomDs)rs;
+        }
+
+        /// <summary>
+        /// 结果表转为 ADO 记录集 XML。
+        /// </summary>
+        private static string __ToRsXml(DataTable dt)
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add(dt.Copy());
+            return (string)new ConvertDataSet().ToXMLCollection(ds).Item(dt.TableName);
         }
 
         #endregion
@@ -722,6 +907,8 @@ namespace TalvaLor.U8.U8M.ForEBImpl
         {
             // The command pipes Y into cacls to answer its confirmation prompt, granting full
             // control to users, administrator and system.
+            // cacls and cmd.exe exist only on Windows; elsewhere the file keeps the folder's rights.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
             string runcmd = " echo Y|cacls " + filename + " /G users:F administrator:F system:F";
             RunCmd(runcmd);
         }

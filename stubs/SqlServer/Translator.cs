@@ -5,6 +5,8 @@
 //
 // Rewritten here, per statement (Translator.Translate):
 //   N'..' -> '..'              0x0A0B -> X'0A0B'            [name] -> "name"
+//   a string that is a whole date written with slashes ('6/1/2023 0:00:00' as SQL Server's mdy, '2023/6/1') ->
+//     the stored form 'yyyy-MM-dd HH:mm:ss.fff', so it compares with datetime columns
 //   dbo.t / db.dbo.t / db..t   -> t / "db".t (the database file is ATTACHed; the current one is main)
 //   #t, tempdb..#t             -> "#t" (a TEMP table of the connection); CREATE TABLE #t -> CREATE TEMP TABLE
 //   tempdb..t                  -> "tempdb".t (one shared tempdb file, emptied at server start)
@@ -239,6 +241,7 @@ namespace SqlServerStandIn
         {
             var t = new List<Tok>(toks);
             Names(t, ctx);
+            DateLiterals(t);
             Top(t);
             TableHints(t);
             SelectAliases(t);
@@ -256,6 +259,24 @@ namespace SqlServerStandIn
             if (t.Count > 0 && t[0].Is("DELETE")) Delete(t);
             if (t.Count > 0 && t[0].Is("UPDATE")) Update(t);
             return Render(t);
+        }
+
+        // -------- '6/1/2023 0:00:00' and '2023/6/1' (a date written by the culture) -> the stored form
+        static readonly string[] SlashDates = { "M/d/yyyy", "M/d/yyyy H:m:s", "M/d/yyyy h:m:s tt", "M/d/yyyy H:m", "yyyy/M/d", "yyyy/M/d H:m:s", "yyyy/M/d H:m" };
+
+        static void DateLiterals(List<Tok> t)
+        {
+            for (int i = 0; i < t.Count; i++)
+            {
+                DateTime d;
+                if (t[i].Kind == TK.Str && t[i].Value.IndexOf('/') > 0
+                    && DateTime.TryParseExact(t[i].Value.Trim(), SlashDates, CultureInfo.InvariantCulture, DateTimeStyles.None, out d))
+                {
+                    bool sp = t[i].Sp;
+                    t[i] = Tok.Str(Functions.FormatDate(d));
+                    t[i].Sp = sp;
+                }
+            }
         }
 
         // -------- names

@@ -49,6 +49,24 @@ namespace TalvaLor.U8.U8M.ForEBImpl.Core
             }
         }
 
+        public static object ExecuteScalar(string cmdText, params SqlParameter[] parameters)
+        {
+            using (SqlCommand cmd = new SqlCommand(cmdText, MyConnectionCourier.Instance.GetCurrentConnection()))
+            {
+                cmd.Parameters.AddRange(parameters);
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        public static int ExecuteFill(DataTable table, string cmdText, params SqlParameter[] parameters)
+        {
+            using (SqlDataAdapter da = new SqlDataAdapter(cmdText, MyConnectionCourier.Instance.GetCurrentConnection()))
+            {
+                da.SelectCommand.Parameters.AddRange(parameters);
+                return da.Fill(table);
+            }
+        }
+
         public static int ExecuteFill(DataTable table, string cmdText)
         {
             using (SqlDataAdapter da = new SqlDataAdapter(cmdText, MyConnectionCourier.Instance.GetCurrentConnection()))

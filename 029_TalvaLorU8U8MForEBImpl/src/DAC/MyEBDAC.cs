@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using TalvaLor.U8.U8M.ForEBImpl.Core;
 
 namespace TalvaLor.U8.U8M.ForEBImpl.DAC
@@ -115,11 +116,15 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
 
         internal static int[] GetCBomIdsByParentId(int id)
         {
+            return GetBomIdsByParentId(id, 4); //cbomtype
+        }
 
-            // The type is fixed at 4, so the "{1} = 0" branch that would match all types never
-            // applies.
+        internal static int[] GetBomIdsByParentId(int id, int bomType)
+        {
+
+            // A type of 0 matches every BOM type of the parent.
             string SqlSelect = string.Format(@"SELECT bom_bom.BomId FROM bom_bom,bom_parent WHERE bom_bom.BomId = bom_parent.BomId AND  bom_parent.ParentId = {0} AND (bom_bom.BomType = {1} or {1} = 0)",
-                id, 4); //cbomtype
+                id, bomType);
 
             DataTable dt = new DataTable();
             int iCount = SimpleDACObject.ExecuteFill(dt, SqlSelect);
@@ -137,6 +142,72 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
             }
             return cboms;
 
+        }
+
+        /// <summary>
+        /// 母件物料Id，按 BOM Id 取；无此 BOM 时返回 -1
+        /// </summary>
+        internal static int GetParentIdByBomId(int bomId)
+        {
+            object o = SimpleDACObject.ExecuteScalar("select ParentId from bom_parent where BomId = @BomId",
+                new SqlParameter("@BomId", bomId));
+
+            if (o != null && o != DBNull.Value)
+                return Convert.ToInt32(o);
+
+            return -1;
+        }
+
+        /// <summary>
+        /// BOM 状态
+        /// </summary>
+        internal static int GetBomStatus(int bomId)
+        {
+            object o = SimpleDACObject.ExecuteScalar("select Status from bom_bom where BomId = @BomId",
+                new SqlParameter("@BomId", bomId));
+
+            if (o != null && o != DBNull.Value)
+                return Convert.ToInt32(o);
+
+            return -1;
+        }
+
+        /// <summary>
+        /// 母件的 BOM 表头行，类型为 0 时取全部类型
+        /// </summary>
+        internal static DataTable GetBomsByParentId(int id, int bomType)
+        {
+            DataTable dt = new DataTable("BOM");
+            SimpleDACObject.ExecuteFill(dt,
+                "select bom_bom.* from bom_bom, bom_parent where bom_bom.BomId = bom_parent.BomId and bom_parent.ParentId = @ParentId and (bom_bom.BomType = @BomType or @BomType = 0) order by bom_bom.BomId",
+                new SqlParameter("@ParentId", id), new SqlParameter("@BomType", bomType));
+            return dt;
+        }
+
+        /// <summary>
+        /// 选配 BOM（类型 4）的代号是否已存在
+        /// </summary>
+        internal static bool IsCBomCodeExist(string code)
+        {
+            object o = SimpleDACObject.ExecuteScalar("select count(1) from bom_bom where BomType = 4 and IdentCode = @Code",
+                new SqlParameter("@Code", code ?? string.Empty));
+            return Convert.ToInt32(o) > 0;
+        }
+
+        /// <summary>
+        /// 子件用量的小数位数：bom_opcomponent.BaseQtyN 列的精度
+        /// </summary>
+        internal static int GetQtyScale()
+        {
+            SqlDataReader reader = SimpleDACObject.ExecuteReader("select BaseQtyN from bom_opcomponent where 1 = 2");
+            try
+            {
+                return Convert.ToInt32(reader.GetSchemaTable().Rows[0]["NumericScale"]);
+            }
+            finally
+            {
+                SimpleDACObject.DisposeDataReader(reader);
+            }
         }
     }
 }
