@@ -45,12 +45,13 @@ namespace UFIDA.U8.Pub.MessageCenter
 			
 				//自定义NHibernate数据库连接设置。
 				System.Collections.IDictionary props = new System.Collections.Hashtable();
-				props["hibernate.connection.provider"] = "NHibernate.Connection.DriverConnectionProvider";
-				props["hibernate.dialect"] = "NHibernate.JetDriver.JetDialect, NHibernate, Version=2.0.0.1, Culture=neutral, PublicKeyToken=0589ca461a2dd474";
-				props["hibernate.connection.driver_class"] = "NHibernate.JetDriver.JetDriver, NHibernate, Version=2.0.0.1, Culture=neutral, PublicKeyToken=0589ca461a2dd474";
+				props["connection.provider"] = "NHibernate.Connection.DriverConnectionProvider";
+				// The store is a SQLite file (Mono has no OleDb/Jet), reached through Mono.Data.Sqlite.
+				props["dialect"] = "NHibernate.Dialect.SQLiteDialect, NHibernate";
+				props["connection.driver_class"] = typeof(MonoSqliteDriver).AssemblyQualifiedName;
 				// The install path already ends in a separator, so the file name is appended
-				// directly.
-				props["hibernate.connection.connection_string"] = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + InstallPath + "MsgCenter.mdb";
+				// directly; its backslashes become this system's separator, since SQLite opens it.
+				props["connection.connection_string"] = @"Data Source=" + (InstallPath + "MsgCenter.db").Replace('\\', System.IO.Path.DirectorySeparatorChar) + ";FailIfMissing=True";
 				props["show_sql"] = "true";
 				
 				// Hashtable gives no order, which is fine here because each property is set on its
@@ -136,7 +137,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				//获取消息
 				string sqlStr="from MsgEntity";
 				// Returns an empty list when there are no rows, never null.
-				IList list=session.Find(sqlStr);
+				IList list=session.CreateQuery(sqlStr).List();
 				return list;
 			}
 			catch (Exception ex)
@@ -210,7 +211,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				tx =session.BeginTransaction();
 			
 				//更新或者创建消息
-				return	(MsgEntity)session.SaveOrUpdateCopy(msg);
+				return	(MsgEntity)session.Merge(msg);
 			}
 			catch (Exception ex)
 			{
@@ -308,7 +309,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				// Types must match the positional parameters in order: the type id as Int32, the
 				// sender type as Byte.
 				NHibernate.Type.IType[] types=new NHibernate.Type.IType[]{NHibernate.NHibernateUtil.Int32,NHibernate.NHibernateUtil.Byte};
-				IList list =session.Find("from MsgStyleEntity as style where style.TypeId = ? and style.SenderType = ?",objs,types);
+				IList list =session.CreateQuery("from MsgStyleEntity as style where style.TypeId = ? and style.SenderType = ?").SetParameter(0,objs[0],types[0]).SetParameter(1,objs[1],types[1]).List();
 				// Several rows may match; only the first is returned, and null when none match.
 				if (list.Count==0)
 				{
@@ -349,7 +350,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				tx =session.BeginTransaction();
 			
 				//更新或者创建消息
-				return (MsgStyleEntity)session.SaveOrUpdateCopy(msgStyle);
+				return (MsgStyleEntity)session.Merge(msgStyle);
 			}
 			catch (Exception ex)
 			{
@@ -417,7 +418,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				session =factory.OpenSession();
 				//获取日志
 				string sqlStr="from LogEntity";
-				IList list=session.Find(sqlStr);
+				IList list=session.CreateQuery(sqlStr).List();
 				return list;
 			}
 			catch (Exception ex)

@@ -1,7 +1,8 @@
 using System;
 using System.Data;
 using System.Collections;
-using System.Data.OleDb;
+using System.IO;
+using Mono.Data.Sqlite;
 using log4net;
 using Microsoft.Win32;
 
@@ -32,7 +33,9 @@ namespace UFIDA.U8.Pub.MessageCenter
 		{
 			// Runs once per process; if the registry key is missing, the type initializer fails
 			// and every later use of this class throws TypeInitializationException.
-			connStr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+GetInstallPath()+"MsgCenter.mdb";
+			// The store is a SQLite file (Mono has no OleDb/Jet); the install path's backslashes are
+			// turned into this system's separator, since SQLite opens the path itself.
+			connStr = @"Data Source="+(GetInstallPath()+"MsgCenter.db").Replace('\\', Path.DirectorySeparatorChar)+";FailIfMissing=True";
 		}
 
 		/// <summary>
@@ -44,17 +47,17 @@ namespace UFIDA.U8.Pub.MessageCenter
         {
 			// Returned even when no row matches, as an empty entity with Id 0, not null.
 			MsgEntity msg = new MsgEntity();
-			OleDbConnection conn =null;
-			OleDbDataReader sqlReader=null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteDataReader sqlReader=null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				cmd.CommandText="select typeid, subject, context, styleid, sender, receiver, sendertype, lang, account, yearstr, attached, id,token from messageTable where id = ?";
-				cmd.Parameters.Add(new OleDbParameter("id",OleDbType.Integer));
-				// The id is sent as a string into an Integer parameter and left to OLE DB to
-				// convert.
+				cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
+				// The id is sent as a string into an Integer parameter and left to the provider
+				// to convert.
 				cmd.Parameters[0].Value=GetDBValue(id.ToString());
 				cmd.Connection=conn;
 				conn.Open();
@@ -130,13 +133,13 @@ namespace UFIDA.U8.Pub.MessageCenter
         {
 			// Returns an empty list when the table is empty.
 			IList list=new ArrayList();
-			OleDbConnection conn =null;
-			OleDbDataReader sqlReader=null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteDataReader sqlReader=null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				cmd.CommandText="select typeid, subject, context, styleid, sender, receiver, sendertype, lang, account, yearstr, attached, id,token from messageTable";
 				cmd.Connection=conn;
 				conn.Open();
@@ -208,14 +211,14 @@ namespace UFIDA.U8.Pub.MessageCenter
 		/// <param name="msg">MsgEntity</param>
         public void Delete(MsgEntity msg)
         {
-			OleDbConnection conn =null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				cmd.CommandText="delete from messageTable where (id = ?)";
-				cmd.Parameters.Add(new OleDbParameter("id",OleDbType.Integer));
+				cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
 				// Rows with no matching id are silently left alone.
 				cmd.Parameters[0].Value=GetDBValue(msg.Id);
 				cmd.Connection=conn;
@@ -243,29 +246,29 @@ namespace UFIDA.U8.Pub.MessageCenter
 		/// <returns>MsgEntity</returns>
         public MsgEntity SaveOrUpdate(MsgEntity msg)
         {
-			OleDbConnection conn =null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				// Always inserts; Id is ignored, so calling this with an existing message adds a
 				// duplicate row.
 				cmd.CommandText="insert into messageTable ( typeid, subject, context, styleid, sender, receiver, sendertype, lang, account, yearstr, attached,token) values(?,?,?,?,?,?,?,?,?,?,?,?)";
-				// OLE DB binds the ? marks by position, so these parameters must follow the column
+				// The ? marks are bound by position, so these parameters must follow the column
 				// order above.
-				cmd.Parameters.Add(new OleDbParameter("typeid",OleDbType.Integer));
-				cmd.Parameters.Add(new OleDbParameter("subject",OleDbType.VarWChar,255));
-				cmd.Parameters.Add(new OleDbParameter("context",OleDbType.LongVarWChar));
-				cmd.Parameters.Add(new OleDbParameter("styleid",OleDbType.Integer));
-				cmd.Parameters.Add(new OleDbParameter("sender",OleDbType.VarWChar,255));
-				cmd.Parameters.Add(new OleDbParameter("receiver",OleDbType.LongVarWChar));
-				cmd.Parameters.Add(new OleDbParameter("sendertype",OleDbType.TinyInt));
-				cmd.Parameters.Add(new OleDbParameter("lang",OleDbType.VarWChar,10));
-				cmd.Parameters.Add(new OleDbParameter("account",OleDbType.VarWChar,255));
-				cmd.Parameters.Add(new OleDbParameter("yearstr",OleDbType.VarWChar,4));
-				cmd.Parameters.Add(new OleDbParameter("attached",OleDbType.VarWChar,255));
-				cmd.Parameters.Add(new OleDbParameter("token",OleDbType.LongVarWChar));
+				cmd.Parameters.Add(new SqliteParameter("typeid",DbType.Int32));
+				cmd.Parameters.Add(new SqliteParameter("subject",DbType.String,255));
+				cmd.Parameters.Add(new SqliteParameter("context",DbType.String));
+				cmd.Parameters.Add(new SqliteParameter("styleid",DbType.Int32));
+				cmd.Parameters.Add(new SqliteParameter("sender",DbType.String,255));
+				cmd.Parameters.Add(new SqliteParameter("receiver",DbType.String));
+				cmd.Parameters.Add(new SqliteParameter("sendertype",DbType.Byte));
+				cmd.Parameters.Add(new SqliteParameter("lang",DbType.String,10));
+				cmd.Parameters.Add(new SqliteParameter("account",DbType.String,255));
+				cmd.Parameters.Add(new SqliteParameter("yearstr",DbType.String,4));
+				cmd.Parameters.Add(new SqliteParameter("attached",DbType.String,255));
+				cmd.Parameters.Add(new SqliteParameter("token",DbType.String));
 				cmd.Parameters[0].Value=GetDBValue(msg.TypeId);
 				cmd.Parameters[1].Value=GetDBValue(msg.Subject);
 				cmd.Parameters[2].Value=GetDBValue(msg.Context);
@@ -319,15 +322,15 @@ namespace UFIDA.U8.Pub.MessageCenter
         {
 			log.Debug("Begin GetMsgTypeById with id:"+id);
 			MsgTypeEntity msgType=null;
-			OleDbConnection conn =null;
-			OleDbDataReader sqlReader=null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteDataReader sqlReader=null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				cmd.CommandText="select name,schema,sendertype,parentid from msgTypeTable where (id = ?)";
-				cmd.Parameters.Add(new OleDbParameter("id",OleDbType.Integer));
+				cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
 				// An id that is not found leaves msgType null.
 				cmd.Parameters[0].Value=id;
 				cmd.Connection=conn;
@@ -376,15 +379,15 @@ namespace UFIDA.U8.Pub.MessageCenter
         public MsgStyleEntity GetMsgStyleById(int id)
         {
 			MsgStyleEntity msgStyle=null;
-			OleDbConnection conn =null;
-			OleDbDataReader sqlReader=null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteDataReader sqlReader=null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				cmd.CommandText="select id, name, style, typeid,sendertype from msgStyleTable where id = ? ";
-				cmd.Parameters.Add(new OleDbParameter("id",OleDbType.Integer));
+				cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
 				cmd.Parameters[0].Value=id;
 				cmd.Connection=conn;
 				conn.Open();
@@ -431,18 +434,18 @@ namespace UFIDA.U8.Pub.MessageCenter
         public MsgStyleEntity GetMsgStyleBySenderType(int typeid,byte sendType)
         {
 			MsgStyleEntity msgStyle=null;
-			OleDbConnection conn =null;
-			OleDbDataReader sqlReader=null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteDataReader sqlReader=null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				// Selects parentid, but only columns 0 to 2 are read; TypeId and SenderType are
 				// copied from the arguments.
 				cmd.CommandText="select id, name, style, parentid from msgStyleTable where (typeid = ? and sendertype = ?)";
-				cmd.Parameters.Add(new OleDbParameter("typeid",OleDbType.Integer));
-				cmd.Parameters.Add(new OleDbParameter("sendType",OleDbType.TinyInt));
+				cmd.Parameters.Add(new SqliteParameter("typeid",DbType.Int32));
+				cmd.Parameters.Add(new SqliteParameter("sendType",DbType.Byte));
 				cmd.Parameters[0].Value=typeid;
 				cmd.Parameters[1].Value=sendType;
 				cmd.Connection=conn;
@@ -488,18 +491,18 @@ namespace UFIDA.U8.Pub.MessageCenter
 		/// <returns>MsgStyleEntity</returns>
         public MsgStyleEntity SaveOrUpdate(MsgStyleEntity msgStyle)
         {
-			OleDbConnection conn =null;
-			OleDbCommand cmd=null;
+			SqliteConnection conn =null;
+			SqliteCommand cmd=null;
 			try
 			{
-				conn=new OleDbConnection( connStr );
-				cmd=new OleDbCommand();
+				conn=new SqliteConnection( connStr );
+				cmd=new SqliteCommand();
 				// Always inserts, so calling this twice with the same style adds two rows.
 				cmd.CommandText="insert into msgStyleTable ( name, style, typeid, sendertype) values(?,?,?,?)";
-				cmd.Parameters.Add(new OleDbParameter("name",OleDbType.VarWChar,255));
-				cmd.Parameters.Add(new OleDbParameter("style",OleDbType.LongVarWChar));
-				cmd.Parameters.Add(new OleDbParameter("typeid",OleDbType.Integer));
-				cmd.Parameters.Add(new OleDbParameter("sendertype",OleDbType.TinyInt));
+				cmd.Parameters.Add(new SqliteParameter("name",DbType.String,255));
+				cmd.Parameters.Add(new SqliteParameter("style",DbType.String));
+				cmd.Parameters.Add(new SqliteParameter("typeid",DbType.Int32));
+				cmd.Parameters.Add(new SqliteParameter("sendertype",DbType.Byte));
 				cmd.Parameters[0].Value=GetDBValue(msgStyle.Name);
 				cmd.Parameters[1].Value=GetDBValue(msgStyle.Style);
 				cmd.Parameters[2].Value=GetDBValue(msgStyle.TypeId);

@@ -4,7 +4,7 @@ using SelsaRo.U8.Framework.Login.UI;
 using System.Collections;
 using SelsaRo.U8.Framework.ServiceMarkable;
 using SelsaRo.U8.Framework.LoginContext;
-using LoginInfo = SelsaRo.U8.Framework.Login.UI.Cryptography.LoginInfo;
+using static SelsaRo.U8.Framework.Login.UI.Cryptography;
 
 namespace UFIDA.U8.Pub.MessageCenter
 {

@@ -38,6 +38,9 @@ namespace SelsaRo.U8.Framework.InvokeService.AssemblyUtil
 
         private void OnAssemblyLoaded(object sender, AssemblyLoadEventArgs args)
         {
+            // An assembly made in memory (XmlSerializer, NHibernate) has no Location: reading it throws
+            // out of every later dynamic assembly's creation.
+            if (args.LoadedAssembly.IsDynamic) return;
             string temp = args.LoadedAssembly.Location;
             // The file name is found by splitting on backslashes, so only Windows-style paths give
             // the last segment.
