@@ -17,20 +17,40 @@ namespace UFIDA.U8.Pub.FileManager
 		[System.Runtime.InteropServices.DllImport("UMiscell.dll",EntryPoint="UnlockInfo",CallingConvention=System.Runtime.InteropServices.CallingConvention.StdCall)]
 		private static extern int UnlockInfo(string szSource,System.Text.StringBuilder szDest,uint dwKey);
 
-		[System.Runtime.InteropServices.DllImport("Kernel32.dll",EntryPoint="GetProcessHeap")]
-		private static extern System.IntPtr GetProcessHeap();
+		// Mono has no kernel32: its calls below are done with the framework's equivalents.
+		private static System.IntPtr GetProcessHeap()
+		{
+			return System.IntPtr.Zero;//the framework has no process heap handle
+		}
 
-		[System.Runtime.InteropServices.DllImport("Kernel32.dll",EntryPoint="GetCurrentThreadId")]
-		private static extern uint GetCurrentThreadId();
+		private static uint GetCurrentThreadId()
+		{
+			return (uint)AppDomain.GetCurrentThreadId();
+		}
 
-		[System.Runtime.InteropServices.DllImport("Kernel32.dll",EntryPoint="GetCurrentProcessId")]
-		private static extern uint GetCurrentProcessId();
+		private static uint GetCurrentProcessId()
+		{
+			return (uint)System.Diagnostics.Process.GetCurrentProcess().Id;
+		}
 
-		[System.Runtime.InteropServices.DllImport("Kernel32.dll",EntryPoint="GetSystemDirectory")]
-		private static extern uint GetSystemDirectory(System.Text.StringBuilder buff,uint size);
+		//the Windows system folder, which Mono lacks: the appSetting SystemDirectory names it
+		private static uint GetSystemDirectory(System.Text.StringBuilder buff,uint size)
+		{
+			string dir = System.Configuration.ConfigurationManager.AppSettings["SystemDirectory"] ?? Environment.SystemDirectory;
+			if(dir.Length >= size)
+			{
+				return (uint)dir.Length + 1;
+			}
+			buff.Append(dir);
+			return (uint)dir.Length;
+		}
 		
-		[System.Runtime.InteropServices.DllImport("Kernel32.dll",EntryPoint="GetComputerName")]
-		private static extern bool GetComputerName(System.Text.StringBuilder buff,ref int size);
+		private static bool GetComputerName(System.Text.StringBuilder buff,ref int size)
+		{
+			buff.Append(Environment.MachineName);
+			size = buff.Length;
+			return true;
+		}
 
 		private log4net.ILog m_Log=null;
 		public FileCleaner(log4net.ILog log)

@@ -1,0 +1,2 @@
+// log4net reads its configuration from the program's configuration file (App.config).
+[assembly: log4net.Config.XmlConfigurator()]
