@@ -16,7 +16,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 	internal class ConfigurationHandler
 	{
 		/// <summary>
-		/// Loaded once per instance from the system directory, so the constructor throws if
+		/// Loaded once per instance from this assembly's folder, so the constructor throws if
 		/// SQLSchema.xsd is not there.
 		/// </summary>
 		private XmlSchemaCollection _xsc=new XmlSchemaCollection();
@@ -25,7 +25,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 		internal ConfigurationHandler()
 		{
 			_xsc.Add("http://tempuri.org/SQLSchema.xsd",
-				System.Environment.SystemDirectory+@"\SQLSchema.xsd");
+				System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new Uri(typeof(ConfigurationHandler).Assembly.CodeBase).LocalPath), "SQLSchema.xsd"));
 		}
 		#endregion
 
@@ -148,8 +148,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 		}
 		
 		/// <summary>
-		/// Only CommandParameters children are turned into metadata; ControlParameters is matched
-		/// here but its children are not processed.
+		/// ControlParameters and CommandParameters children are turned into metadata.
 		/// </summary>
 		private void ProcessParametersElement(XmlNodeList parametersNodeList
 			, SQLUnitSchema sqlUnitSchema)
@@ -162,6 +161,8 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 				if (eleChild.LocalName == "ControlParameters")
 				{
 					XmlNodeList nlControlParameters = eleChild.ChildNodes;
+					ProcessControlParameterElement(nlControlParameters
+						, sqlUnitSchema);
 				}
 				else if (eleChild.LocalName == "CommandParameters")
 				{
@@ -194,8 +195,6 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 				string sType  = null;
 				string sDefault = null;
 				
-				// The steps below run once per attribute, so the default is filled in and the map
-				// entry added before the later attributes are read.
 				foreach (XmlAttribute attr in controlParameterNode.Attributes) 
 				{
 					attrValue  = attr.Value;
@@ -224,6 +223,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 						default:
 							break;
 					}
+				}
 
 					new DACHandler().FillDefaultOfControlParameterMetadata(sType, sDefault, cntrlParaMD);
 
@@ -232,10 +232,8 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 									, strFormat
 									, "Name and Type is indispensable for a valid ControlParameter.");
 								
-					// Hashtable.Add throws on a duplicate name, and here it also throws on the
-					// second attribute of the same element.
+					// Hashtable.Add throws on a duplicate name.
 					sqlUnitSchema.ControlParameterMetadataMap.Add(cntrlParaMD.Name, (cntrlParaMD.Clone() as ControlParameterMetadata));
-				}
 			}		
 		}
 
@@ -354,9 +352,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 							DACHandler.FillTypeOfCommandParameterMetadata(cmndParaMD
 								, attrValue);
 							//相应于DACHelper中的FillDefaultOfControlParameterMetadata(sType, sDefault, cntrlParaMD),
-							//本来应该在这儿也做这种工作，但通过阅读DACHelper里的这方面的代码，觉得作用不大，
-							//（除了视图类事先将字符串转成相应的类型再赋值，反正都要调用数据库的 NAME_SPAN，将字符串也转为相应的类型）
-							//故不准备进行类似的操作.
+							//读完全部属性后，用FillDefaultOfCommandParameterMetadata按类型取得Default的实际值.
 							type = attrValue;
 							break;
 						default:
@@ -375,6 +371,11 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 						// attributes read later still change the stored entry.
 						sqlUnitSchema.CommandParameterMetadataMap.Add(cmndParaMD.Name, cmndParaMD);
 					}
+				}
+
+				if (cmndParaMD.Default != null)
+				{
+					new DACHandler().FillDefaultOfCommandParameterMetadata(type, sDefault, cmndParaMD);
 				}
 			}
 		}

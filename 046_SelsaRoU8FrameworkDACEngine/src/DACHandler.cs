@@ -492,8 +492,42 @@ namespace SelsaRo.U8.Framework.DAC.Engine
             return;
         }
 
+        /// <summary>
+        /// Converts the configured default text into the type named by the Type attribute. Without
+        /// a Default attribute the default stays null, so the caller must pass the value.
+        /// </summary>
         internal void FillDefaultOfControlParameterMetadata(string cntrlParaType, string cntrlParaDefault, ControlParameterMetadata cntrlParaMetadata)
         {
+            if (cntrlParaDefault == null)
+            {
+                return;
+            }
+            U8Log u8Log = new U8Log(fullTypeName + "FillDefaultOfControlParameterMetadata");
+            try
+            {
+                Type tType = CaptureControlParameterType(cntrlParaType);
+                if (tType == typeof(Guid))
+                {
+                    cntrlParaMetadata.Default = new Guid(cntrlParaDefault);
+                }
+                else if (tType == typeof(TimeSpan))
+                {
+                    cntrlParaMetadata.Default = TimeSpan.Parse(cntrlParaDefault);
+                }
+                else
+                {
+                    cntrlParaMetadata.Default = Convert.ChangeType(cntrlParaDefault, tType);
+                }
+            }
+            catch (Exception e)
+            {
+                if (u8Log.IsErrorEnabled)
+                {
+                    u8Log.Error(e.Message);
+                    u8Log.Error(e.StackTrace);
+                }
+                throw new DACException(e.Message, e);
+            }
         }
 
         //Capture the SourceVersion of a CommandParameter

@@ -67,12 +67,14 @@ namespace SelsaRo.U8.Framework.DAC.Engine
     /// </summary>
     public enum FrameworkUnitType
     {
+        INVALID = 0,
         QUERY = 4,
         PERSIST = 8
     }	// End of Enum: FrameworkUnitType
 
     public enum SQLUnitType
     {
+        UNDEFINED = 0,
         SELECT = 2,
         DELETE = 4,
         UPDATE = 8,
