@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SelsaRo.U8.Framework.Data;
 using SelsaRo.U8.EB.SwitchCenter.Domain;
 using SelsaRo.U8.Framework.LoginContext;
 

@@ -54,7 +54,33 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
         [XmlEnum("feiniu")]
         feiniu,
         [XmlEnum("mls")]
-        mls
+        mls,
+        [XmlEnum("amazon")]
+        amazon,
+
+        // Other names the callers use for the members above (aliases: same value).
+        Taobao = top, TaoBao = top, TAOBAO = top, EB_TAOBAO = top, tb = top, 未知 = top,
+        JD = jingdong, jd = jingdong, JingDong = jingdong, 京东 = jingdong,
+        Paipai = paipai, PAIPAI = paipai, EB_PAIPAI = paipai, pp = paipai,
+        DangDang = dangdang,
+        Kt = JST, JuShuiTan = JST, ys = JST,
+        Yhd = YHD, 有货 = YHD,
+        Suning = suning, sn = suning, 苏宁 = suning,
+        Vop = peldavikYHD, YhdFx = CloudYHD,
+        B2C = peldavikJD, newegg = peldavikJD, Gome = CloudJD, netease = CloudJD,
+        Ebay = peldavikSN, JjFx = CloudSN,
+        SuningGc = CloudTaoBao, csc = CloudTaoBao,
+        YiLian = yilian,
+        Jumei = jumei, JM = jumei,
+        UDH = udh,
+        UMS = umall,
+        Vip = vip, ST_VIP01 = vip,
+        Bop = bop,
+        Alibaba = alibaba, alibaokuan = alibaba, 拼多多 = alibaba,
+        Mls = mls, MOGUJIE = mls,
+
+        // Platforms the callers name that no setting can hold (ToEnum never gives them).
+        EB_JINGDONG = 100, EB_OUKU, Chuansoft, AMBKFR, GTG, vancl, yiyao, bd, ggw, gome, hic, hh
     }
 
     public class EnumEBPlatformConverter
@@ -139,6 +165,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
                 case "mls":
                     return EnumEBPlatform.mls;
 
+                case "amazon":
+                    return EnumEBPlatform.amazon;
+
                 default:
                     throw new NotImplementedException(platform.ToString());
                     
@@ -221,6 +250,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
 
                 case EnumEBPlatform.mls:
                     return "mls";
+
+                case EnumEBPlatform.amazon:
+                    return "amazon";
 
                 default:
                     throw new NotImplementedException(platform.ToString());

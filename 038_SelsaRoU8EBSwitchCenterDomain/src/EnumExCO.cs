@@ -15,7 +15,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
         [XmlEnum("ZTO")]
         ZTO,
         [XmlEnum("EMS")]
-        EMS
+        EMS,
+
+        // Modes the callers name that no setting can hold (ToEnum never gives them).
+        zy = 100, jy
     }
 
     public class EnumExCoConverter

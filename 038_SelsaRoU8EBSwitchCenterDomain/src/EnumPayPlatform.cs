@@ -12,8 +12,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
         /// <summary>
         /// 微信
         /// </summary>
-        weixin
+        weixin,
+        /// <summary>
+        /// 不监控（店铺未设支付平台）
+        /// </summary>
+        None,
 
+        // Other names the callers use (aliases: same value).
+        ALIPAY = zfb, WECHAT = weixin, 不监控 = None
     }
 
     /// <summary>

@@ -17,7 +17,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
         /// 接收
         /// </summary>
         [XmlEnum("down")]
-        Down=1
+        Down=1,
+
+        // Other names the callers use (aliases: same value).
+        Upload = Up, Data_UploadToEBPlat = Up, PushLocalToStorage = Up, In = Up,
+        Download = Down, Data_DownloadFromEBPlat = Down, FetchStorageToLocal = Down, Out = Down
     }
 
     public class EnumTransferDirectionConverter

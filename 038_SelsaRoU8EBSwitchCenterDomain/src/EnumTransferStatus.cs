@@ -11,7 +11,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
         [XmlEnum("failed")]
         Failed=0,
         [XmlEnum("succeeded")]
-        Succeeded=1
+        Succeeded=1,
+
+        // Other names the callers use (aliases: same value).
+        Success = Succeeded, Succeed = Succeeded,
+        Fail = Failed, Error = Failed, ERROR = Failed, ErrFinished = Failed,
+        TransferException = Failed, TransferFailed = Failed, TransferFailure = Failed
     }
 
     public class EnumTransferStatusConverter

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
-using SelsaRo.U8.Framework.Data;
 using SelsaRo.U8.Framework.LoginContext;
 
 namespace SelsaRo.U8.EB.SwitchCenter.Domain

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Data.SqlClient;
 using SelsaRo.U8.EB.SwitchCenter.Domain;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
 
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
 {

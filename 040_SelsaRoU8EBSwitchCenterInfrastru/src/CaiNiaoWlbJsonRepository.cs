@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using SelsaRo.U8.EB.SwitchCenter.Domain;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
 using System.Data.SqlClient;
 
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data

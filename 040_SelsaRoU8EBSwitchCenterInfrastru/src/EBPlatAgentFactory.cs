@@ -30,7 +30,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
                     agent = new SvcAgent.Jingdong.JingdongAgent(oUserData, oIRepositoryFactory);
                     break;
                 case EnumEBPlatform.PAIPAI:
-                    agent = new SvcAgent.Paipai2.PaipaiAgent2(oUserData, oIRepositoryFactory);
+                    agent = new SvcAgent.Paipai.PaipaiAgent(oUserData, oIRepositoryFactory);
                     break;
                 case EnumEBPlatform.DangDang:
                     agent = new SvcAgent.DangDang.DangDangAgent(oUserData, oIRepositoryFactory);

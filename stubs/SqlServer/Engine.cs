@@ -693,7 +693,7 @@ namespace SqlServerStandIn
                     {
                         if (r.FieldCount > 0)
                         {
-                            var rs = ReadResultSet(r);
+                            var rs = ReadResultSet(r, t);
                             CheckPending();
                             if (FmtOnly) rs.Rows.Clear();
                             sink.ResultSet(rs);
@@ -804,7 +804,7 @@ namespace SqlServerStandIn
         }
 
         // ------------------------------------------------------------ result typing
-        ResultSet ReadResultSet(SqliteDataReader r)
+        ResultSet ReadResultSet(SqliteDataReader r, List<Tok> t = null)
         {
             int n = r.FieldCount;
             var rs = new ResultSet();
@@ -821,8 +821,29 @@ namespace SqlServerStandIn
                 for (int i = 0; i < n; i++) row[i] = Get(r, i);
                 rs.Rows.Add(row);
             }
+            if (t != null && decl.Any(x => x.Length == 0)) IsNullTypes(t, decl);
             for (int i = 0; i < n; i++) rs.Columns[i].Type = Values.Type(decl[i], rs.Rows, i);
             return rs;
+        }
+
+        /// <summary>ISNULL(x, ..) / COALESCE(x, ..) columns take the declared type of x (see Translator.IsNullTypeProbe).</summary>
+        void IsNullTypes(List<Tok> t, string[] decl)
+        {
+            var probe = Translator.IsNullTypeProbe(t);
+            if (probe == null) return;
+            var pending = PendingError;
+            try
+            {
+                using (var cmd = Prepare(probe))
+                {
+                    cmd.CommandText = "SELECT * FROM (" + cmd.CommandText + ") LIMIT 0";
+                    using (var r = cmd.ExecuteReader())
+                        for (int i = 0; i < decl.Length && i < r.FieldCount; i++)
+                            if (decl[i].Length == 0) decl[i] = SafeDecl(r, i);
+                }
+            }
+            catch (SqliteException) { }
+            finally { PendingError = pending; }
         }
 
         /// <summary>Browse mode: base table, column position, key and identity of each result column.</summary>

@@ -5,6 +5,8 @@
 //
 // Rewritten here, per statement (Translator.Translate):
 //   N'..' -> '..'              0x0A0B -> X'0A0B'            [name] -> "name"
+//   the type of a result column ISNULL(x, ..) / COALESCE(x, ..) without a declared type: the declared type of x,
+//     read from the same query with x in its place (Engine.ReadResultSet)
 //   a string that is a whole date written with slashes ('6/1/2023 0:00:00' as SQL Server's mdy, '2023/6/1') ->
 //     the stored form 'yyyy-MM-dd HH:mm:ss.fff', so it compares with datetime columns
 //   dbo.t / db.dbo.t / db..t   -> t / "db".t (the database file is ATTACHed; the current one is main)
@@ -259,6 +261,42 @@ namespace SqlServerStandIn
             if (t.Count > 0 && t[0].Is("DELETE")) Delete(t);
             if (t.Count > 0 && t[0].Is("UPDATE")) Update(t);
             return Render(t);
+        }
+
+        // -------- the type of ISNULL(x, ..) / COALESCE(x, ..) in a select list is the type of x
+        /// <summary>
+        /// For a SELECT whose select list has ISNULL(x, ..) or COALESCE(x, ..) items: the same query
+        /// with each such item replaced by x (others by NULL), so the declared type of x can be read
+        /// for that result column; null when there is none.
+        /// </summary>
+        public static List<Tok> IsNullTypeProbe(List<Tok> t)
+        {
+            if (t.Count < 2 || !t[0].Is("SELECT")) return null;
+            int from = TopLevel(t, 1, t.Count, x => x.Is("FROM"));
+            int start = 1;
+            if (t[start].IsAny("DISTINCT", "ALL")) start++;
+            if (start < t.Count && t[start].Is("TOP")) start += start + 1 < t.Count && t[start + 1].IsSym("(") ? Close(t, start + 1) - start + 1 : 2;
+            int end = from < 0 ? t.Count : from;
+            var probe = new List<Tok> { Tok.Word("SELECT") };
+            bool any = false;
+            for (int a = start; a < end; )
+            {
+                int comma = TopLevel(t, a, end, x => x.IsSym(","));
+                int b = comma < 0 ? end : comma;
+                int e = a + 2 < b && t[a].IsName && t[a + 1].IsSym("=") ? a + 2 : a;   // alias = expr
+                if (probe.Count > 1) probe.Add(Tok.Sym(","));
+                if (e + 1 < b && t[e].IsAny("ISNULL", "COALESCE") && t[e + 1].IsSym("("))
+                {
+                    int argEnd = TopLevel(t, e + 2, Close(t, e + 1), x => x.IsSym(","));
+                    if (argEnd > e + 2) { probe.AddRange(t.GetRange(e + 2, argEnd - e - 2)); any = true; }
+                    else probe.Add(Tok.Word("NULL"));
+                }
+                else probe.Add(Tok.Word("NULL"));
+                a = b + 1;
+            }
+            if (!any) return null;
+            if (from >= 0) probe.AddRange(t.GetRange(from, t.Count - from));
+            return probe;
         }
 
         // -------- '6/1/2023 0:00:00' and '2023/6/1' (a date written by the culture) -> the stored form

@@ -79,6 +79,8 @@ namespace SqlServer.Tests
                     Assert.Equal(2, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM Trade", other).ExecuteScalar()));
                     // Text compares case-insensitively, as under SQL Server's default collation.
                     Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM Trade WHERE cCode = 'b'", other).ExecuteScalar()));
+                    // ISNULL(x, ..) has the type of x.
+                    Assert.Equal(true, new SqlCommand("SELECT isnull(bOk, 0) FROM Trade WHERE AutoID = 1", other).ExecuteScalar());
                 }
             }
         }

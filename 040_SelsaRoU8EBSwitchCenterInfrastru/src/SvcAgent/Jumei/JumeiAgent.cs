@@ -574,7 +574,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
             // Returns distinct outer SKU ids for one shop and item code. Null arguments are
             // matched as empty strings.
             string sql = "select distinct(cOutSKUID) from EB_ItemInvContrapose where cShopOID = @cShopOID and cEBItemCode= @cEBItemCode ";
-            SqlCommand cmd = new SqlCommand(sql);
+            // The agent holds no DBContext, so the command runs on the signed-in user's database,
+            // connected as CoreApp.SetDBContext does (the provider part before ';' dropped).
+            SqlCommand cmd = new SqlCommand(sql, new SqlConnection(UserData.ConnString.Substring(UserData.ConnString.IndexOf(";") + 1)));
+            cmd.Connection.Open();
             cmd.Parameters.AddWithValue("@cShopOID", cShopID ?? "");
             cmd.Parameters.AddWithValue("@cEBItemCode", pid ?? "");
             SqlDataReader reader = cmd.ExecuteReader();
@@ -583,6 +586,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                 skuIDs.Add(reader["cOutSKUID"].ToString());
             }
             reader.Close();
+            cmd.Connection.Close();
             return skuIDs;
         }
 
@@ -860,5 +864,21 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
             throw new NullReferenceException();
         }
         #endregion
+
+        // Not supported on this platform yet (placeholder, issue 15).
+        string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -796,5 +796,26 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Paipai
         }
 
         #endregion
+
+        // Not supported on this platform yet (placeholder, issue 15).
+        string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        List<Trade> IEBPlatAgent.GetTradeDetailByBatch(EBPlatSetting platSetting, ShopSetting shopSetting, AsyncApiSettingCollection apiSettings, List<string> tids, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

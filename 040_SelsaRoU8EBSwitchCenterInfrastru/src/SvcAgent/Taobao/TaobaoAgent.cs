@@ -74,6 +74,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Taobao
 
                 if (sub_code == "isv.task-duplicate")
                 {
+                    err.Code = sub_code;
+                    err.Msg = XmlHelper.GetNodeValue(doc.DocumentElement, "sub_msg");
                     int pos = err.Msg.LastIndexOf("=");
                     string taskid = err.Msg.Substring(pos + 1, err.Msg.Length - pos - 1);
                     err.OtherInfo = taskid;

@@ -1019,5 +1019,26 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
         }
 
         #endregion
+
+        // Not supported on this platform yet (placeholder, issue 15).
+        private List<Refund> GetTradeRefund(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
+
+        string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

@@ -1,0 +1,22 @@
+using System.Xml;
+
+namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
+{
+    /// <summary>
+    /// 京东商品转换：商品描述由HTML转为文本
+    /// </summary>
+    public class JingdongTransform : CoreTransform, ITransform
+    {
+        public void TransformCommodity(XmlNodeList itemNodes)
+        {
+            foreach (XmlNode itemNode in itemNodes)
+            {
+                XmlNode descNode = itemNode.SelectSingleNode("desc");
+                if (descNode != null)
+                {
+                    ParseHtmlText(descNode);
+                }
+            }
+        }
+    }
+}

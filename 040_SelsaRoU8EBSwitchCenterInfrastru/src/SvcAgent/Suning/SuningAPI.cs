@@ -1,0 +1,34 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+using SelsaRo.U8.EB.SwitchCenter.Domain;
+
+namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
+{
+    /// <summary>
+    /// Placeholder for this platform's API client (issue 15): only the members the agent calls;
+    /// every call answers that the platform is not supported yet.
+    /// </summary>
+    public class SuningAPI
+    {
+        public string RestUrl = "";
+        public string AppKey = "";
+        public string AppSecret = "";
+        public EnumEBPlatform iPostPlatform;
+        public string bizName = "";
+        public string username = "";
+
+        public SuningAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+        {
+            TransDetail = detail;
+        }
+
+        public TransferDetail TransDetail { get; set; }
+
+        public string Post(string method, string session, IDictionary<string, string> parameters)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}
