@@ -40,7 +40,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
 
                 string failInfo = "";
                 // failInfo is not inspected; only the returned list shapes the output.
-                List<Refund> refunds = ebPlatAgent.GetRefunds(eEbSetting, eShopSettting, paras, out failInfo);
+                List<Refund> refunds = ebPlatAgent.GetRefundBatch(eEbSetting, eShopSettting, paras, out failInfo);
 
 
                 // Each refund's tXmlRefund is appended verbatim under a single refunds root. For

@@ -71,7 +71,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 if (shopSetting.bFenxiao)
                 {
                     //分销交易列表获取：
-                    List<Trade> newTrades = ebPltAgent.GetFenxiaoTrades(platSetting, shopSetting, qryParas,ref hintInfo);
+                    List<Trade> newTrades = ebPltAgent.GetFenxiaoTrades(platSetting, shopSetting, qryParas,out hintInfo);
                     if (newTrades.Count > 0)
                     {
                         if (this.UserInfo != null)
@@ -90,7 +90,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                         //有交易编号时，优先使用交易编号来下载特定交易
                         SimpleTrade strade = new SimpleTrade();
                         strade.cTradeID = qryParas["tid"];
-                        Trade trade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, strade, ref hintInfo);
+                        Trade trade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, strade, out hintInfo);
                         if (trade == null || ((SimpleTrade)trade).cStatus != status)
                         {
                             throw new ApplicationException("交易编号[" + strade.cTradeID + "]不存在，或不满足下载条件");
@@ -112,7 +112,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                             }
                             qryParas["status"] = qryParas["status"] + "," + qryParas["exstatus"];
                         }
-                        List<Trade> newTrades = ebPltAgent.GetTradeDetailList(platSetting, shopSetting, qryParas,ref hintInfo);
+                        List<Trade> newTrades = ebPltAgent.GetTradeDetailList(platSetting, shopSetting, qryParas,out hintInfo);
                         if (newTrades.Count > 0)
                         {
                             this.SaveNewTrades(newTrades);
@@ -251,7 +251,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                         }
                         /**步骤3**/
                         LoggerUtils.Logger("****GetTrades方法-查询线上订单列表开始***");
-                        List<SimpleTrade> STrades = ebPltAgent.GetSimpleTrades(platSetting, shopSetting, qryParas, ref hintInfo);
+                        List<SimpleTrade> STrades = ebPltAgent.GetSimpleTrades(platSetting, shopSetting, qryParas, out hintInfo);
                         shopSetting.bDownBySimple = true;
 
                         /**步骤4**/
@@ -320,7 +320,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                             {
                                 IAsyncApiSettingRepository rAsyncApiSetting = RepositoryFactory.GetRepository("AsyncApiSettingRepository") as IAsyncApiSettingRepository;
                                 AsyncApiSettingCollection asyncApiSettings = rAsyncApiSetting.GetSettings();
-                                newTrades = ebPltAgent.GetTradeDetailByBatch(platSetting, shopSetting, asyncApiSettings, TidList, ref hintInfo);
+                                newTrades = ebPltAgent.GetTradeDetailByBatch(platSetting, shopSetting, asyncApiSettings, TidList, out hintInfo);
                             }
                             else
                             {
@@ -328,7 +328,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 {
                                     try
                                     {
-                                        Trade tmpTrade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, dicSTrade[shopId + "," + cTradeId], ref hintInfo);
+                                        Trade tmpTrade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, dicSTrade[shopId + "," + cTradeId], out hintInfo);
                                         newTrades.Add(tmpTrade);
                                     }
                                     catch (Exception)
@@ -340,7 +340,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                         }
                         else
                         {
-                            Trade trade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, dicSTrade[shopId + "," + TidList[0]], ref hintInfo);
+                            Trade trade = ebPltAgent.GetTradeDetail(platSetting, shopSetting, dicSTrade[shopId + "," + TidList[0]], out hintInfo);
                             if (trade == null)
                             {
                                 throw new ApplicationException("交易编号[" + TidList[0] + "]不存在，或不满足下载条件");
@@ -434,7 +434,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
 
                 Dictionary<string, string> qryParas = ParseQryParas(doc.InnerXml);
                 string result = "";
-                ebPltAgent.GetSimpleTrades(platSetting, shopSetting, qryParas, ref result);
+                ebPltAgent.GetSimpleTrades(platSetting, shopSetting, qryParas, out result);
 
                 return "";
             }
@@ -485,7 +485,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
 
                 string result = "";
 
-                return ebPltAgent.GetTraceInfo(platSetting, shopSetting, qryParas, ref result);
+                return ebPltAgent.GetTraceInfo(platSetting, shopSetting, qryParas, out result);
             }
             catch (Exception ex)
             {
@@ -657,7 +657,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 }
                                 //云栈电子运单编号
                                 LoggerUtils.Logger("****GetWlbWaybillCode方法--调用ebPltAgent.GetWlbWaybillCode开始***");
-                                wlbBill = ebPltAgent.GetWlbWaybillCode(platSetting, shopSetting, jsonbody, ref hintInfo);
+                                wlbBill = ebPltAgent.GetWlbWaybillCode(platSetting, shopSetting, jsonbody, out hintInfo);
                                 LoggerUtils.Logger("****GetWlbWaybillCode方法--调用ebPltAgent.GetWlbWaybillCode结束，返回信息：" + wlbBill + "***");
                                 if (wlbBill != null)
                                 {
@@ -845,7 +845,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                              
                                 //云栈电子运单编号
                                 LoggerUtils.Logger("****GetWlbWaybillCode方法--调用ebPltAgent.GetWlbWaybillCode开始***");
-                                wlbBill = ebPltAgent.GetWlbWaybillCode(platSetting, shopSetting, jsonbody, ref hintInfo);
+                                wlbBill = ebPltAgent.GetWlbWaybillCode(platSetting, shopSetting, jsonbody, out hintInfo);
                                 LoggerUtils.Logger("****GetWlbWaybillCode方法--调用ebPltAgent.GetWlbWaybillCode结束，返回信息：" + wlbBill + "***");
                                 if (wlbBill != null)
                                 {
@@ -920,7 +920,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 xmluserid.LoadXml(strresult);
                 if (shopSetting.cEbPlatform == EnumEBPlatform.ys || shopSetting.cEbPlatform == EnumEBPlatform.tb || shopSetting.cEbPlatform == EnumEBPlatform.csc)
                 {
-                    user_id = ebPltAgent.GetUserID(platSetting, shopSetting, ref hintInfo);
+                    user_id = ebPltAgent.GetUserID(platSetting, shopSetting, out hintInfo);
                     xmluserid.DocumentElement.SelectSingleNode("userid").InnerText = user_id;
                     if (hintInfo != null && hintInfo.Length > 0)
                     {
@@ -1132,7 +1132,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                             dicParam.Add("orderid", orderId);
                             LoggerUtils.Logger("****GetWaybillCodeByCO方法--组织调用参数结束***");
 
-                            exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, ref errInfo);
+                            exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, out errInfo);
                             LoggerUtils.Logger("****GetWaybillCodeByCO方法--获取自有接口快递单号结束***");
                             if (errInfo.Length > 0)
                             {
@@ -1152,7 +1152,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                     dicParam.Add("tid", orderId);
 
                                     errInfo = "";
-                                    exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, ref errInfo);
+                                    exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, out errInfo);
 
                                     if (errInfo.Length > 0)
                                     {
@@ -1454,7 +1454,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                             dicParam.Remove("orderid");
                             dicParam.Add("orderid", orderId);
 
-                            exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, ref errInfo);
+                            exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, out errInfo);
                             if (errInfo.Length > 0)
                             {
                                 LoggerUtils.Logger("****GetWaybillCodeByCO方法--获取快递单号出错，错误信息：" + errInfo + "***");
@@ -1472,7 +1472,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                     dicParam.Add("orderid", orderId);
 
                                     errInfo = null;
-                                    exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, ref errInfo);
+                                    exInfo = exCoAgent.GetExCodeInfo(exCoSetting, dicParam, out errInfo);
 
                                     if (errInfo.Length > 0)
                                     {
@@ -1639,7 +1639,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                       "\",\"receive_district\":\"" + rows["cebdistrict"].ToString() + "\",\"receive_address\":\"" + rows["cshipaddress"].ToString() + "\"}";
                         dicParam.Remove("address");
                         dicParam.Add("address", argsParams);
-                        markinfo = exCoAgent.GetExMark(exCoSetting, dicParam, ref errInfo);
+                        markinfo = exCoAgent.GetExMark(exCoSetting, dicParam, out errInfo);
                         LoggerUtils.Logger("****GetWayBillMark方法--调用获取大头笔方法结束：" + markinfo + "***");
                         if (errInfo.Length > 0)
                         {
@@ -1866,7 +1866,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 }
                                 //电子运单编号
                                 LoggerUtils.Logger("****GetCaiNiaoWlbWaybillCode--调用ebPltAgent.GetCaiNiaoWlbWaybillCode***");
-                                wlbBill = ebPltAgent.GetCaiNiaoWlbWaybillCode(platSetting, shopSetting, jsonbody, ref hintInfo);
+                                wlbBill = ebPltAgent.GetCaiNiaoWlbWaybillCode(platSetting, shopSetting, jsonbody, out hintInfo);
                                 if (wlbBill != null)
                                 {
                                     strsql = GetWaybillUpdateSql(tmpTableName);
@@ -2051,7 +2051,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 }
                                 //电子运单编号
                                 LoggerUtils.Logger("****GetCaiNiaoWlbWaybillCode-NewEB--调用ebPltAgent.GetWlbWaybillCode开始***");
-                                wlbBill = ebPltAgent.GetCaiNiaoWlbWaybillCode(platSetting, shopSetting, jsonbody, ref hintInfo);
+                                wlbBill = ebPltAgent.GetCaiNiaoWlbWaybillCode(platSetting, shopSetting, jsonbody, out hintInfo);
                                 if (wlbBill != null)
                                 {
                                     strsql = GetWaybillUpdateSql(tmpTableName);
@@ -2219,7 +2219,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 LoggerUtils.Logger("****GetXmlTrades方法***订单下载开始[" + startdata.ToString() + "]");
                 LoggerUtils.Logger("****GetXmlTrades方法-查询线上订单列表开始***订单下载开始[" + DateTime.Now + "]");
                 DateTime startdataload = DateTime.Now;
-                string xmlTrades = ebPltAgent.GetXmlTrades(platSetting, shopSetting, qryParas, ref hintInfo);
+                string xmlTrades = ebPltAgent.GetXmlTrades(platSetting, shopSetting, qryParas, out hintInfo);
                 if (xmlTrades == "NoData")
                 {
                     return GetReturnXml(xmlTrades, 0, "");
@@ -2467,7 +2467,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 LoggerUtils.Logger("****GetXmlTrades方法***订单下载开始[" + startdata.ToString() + "]");
                 LoggerUtils.Logger("****GetXmlTrades方法-查询线上订单列表开始***订单下载开始[" + DateTime.Now + "]");
                 DateTime startdataload = DateTime.Now;
-                string xmlTrades = ebPltAgent.GetXmlTrades(platSetting, shopSetting, qryParas, ref hintInfo);
+                string xmlTrades = ebPltAgent.GetXmlTrades(platSetting, shopSetting, qryParas, out hintInfo);
                 if (xmlTrades == "NoData")
                 {
                     return GetReturnXml(xmlTrades, 0, "");

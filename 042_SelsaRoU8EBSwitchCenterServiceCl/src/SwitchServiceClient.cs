@@ -13,6 +13,7 @@ using SelsaRo.U8.EB.SwitchCenter.ServiceClient.DataAccess;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.Helper;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.newStatementParse;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
 
 namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
 {
@@ -81,7 +82,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
         /// <returns></returns>
         public string ParseAccountStatement(string oleConnStr, string xmlFileInfo)
         {
-            DealSate ExeRet = DealSate.failed;
+            string ExeRet = DealSate.failed;
 
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(xmlFileInfo);
@@ -131,24 +132,13 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
 
             String strCon = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + xlsFilePath + ";" + "Extended Properties=Excel 12.0;";
 
-            OleDbConnection oleConn = new OleDbConnection(strCon);
             try
             {
 
-                //取excel内第一个sheet的名字 
-
-                oleConn.Open();
-
-                DataTable sheetsName = oleConn.GetSchema("Tables");
-                string firstSheetName = sheetsName.Rows[0][2].ToString();
-
                 //取excel内第一个sheet的内容 
 
-                string strSql = "select * from [" + firstSheetName + "]";
-                OleDbDataAdapter myCommand = new OleDbDataAdapter(strSql, oleConn);
                 DataSet myDataSet = new DataSet();
-                myCommand.Fill(myDataSet);
-                oleConn.Close();
+                myDataSet.Tables.Add(ExcelHelper.ReadFirstSheet(xlsFilePath));
 
                 StatementParser.StatementParser parser = StatementParserFactory.Create(ebPlatform);
 
@@ -170,11 +160,6 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
             }
             finally
             {
-                if (oleConn.State == ConnectionState.Open)
-                {
-                    oleConn.Close();
-                }
-
                 if (File.Exists(csvFile))
                 {
                     File.Delete(csvFile);
@@ -279,13 +264,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
                     throw new ApplicationException("[" + cEbPlatForm + "] 不支持授权!");
             }
 
-            System.Diagnostics.Process proc = System.Diagnostics.Process.Start(exefilename, strparam);
+            // 授权程序把结果写到标准输出(Mono的剪贴板不能在进程间传递自定义格式，程序退出后数据也不保留)
+            System.Diagnostics.Process proc = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(exefilename, strparam) { UseShellExecute = false, RedirectStandardOutput = true });
+            string output = proc.StandardOutput.ReadToEnd();
             proc.WaitForExit();
-            object dd = Clipboard.GetData("selsaro.u8.eb.sessionkey");
+            object dd = output.Trim() == "" ? null : output;
             if (dd != null)
             {
-                string strkey = Clipboard.GetData("selsaro.u8.eb.sessionkey").ToString();
-                Clipboard.SetData("selsaro.u8.eb.sessionkey", null);
+                string strkey = dd.ToString();
                 XmlDocument xmlTemp1 = new XmlDocument();
                 xmlTemp1.LoadXml(strkey);
                 string strerr = XmlHelper.GetNodeValue(xmlTemp1.DocumentElement, "err");

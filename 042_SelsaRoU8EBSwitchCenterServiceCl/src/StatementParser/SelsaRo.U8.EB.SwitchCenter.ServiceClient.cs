@@ -244,6 +244,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient {
     using SelsaRo.U8.EB.SwitchCenter.ServiceClient.Helper;
     using SelsaRo.U8.EB.SwitchCenter.ServiceClient.newStatementParse;
     using SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser;
+    using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
     
     
     public class newSwitchServiceClient {
@@ -308,37 +309,24 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient {
         public string ExcelToDS(string TemperTable, string shopid, string Path, string ebPlatform, string oleConnStr) {
             this.SetPerPageCount(oleConnStr);
             DataSet ds = null;
-            OleDbConnection oleConn = null;
             try {
-                string oleConStr = ("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" 
-                            + (Path + ";Extended Properties=Excel 8.0;"));
-                oleConn = new OleDbConnection(oleConStr);
-                oleConn.Open();
-                string sql = "";
-                DataTable sheetsName = oleConn.GetSchema("Tables");
-                // 得到第一个sheet的名字，为表名
-                string sheetName = sheetsName.Rows[0][2].ToString();
-                OleDbDataAdapter oda = null;
+                // 读取第一个sheet
+                DataTable sheet = ExcelHelper.ReadFirstSheet(Path);
                 ds = new DataSet();
                 DataTable dt = null;
                 Guid bachGuid = Guid.NewGuid();
                 string strBatchNum = bachGuid.ToString();
-                string strCount = ("select Count(*) from [" 
-                            + (sheetName + "]"));
-                OleDbCommand cmd = new OleDbCommand(strCount, oleConn);
-                string s = cmd.ExecuteScalar().ToString();
+                string s = sheet.Rows.Count.ToString();
                 int nmac = 0;
                 if ((int.TryParse(s, out nmac) != true)) {
                     throw new ArgumentException("strCount Convert is err");
                 }
                 int nMaxColumn = 0;
-                sql = ("select  Top 1 * from [" 
-                            + (sheetName + "]"));
-                oda = new OleDbDataAdapter(sql, oleConStr);
                 ds = new DataSet();
-                // Reading a single row gives the column layout, so each page starts from an empty
-                // copy with the same columns. The same row is used to choose the data map key.
-                oda.Fill(ds, "table1");
+                // The sheet's columns give the layout, so each page starts from an empty copy
+                // with the same columns. They are also used to choose the data map key.
+                ds.Tables.Add(sheet.Clone());
+                ds.Tables[0].TableName = "table1";
                 dt = ds.Tables[0];
                 // 纪录文件的字段列数
                 nMaxColumn = dt.Columns.Count;
@@ -353,9 +341,6 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient {
                 int nPageResidue = 0;
                 // 计算页数
                 int nPageCount = this.PageCalculation(nmac, out nPageResidue);
-                cmd.CommandText = ("select * from   [" 
-                            + (sheetName + "]"));
-                OleDbDataReader odr = cmd.ExecuteReader();
                 DealSateHleper.Time = 0;
                 // EAS 默认值为假
                 DealSateHleper.bHasValue = false;
@@ -363,14 +348,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient {
                 DealJdHelper.bHasValue = false;
                 DealJdHelper.Time = 0;
                 DataTable dest = dt.Copy();
-                while (odr.Read()) {
+                foreach (DataRow odr in sheet.Rows) {
                     DataRow dr = dest.NewRow();
                     for (int i = 0; (i < nMaxColumn); i = (i + 1)) {
-                        object value = odr.GetValue(i);
-                        // GetValue returns DBNull rather than null for empty cells, so this check
-                        // never skips a cell.
+                        object value = odr[i];
+                        // An empty cell is DBNull rather than null, so this check never skips a
+                        // cell.
                         if ((value != null)) {
-                            dr[i] = odr.GetValue(i);
+                            dr[i] = odr[i];
                         }
                     }
                     dest.Rows.Add(dr);
@@ -382,23 +367,13 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient {
                         dest = dt.Copy();
                     }
                 }
-                // This compares the page count with the page size, not the row count. The last
-                // partial page is processed only when the number of pages is not a multiple of the
-                // page size, so for most files any leftover rows are processed but a
-                // multiple-of-size page count drops them.
-                if (((nPageCount % nPerPageCount) != 0)) {
+                // 最后不满一页的数据
+                if ((nPageResidue != 0)) {
                     this.DeadlData(shopid, dest, oParser, objDataMap, TemperTable, strBatchNum, oleConnStr, ebPlatform);
                 }
             } catch (Exception e) {
                 // Only the message is kept; the original exception type and stack are lost.
                 throw new System.InvalidOperationException(e.Message);
-            } finally {
-                // If the connection constructor throws, oleConn is null and this line throws
-                // NullReferenceException.
-                if ((oleConn.State == ConnectionState.Open)) {
-                    oleConn.Close();
-                    oleConn.Dispose();
-                }
             }
             return DealSate.Sucess;
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using SelsaRo.U8.Framework.SecurityAndCreditIdentity;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.Helper;
 
 namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Data;
 using System.Xml;
-using SelsaRo.U8.Framework.SecurityAndCreditIdentity;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.Helper;
 using Newtonsoft.Json;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient.newStatementParse;

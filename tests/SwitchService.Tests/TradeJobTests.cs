@@ -1,0 +1,85 @@
+using System.Linq;
+using System.Xml;
+using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
+using Xunit;
+
+namespace SwitchService.Tests
+{
+    /// <summary>Trade download and shop connection, through the host's client SwitchServiceClient.</summary>
+    public class TradeJobTests : IClassFixture<SwitchServiceEnv>
+    {
+        private readonly SwitchServiceEnv env;
+        private readonly SwitchServiceClient client = new SwitchServiceClient();
+
+        public TradeJobTests(SwitchServiceEnv env)
+        {
+            this.env = env;
+        }
+
+        private static string Query(string shopId)
+        {
+            return "<trade_qry_paras><shop_id>" + shopId + "</shop_id><shop_name>店" + shopId + "</shop_name>"
+                + "<start_created>2024-05-01 00:00:00</start_created><end_created>2024-05-02 00:00:00</end_created></trade_qry_paras>";
+        }
+
+        [Fact]
+        public void GetTradesDownloadsTheShopsWaitingTrades()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Taobao.Trades.Add(Shops.NewTrade("T1", "2024-05-01 10:00:00", "WAIT_SELLER_SEND_GOODS"));
+                shops.Taobao.Trades.Add(Shops.NewTrade("T2", "2024-05-01 11:00:00", "TRADE_FINISHED"));
+
+                XmlDocument trades = new XmlDocument();
+                trades.LoadXml(client.GetTrades(shops.Token, Query("11"), "manual"));
+
+                Assert.Equal(new[] { "T1" }, trades.SelectNodes("/trades/trade/tid").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+                // Saved as the signed-in user's download.
+                Assert.Equal("Demo", shops.Column("select cHandler from EB_Switch_Trade where cTradeID = 'T1'").Single());
+            }
+        }
+            [Fact]
+        public void AsyncGetTradesSavesTheDetailsInThreadsAndReturnsTheirIds()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Execute("update EB_Switch_ShopSetting set basync = '1' where iShopID = 11");
+                // The order centre's trade table, which the async download checks for trades already audited.
+                shops.Execute("CREATE TABLE EB_Trade (autoid bigint IDENTITY(1,1) NOT NULL, tid nvarchar(100), status nvarchar(100), seller_memo nvarchar(800),"
+                    + " seller_memo_online nvarchar(800), modified datetime, cBizAuditer nvarchar(50))");
+                // The download's ids are EB_Switch_Trade's autoids (until 040's schema has the column, it is added here).
+                if (shops.Column("select name from syscolumns where id = object_id('EB_Switch_Trade') and name = 'autoid'").Count == 0)
+                {
+                    shops.Execute("DROP TABLE EB_Switch_Trade");
+                    shops.Execute("CREATE TABLE EB_Switch_Trade (autoid bigint IDENTITY(1,1) NOT NULL, iShopID bigint NOT NULL, cTradeID nvarchar(100) NOT NULL, dCreated datetime NULL,"
+                        + " dModified datetime NULL, cBuyerNick nvarchar(200) NULL, cStatus nvarchar(100) NULL, cType nvarchar(100) NULL, cCodStatus nvarchar(100) NULL,"
+                        + " tXmlTrade nvarchar(max) NULL, cHandler nvarchar(100) NULL)");
+                }
+                shops.Taobao.Trades.Add(Shops.NewTrade("T1", "2024-05-01 10:00:00", "WAIT_SELLER_SEND_GOODS"));
+                shops.Taobao.Trades.Add(Shops.NewTrade("T2", "2024-05-01 11:00:00", "WAIT_SELLER_SEND_GOODS"));
+                shops.Taobao.Trades.Add(Shops.NewTrade("T3", "2024-05-01 12:00:00", "TRADE_FINISHED"));
+
+                XmlDocument result = new XmlDocument();
+                result.LoadXml(client.GetTrades(shops.Token, Query("11"), "manual"));
+
+                Assert.Equal("OK", result.SelectSingleNode("/download_result/Msg").InnerText);
+                Assert.Equal("2", result.SelectSingleNode("/download_result/sucucessCount").InnerText);
+                Assert.Equal(new[] { "T1", "T2" }, shops.Column("select cTradeID from EB_Switch_Trade order by cTradeID").ToArray());
+                Assert.Equal(shops.Column("select autoid from EB_Switch_Trade order by autoid").Select(o => o.ToString()).ToArray(),
+                    result.SelectSingleNode("/download_result/autoidList").InnerText.Split(',').OrderBy(s => long.Parse(s)).ToArray());
+            }
+        }
+            [Fact]
+        public void TestConnectShopIsEmptyForAGoodSessionAndThePlatformsRefusalOtherwise()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                Assert.Equal("", client.TestConnectShop(shops.Token, "<EBShopInfo><shop_id>11</shop_id><shop_name>店11</shop_name></EBShopInfo>"));
+                Assert.Equal("taobao.trades.sold.get", shops.Taobao.Calls.Single());
+
+                shops.Execute("update EB_Switch_ShopSetting set cSessionKey = 'expired' where iShopID = 11");
+                Assert.Contains("SessionKey非法", client.TestConnectShop(shops.Token, "<EBShopInfo><shop_id>11</shop_id><shop_name>店11</shop_name></EBShopInfo>"));
+            }
+        }
+    }
+}
