@@ -36,6 +36,7 @@
 //   @Name (variables and parameters) -> @name (T-SQL names are case-insensitive);  @@SPID -> tsql_spid()
 //   (SELECT x FROM .. FOR XML PATH('')) -> (SELECT group_concat(x, '') FROM (SELECT x FROM ..)) (XML-escaped)
 //   CREATE TABLE with a timestamp/rowversion column -> triggers setting it from tsql_rowversion() on insert/update
+//     (its NOT NULL is dropped: the trigger fills it after the insert)
 //   CREATE TABLE: a char/varchar/nchar/nvarchar/text/ntext column -> COLLATE NOCASE (SQL Server's default collation
 //     compares text case-insensitively)
 // Run by the batch runner (Batch.cs) instead of being sent to SQLite:
@@ -819,7 +820,13 @@ namespace SqlServerStandIn
                 }
                 if (t[a].IsAny("CONSTRAINT", "PRIMARY", "UNIQUE", "FOREIGN", "CHECK", "INDEX")) continue;
                 if (a + 1 < b && t[a + 1].Kind == TK.Quoted && TypeNames.Contains(t[a + 1].Value)) t[a + 1] = Tok.Word(t[a + 1].Value);
-                if (a + 1 < b && t[a + 1].IsAny("timestamp", "rowversion") && after != null) RowVersion(t, open, t[a], after);
+                if (a + 1 < b && t[a + 1].IsAny("timestamp", "rowversion") && after != null)
+                {
+                    RowVersion(t, open, t[a], after);
+                    // the value comes from the trigger after the insert, so the column can't refuse NULL
+                    for (int i = b - 2; i > a; i--)
+                        if (t[i].Is("NOT") && t[i + 1].Is("NULL")) { t.RemoveRange(i, 2); b -= 2; }
+                }
                 if (a + 1 < b && t[a + 1].IsAny("char", "varchar", "nchar", "nvarchar", "text", "ntext", "sysname"))
                 {
                     // SQL Server's default collation compares text case-insensitively.
