@@ -113,7 +113,9 @@ namespace SqlServerStandIn
             int s = p;
             var k = t[p];
             p++;
-            bool wholeRest = k.Is("MERGE") || (k.Is("CREATE") && p < t.Count && t[p].IsAny("PROCEDURE", "PROC", "FUNCTION", "TRIGGER", "VIEW"));
+            // CREATE/ALTER PROC takes the rest of the batch, ';' included (its body)
+            bool wholeBatch = k.IsAny("CREATE", "ALTER") && p < t.Count && t[p].IsAny("PROCEDURE", "PROC");
+            bool wholeRest = wholeBatch || k.Is("MERGE") || (k.Is("CREATE") && p < t.Count && t[p].IsAny("FUNCTION", "TRIGGER", "VIEW"));
             bool seenSet = false, seenBody = false, seenMain = false;
             int d = 0, cased = 0;
             for (; p < t.Count; p++)
@@ -122,7 +124,7 @@ namespace SqlServerStandIn
                 if (x.IsSym("(")) { if (d == 0 && k.Is("INSERT") && p + 1 < t.Count && t[p + 1].Is("SELECT")) seenBody = true; d++; continue; }
                 if (x.IsSym(")")) { d--; continue; }
                 if (d != 0) continue;
-                if (x.IsSym(";")) { p++; break; }
+                if (x.IsSym(";")) { if (wholeBatch) continue; p++; break; }
                 if (wholeRest || x.Kind != TK.Word) continue;
                 if (x.Is("CASE")) { cased++; continue; }
                 if (x.Is("END")) { if (cased > 0) { cased--; continue; } break; }
@@ -135,7 +137,7 @@ namespace SqlServerStandIn
                 if (x.Is("SELECT"))
                     cont = prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT", "FOR", "AS") || (k.Is("INSERT") && !seenBody) || (k.Is("WITH") && !seenMain);
                 else if (x.IsAny("INSERT", "UPDATE", "DELETE", "MERGE"))
-                    cont = (k.Is("WITH") && !seenMain) || prev.IsAny("ON", "FOR");
+                    cont = (k.Is("WITH") && !seenMain) || (prev.IsAny("ON", "FOR") && !k.Is("SET"));   // not after SET NOCOUNT ON
                 else if (x.Is("SET"))
                     cont = (k.Is("UPDATE") && !seenSet) || prev.IsAny("DELETE", "UPDATE");
                 else if (x.Is("WITH"))

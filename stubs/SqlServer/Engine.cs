@@ -184,7 +184,7 @@ namespace SqlServerStandIn
             {
                 cmd.CommandText = "SELECT 1 FROM \"" + schema.Replace("\"", "\"\"") + "\".sqlite_master WHERE type IN ('table','view') AND name = @n COLLATE NOCASE";
                 cmd.Parameters.Add(new SqliteParameter("@n", obj));
-                return cmd.ExecuteScalar() != null ? (object)ObjectHash(db, obj) : null;
+                return cmd.ExecuteScalar() != null || (schema == "main" && ProcedureDefinition(obj) != null) ? (object)ObjectHash(db, obj) : null;
             }
         }
 
@@ -259,7 +259,7 @@ namespace SqlServerStandIn
         }
 
         // ------------------------------------------------------------ batches
-        sealed class ReturnSignal : Exception { }
+        sealed class ReturnSignal : Exception { public object Value; }
         sealed class BreakSignal : Exception { }
         sealed class ContinueSignal : Exception { }
 
@@ -354,10 +354,16 @@ namespace SqlServerStandIn
                         var args = Args(t, 1, t.Count);
                         throw new SqlError(Convert.ToInt32(EvalToks(args[0]), CultureInfo.InvariantCulture), Convert.ToString(EvalToks(args[1]), CultureInfo.InvariantCulture));
                     }
-                case "RETURN": throw new ReturnSignal();
+                case "RETURN": throw new ReturnSignal { Value = procDepth > 0 && t.Count > 1 ? EvalToks(t.GetRange(1, t.Count - 1)) : null };
                 case "BREAK": throw new BreakSignal();
                 case "CONTINUE": throw new ContinueSignal();
                 case "USE": Use(NameOrValue(t[1])); return;
+                case "CREATE": case "ALTER":
+                    if (t.Count > 1 && t[1].IsAny("PROC", "PROCEDURE")) { CreateProcedure(t); return; }
+                    break;
+                case "DROP":
+                    if (t.Count > 1 && t[1].IsAny("PROC", "PROCEDURE")) { DropProcedure(t); return; }
+                    break;
                 case "GO": return;
                 case "SELECT":
                     if (AssignSelect(t)) return;
@@ -489,24 +495,42 @@ namespace SqlServerStandIn
                 Nested(sql, new Dictionary<string, Variable>());
                 return;
             }
-            if (p + 1 < t.Count && t[p].Kind == TK.Var && t[p + 1].IsSym("=")) p += 2;   // EXEC @rc = proc
+            string rc = null;
+            if (p + 1 < t.Count && t[p].Kind == TK.Var && t[p + 1].IsSym("=")) { rc = t[p].Value; p += 2; }   // EXEC @rc = proc
             if (p >= t.Count) return;
-            int nameEnd = p;
-            string proc = null;
-            while (nameEnd < t.Count && (t[nameEnd].IsName || t[nameEnd].IsSym(".") || (nameEnd == p && t[nameEnd].Kind == TK.Var)))
+            string db = null, proc = null;
+            int nameEnd = p < t.Count && t[p].Kind == TK.Var ? p + 1 : ProcName(t, p, out db, out proc);
+            if (t[p].Kind == TK.Var)
             {
-                if (!t[nameEnd].IsSym(".")) proc = t[nameEnd].Value;
-                nameEnd++;
+                var named = Translator.Tokenize(Convert.ToString(Var(t[p].Value).Value, CultureInfo.InvariantCulture) ?? "");
+                ProcName(named, 0, out db, out proc);
             }
             if (proc == null) throw new SqlError(102, "Incorrect syntax near 'EXEC'.", 15);
-            if (t[p].Kind == TK.Var) proc = Convert.ToString(Var(t[p].Value).Value, CultureInfo.InvariantCulture);
             if (proc.StartsWith("sp_tablecollations", StringComparison.OrdinalIgnoreCase))
             {
                 TableCollations(t, p, nameEnd);
                 return;
             }
             if (!proc.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
-                throw new SqlError(2812, "Could not find stored procedure '" + proc + "'.");
+            {
+                // EXEC [@rc =] proc [@p =] value [OUTPUT] | DEFAULT, ..
+                var given = new List<KeyValuePair<string, Variable>>();
+                var back = new Dictionary<int, string>();   // argument -> the caller's variable it writes back to
+                foreach (var arg in Args(t, nameEnd, t.Count))
+                {
+                    var a = arg;
+                    bool output = a.Count > 1 && a[a.Count - 1].IsAny("OUTPUT", "OUT");
+                    if (output) a = a.GetRange(0, a.Count - 1);
+                    string name = null;
+                    if (a.Count > 2 && a[0].Kind == TK.Var && a[1].IsSym("=")) { name = a[0].Value; a = a.GetRange(2, a.Count - 2); }
+                    if (output && a.Count == 1 && a[0].Kind == TK.Var) back[given.Count] = a[0].Value;
+                    given.Add(new KeyValuePair<string, Variable>(name, a.Count == 1 && a[0].Is("DEFAULT") ? null : new Variable { Value = EvalToks(a) }));
+                }
+                int status = CallProcedure(db, proc, given);
+                foreach (var b in back) { var v = Var(b.Value); v.Value = Typed(v, given[b.Key].Value.Value); }
+                if (rc != null) { var v = Var(rc); v.Value = Typed(v, (long)status); }
+                return;
+            }
             var args = Args(t, nameEnd, t.Count);
             if (args.Count == 0) throw new SqlError(201, "Procedure or function 'sp_executesql' expects parameter '@statement', which was not supplied.");
             var stmt = Convert.ToString(EvalToks(args[0]), CultureInfo.InvariantCulture);
@@ -543,6 +567,193 @@ namespace SqlServerStandIn
                 r.Add(new KeyValuePair<string, string>(a[0].Value, Translator.Render(typeToks)));
             }
             return r;
+        }
+
+        // ------------------------------------------------------------ stored procedures
+        // Kept as their CREATE text in the database's own table __tsql_procedures; a call runs the body with the batch runner.
+        sealed class ProcParam { public string Name, Type; public List<Tok> Default; public bool Output; }
+
+        int procDepth;
+
+        /// <summary>A [db.][schema.]name at t[p]: the index after it; db is set for a three-part name, name is null when there is none.</summary>
+        static int ProcName(List<Tok> t, int p, out string db, out string name)
+        {
+            db = null;
+            var parts = new List<string> { null };   // parts may be empty: db..name, ..name
+            while (p < t.Count)
+            {
+                if (t[p].IsName && parts[parts.Count - 1] == null) parts[parts.Count - 1] = t[p++].Value;
+                else if (t[p].IsSym(".")) { parts.Add(null); p++; }
+                else break;
+            }
+            name = parts[parts.Count - 1];
+            if (parts.Count >= 3) db = parts[parts.Count - 3];
+            return p;
+        }
+
+        /// <summary>CREATE|ALTER PROC[EDURE] name [(] @p [AS] type [= default] [OUT[PUT]] [READONLY], .. [)] [WITH ..] AS body: the name.</summary>
+        static string ParseProcedure(List<Tok> t, out List<ProcParam> ps, out List<Tok> body)
+        {
+            string db, name;
+            int p = ProcName(t, 2, out db, out name);
+            if (name == null) throw new SqlError(102, "Incorrect syntax near '" + t[1].Text + "'.", 15);
+            int asAt = -1, d = 0;
+            for (int i = p; i < t.Count && asAt < 0; i++)
+            {
+                if (t[i].IsSym("(")) d++;
+                else if (t[i].IsSym(")")) d--;
+                else if (d == 0 && t[i].Is("AS") && t[i - 1].Kind != TK.Var && !t[i - 1].Is("EXECUTE")) asAt = i;
+            }
+            if (asAt < 0) throw new SqlError(156, "Incorrect syntax near the keyword 'PROCEDURE': no AS before the body of '" + name + "'.", 15);
+            int end = Translator.TopLevel(t, p, asAt, x => x.IsAny("WITH", "FOR"));
+            if (end < 0) end = asAt;
+            if (p < end && t[p].IsSym("(") && Translator.Close(t, p) == end - 1) { p++; end--; }
+            ps = new List<ProcParam>();
+            foreach (var a in Args(t, p, end))
+            {
+                if (a.Count < 2 || a[0].Kind != TK.Var) throw new SqlError(102, "Incorrect syntax near '" + (a.Count > 0 ? a[0].Text : ",") + "'.", 15);
+                int k = a[1].Is("AS") ? 2 : 1;
+                int eq = a.FindIndex(x => x.IsSym("="));
+                int tail = a.FindIndex(k, x => x.IsAny("OUTPUT", "OUT", "READONLY", "VARYING"));
+                int typeEnd = eq >= 0 ? eq : tail >= 0 ? tail : a.Count;
+                int defEnd = tail > eq ? tail : a.Count;
+                ps.Add(new ProcParam
+                {
+                    Name = a[0].Value,
+                    Type = Translator.Render(a.GetRange(k, typeEnd - k)),
+                    Default = eq >= 0 ? a.GetRange(eq + 1, defEnd - eq - 1) : null,
+                    Output = a.Any(x => x.IsAny("OUTPUT", "OUT")),
+                });
+            }
+            body = t.GetRange(asAt + 1, t.Count - asAt - 1);
+            return name;
+        }
+
+        /// <summary>The stored CREATE text of a procedure of the current database, or null.</summary>
+        string ProcedureDefinition(string name)
+        {
+            if (Pragma("SELECT 1 FROM main.sqlite_master WHERE name = '__tsql_procedures'").Count == 0) return null;
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "SELECT definition FROM main.__tsql_procedures WHERE name = @n";
+                cmd.Parameters.Add(new SqliteParameter("@n", name));
+                return cmd.ExecuteScalar() as string;
+            }
+        }
+
+        void CreateProcedure(List<Tok> t)
+        {
+            List<ProcParam> ps; List<Tok> body;
+            var name = ParseProcedure(t, out ps, out body);
+            bool exists = ProcedureDefinition(name) != null;
+            if (exists && !t[0].Is("ALTER")) throw new SqlError(2714, "There is already an object named '" + name + "' in the database.");
+            if (!exists && t[0].Is("ALTER")) throw new SqlError(208, "Invalid object name '" + name + "'.");
+            Exec("CREATE TABLE IF NOT EXISTS main.__tsql_procedures (name TEXT PRIMARY KEY COLLATE NOCASE, definition TEXT)");
+            using (var cmd = conn.CreateCommand())
+            {
+                cmd.CommandText = "INSERT OR REPLACE INTO main.__tsql_procedures (name, definition) VALUES (@n, @d)";
+                cmd.Parameters.Add(new SqliteParameter("@n", name));
+                // the text tokenizes back to the same tokens (a binary literal stays 0x..)
+                cmd.Parameters.Add(new SqliteParameter("@d", Translator.Render(t.Select(x => x.Kind == TK.Blob ? new Tok(TK.Blob, "0x" + x.Value, x.Value, x.Sp) : x).ToList())));
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>DROP PROC[EDURE] [IF EXISTS] name [, name ..]</summary>
+        void DropProcedure(List<Tok> t)
+        {
+            int p = 2;
+            bool ifExists = p + 1 < t.Count && t[p].Is("IF") && t[p + 1].Is("EXISTS");
+            if (ifExists) p += 2;
+            while (p < t.Count)
+            {
+                string db, name;
+                p = ProcName(t, p, out db, out name) + 1;
+                if (name == null) throw new SqlError(102, "Incorrect syntax near 'PROCEDURE'.", 15);
+                if (ProcedureDefinition(name) == null)
+                {
+                    if (ifExists) continue;
+                    throw new SqlError(3701, "Cannot drop the procedure '" + name + "', because it does not exist or you do not have permission.", 11);
+                }
+                using (var cmd = conn.CreateCommand())
+                {
+                    cmd.CommandText = "DELETE FROM main.__tsql_procedures WHERE name = @n";
+                    cmd.Parameters.Add(new SqliteParameter("@n", name));
+                    cmd.ExecuteNonQuery();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs a procedure of the current database: arguments by name (key) or position (key null), a null Variable for
+        /// DEFAULT; an OUTPUT parameter's last value is written back into its argument's Variable. Returns the RETURN status.
+        /// </summary>
+        int CallProcedure(string db, string name, List<KeyValuePair<string, Variable>> args)
+        {
+            var def = db == null || db.Equals(CurrentDatabase, StringComparison.OrdinalIgnoreCase) ? ProcedureDefinition(name) : null;
+            if (def == null) throw new SqlError(2812, "Could not find stored procedure '" + name + "'.");
+            if (procDepth >= 32) throw new SqlError(217, "Maximum stored procedure, function, trigger, or view nesting level exceeded (limit 32).");
+            List<ProcParam> ps; List<Tok> body;
+            ParseProcedure(Translator.Tokenize(def), out ps, out body);
+            var given = new Variable[ps.Count];
+            int pos = 0;
+            foreach (var a in args)
+            {
+                int i = a.Key == null ? pos++ : ps.FindIndex(x => x.Name == a.Key);
+                if (i < 0) throw new SqlError(8145, a.Key + " is not a parameter for procedure " + name + ".");
+                if (i >= ps.Count) throw new SqlError(8144, "Procedure or function " + name + " has too many arguments specified.");
+                given[i] = a.Value;
+            }
+            var scope = new Dictionary<string, Variable>();
+            for (int i = 0; i < ps.Count; i++)
+            {
+                if (given[i] == null && ps[i].Default == null)
+                    throw new SqlError(201, "Procedure or function '" + name + "' expects parameter '" + ps[i].Name + "', which was not supplied.");
+                var v = new Variable { Type = ps[i].Type };
+                v.Value = Typed(v, given[i] != null ? given[i].Value : EvalToks(ps[i].Default));
+                scope[ps[i].Name] = v;
+            }
+            var saved = vars;
+            bool noCount = NoCount;
+            var temps = TempTables();
+            vars = scope;
+            procDepth++;
+            int status = 0;
+            try { Run(BatchParser.Parse(body)); }
+            catch (ReturnSignal r) { if (r.Value != null) status = Convert.ToInt32(r.Value, CultureInfo.InvariantCulture); }
+            finally
+            {
+                vars = saved;
+                NoCount = noCount;   // SET NOCOUNT in a procedure lasts until it ends
+                procDepth--;
+                foreach (var n in TempTables().Where(x => !temps.Contains(x)))   // a #table made by the procedure ends with it
+                    try { Exec("DROP TABLE temp.\"" + n.Replace("\"", "\"\"") + "\""); } catch (SqliteException) { }
+            }
+            for (int i = 0; i < ps.Count; i++)
+                if (ps[i].Output && given[i] != null) given[i].Value = scope[ps[i].Name].Value;
+            return status;
+        }
+
+        HashSet<string> TempTables()
+        {
+            return new HashSet<string>(Pragma("SELECT name FROM temp.sqlite_master WHERE type = 'table'").Select(x => (string)x[0]));
+        }
+
+        /// <summary>An RPC call of a procedure by name (CommandType.StoredProcedure). Returns its RETURN status, or null after an error.</summary>
+        public int? RunProcedure(string proc, List<KeyValuePair<string, Variable>> args, IResultSink s)
+        {
+            Current = this;
+            sink = s;
+            try
+            {
+                string db, name;
+                var toks = Translator.Tokenize(proc);
+                if (ProcName(toks, 0, out db, out name) < toks.Count || name == null) throw new SqlError(2812, "Could not find stored procedure '" + proc + "'.");
+                return CallProcedure(db, name, args);
+            }
+            catch (SqlError e) { sink.Error(e); return null; }
+            catch (SqliteException e) { sink.Error(Map(e)); return null; }
+            catch (Exception e) { sink.Error(new SqlError(50000, "The SQL Server stand-in could not run this procedure: " + e.Message)); return null; }
         }
 
         void Nested(string sql, Dictionary<string, Variable> scope)
@@ -665,7 +876,13 @@ namespace SqlServerStandIn
         // ------------------------------------------------------------ running SQL on SQLite
         SqliteCommand Prepare(List<Tok> t, List<string> after = null)
         {
-            var sql = Translator.Translate(t, this, after);
+            string[] into;
+            return Prepare(t, after, out into);
+        }
+
+        SqliteCommand Prepare(List<Tok> t, List<string> after, out string[] into)
+        {
+            var sql = Translator.Translate(t, this, after, out into);
             if (Server.Trace) Console.Error.WriteLine("[sqlserver] sqlite: " + sql);
             var cmd = conn.CreateCommand();
             cmd.CommandText = sql;
@@ -685,10 +902,12 @@ namespace SqlServerStandIn
             bool query = t[0].IsAny("SELECT", "WITH") && Translator.TopLevel(t, 1, t.Count, x => x.Is("INTO")) < 0;
             if (FmtOnly && !query) return;   // SET FMTONLY ON: only the shape of result sets
             var after = new List<string>();
-            using (var cmd = Prepare(t, after))
+            string[] into;
+            using (var cmd = Prepare(t, after, out into))
             {
                 try
                 {
+                    if (into != null) { SelectInto(cmd, into, t, after); return; }
                     using (var r = cmd.ExecuteReader())
                     {
                         if (r.FieldCount > 0)
@@ -721,6 +940,45 @@ namespace SqlServerStandIn
                 }
                 catch (SqliteException e) { CheckPending(); throw Map(e); }
             }
+        }
+
+        /// <summary>
+        /// SELECT .. INTO t (into: t, the query, "TEMP" or ""): t is created with the declared types of the query's columns,
+        /// read from the query run with LIMIT 0 (ISNULL(x, ..) as x), then the rows are inserted.
+        /// </summary>
+        void SelectInto(SqliteCommand cmd, string[] into, List<Tok> t, List<string> after)
+        {
+            string[] names, decl;
+            cmd.CommandText = "SELECT * FROM (" + into[1] + ") LIMIT 0";
+            using (var r = cmd.ExecuteReader())
+            {
+                names = new string[r.FieldCount];
+                decl = new string[r.FieldCount];
+                for (int i = 0; i < names.Length; i++) { names[i] = r.GetName(i); decl[i] = SafeDecl(r, i); }
+            }
+            if (decl.Any(x => x.Length == 0)) IsNullTypes(t, decl);
+            var createAfter = new List<string>();
+            var create = Translator.Translate(Translator.Tokenize("CREATE " + into[2] + " TABLE " + into[0] + " ("
+                + string.Join(", ", names.Select((n, i) => "\"" + n.Replace("\"", "\"\"") + "\" " + decl[i])) + ")"), this, createAfter);
+            if (Server.Trace) Console.Error.WriteLine("[sqlserver] sqlite: " + create);
+            Exec("SAVEPOINT \"__into\"");
+            try
+            {
+                Exec(create);
+                foreach (var a in createAfter) Exec(a);
+                cmd.CommandText = "INSERT INTO " + into[0] + " " + into[1];
+                LastRowCount = cmd.ExecuteNonQuery();
+                CheckPending();
+                foreach (var a in after) Exec(a);
+                Exec("RELEASE \"__into\"");
+            }
+            catch (Exception)
+            {
+                Exec("ROLLBACK TO \"__into\"");
+                Exec("RELEASE \"__into\"");
+                throw;
+            }
+            sink.Done(!NoCount, CmdInsert, LastRowCount);
         }
 
         List<object[]> Query(List<Tok> t)

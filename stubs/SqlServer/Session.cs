@@ -244,8 +244,22 @@ namespace SqlServerStandIn
                     WriteReturn(0, null, outputs);
                     return;
                 default:
-                    Error(new SqlError(2812, "Could not find stored procedure '" + proc + "'."));
-                    return;
+                    {
+                        // a stored procedure by name: parameters by name (or position), a default-value parameter as DEFAULT
+                        var args = new List<KeyValuePair<string, Variable>>();
+                        foreach (var p in ps)
+                        {
+                            var name = (p.Name ?? "").ToLowerInvariant();
+                            if (name.Length > 0 && !name.StartsWith("@")) name = "@" + name;
+                            if ((p.Status & 0x01) != 0) outputs.Add(new KeyValuePair<int, RpcParam>(args.Count, p));
+                            args.Add(new KeyValuePair<string, Variable>(name.Length == 0 ? null : name, (p.Status & 0x02) != 0 ? null : VariableOf(p)));
+                        }
+                        int? status = engine.RunProcedure(proc, args, this);
+                        if (status == null) return;
+                        foreach (var o in outputs) if (args[o.Key].Value != null) o.Value.Value = args[o.Key].Value.Value;
+                        WriteReturn(status.Value, null, outputs);
+                        return;
+                    }
             }
             vars = new Dictionary<string, Variable>();
             for (int i = first; i < ps.Count; i++)

@@ -15,7 +15,9 @@
 //   sysobjects, sys.objects, sys.tables, syscolumns, sys.columns -> subqueries over sqlite_master
 //   SELECT [DISTINCT] TOP n / TOP (n) ... -> SELECT ... LIMIT n
 //   WITH (NOLOCK) and the other table hints -> removed
-//   SELECT .. INTO t FROM ..   -> CREATE TABLE t AS SELECT .. FROM ..
+//   SELECT .. INTO t FROM ..   -> CREATE TABLE t ("col" <declared type>, ..) then INSERT INTO t SELECT .. FROM .. (Engine.SelectInto:
+//                                 the declared types of the query's columns, read from it run with LIMIT 0; ISNULL(x, ..) as x;
+//                                 an expression gets none)
 //   a + b                      -> tsql_add(a, b): on two strings concatenation, else addition (a string converted
 //                                 to a number, a date plus days), decided on the values as T-SQL does by type
 //   ISNULL( -> ifnull(   SCOPE_IDENTITY() / @@IDENTITY -> last_insert_rowid()   COUNT_BIG -> count
@@ -43,6 +45,11 @@
 //   statements without ';' are split on their first keyword; IF/ELSE, BEGIN..END, WHILE, BEGIN TRY/CATCH;
 //   DECLARE @v, SET @v = e, SELECT @v = e ..; SET NOCOUNT ON/OFF (other SET options are accepted and ignored);
 //   BEGIN TRAN / COMMIT / ROLLBACK / SAVE TRAN; EXEC (@sql) / EXEC sp_executesql; PRINT; RAISERROR; RETURN; USE db.
+//   Stored procedures: CREATE / ALTER PROC[EDURE] name [(] @p [AS] type [= default] [OUT[PUT]], .. [)] [WITH ..] AS body (the rest
+//     of the batch) -> its text kept in the database's own table __tsql_procedures; DROP PROC[EDURE] [IF EXISTS] name; OBJECT_ID
+//     finds them. EXEC [@rc =] name [@p =] value [OUTPUT] | DEFAULT, .. in a batch and an RPC call by name (CommandType.
+//     StoredProcedure) run the body with the batch runner, the parameters as its only variables (defaults filled in, OUTPUT
+//     values written back, RETURN n -> the return status / @RETURN_VALUE); SET NOCOUNT and the #tables made in it end with it.
 // Functions registered in SQLite (Functions.cs): getdate, getutcdate, newid, len, charindex, datediff,
 //   dateadd, datepart, datename, year, month, day, tsql_convert, tsql_add, tsql_left, tsql_right, stuff,
 //   replicate, space, isnumeric, ceiling, floor, patindex, object_id, db_name, tsql_objid,
@@ -242,6 +249,17 @@ namespace SqlServerStandIn
 
         public static string Translate(List<Tok> toks, ITranslationContext ctx, List<string> after = null)
         {
+            string[] into;
+            return Translate(toks, ctx, after, out into);
+        }
+
+        /// <summary>
+        /// As Translate; for SELECT .. INTO t, <paramref name="into"/> is { t, the query, "TEMP" or "" } as written to SQLite
+        /// (Engine.SelectInto creates t with the declared types of the query's columns and inserts the rows), else null.
+        /// </summary>
+        public static string Translate(List<Tok> toks, ITranslationContext ctx, List<string> after, out string[] into)
+        {
+            into = null;
             var t = new List<Tok>(toks);
             Names(t, ctx);
             DateLiterals(t);
@@ -251,7 +269,7 @@ namespace SqlServerStandIn
             ForXmlPath(t);
             FunctionsAndVariables(t);
             Plus(t);
-            if (t.Count > 0 && t[0].Is("SELECT")) SelectInto(t, after);
+            if (t.Count > 0 && t[0].Is("SELECT")) into = SelectInto(t, after);
             if (t.Count > 1 && t[0].Is("CREATE") && (t[1].Is("TABLE") || (t[1].IsAny("TEMP", "TEMPORARY") && t.Count > 2 && t[2].Is("TABLE")))) CreateTable(t, after);
             if (t.Count > 1 && t[0].Is("ALTER") && t[1].Is("TABLE")) { RemoveMax(t, 0); }
             if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO")) t.Insert(1, Tok.Word("INTO"));
@@ -738,13 +756,13 @@ namespace SqlServerStandIn
         }
 
         // -------- SELECT .. INTO t
-        static void SelectInto(List<Tok> t, List<string> after)
+        static string[] SelectInto(List<Tok> t, List<string> after)
         {
             int into = TopLevel(t, 1, t.Count, x => x.Is("INTO"));
-            if (into < 0) return;
+            if (into < 0) return null;
             int from = NameEnd(t, into + 1);
             var target = t.GetRange(into + 1, from - into - 1);
-            if (target.Count == 0) return;
+            if (target.Count == 0) return null;
             bool temp = target.Count == 1 && target[0].Value.StartsWith("#");
             t.RemoveRange(into, from - into);
             // IDENTITY(type, seed, step) AS col: numbered in the query's order; later inserts number on (trigger)
@@ -770,12 +788,14 @@ namespace SqlServerStandIn
                         + ") WHERE rowid = NEW.rowid; END");
                 }
             }
+            var parts = new[] { Render(Copy(target)), Render(t), temp ? "TEMP" : "" };
             var head = new List<Tok> { Tok.Word("CREATE") };
             if (temp) head.Add(Tok.Word("TEMP"));
             head.Add(Tok.Word("TABLE"));
             head.AddRange(target);
             head.Add(Tok.Word("AS"));
             t.InsertRange(0, head);
+            return parts;
         }
 
         // -------- CREATE TABLE

@@ -81,6 +81,8 @@ namespace SqlServer.Tests
                     Assert.Equal(1, Convert.ToInt32(new SqlCommand("SELECT COUNT(*) FROM Trade WHERE cCode = 'b'", other).ExecuteScalar()));
                     // ISNULL(x, ..) has the type of x.
                     Assert.Equal(true, new SqlCommand("SELECT isnull(bOk, 0) FROM Trade WHERE AutoID = 1", other).ExecuteScalar());
+                    // SELECT .. INTO keeps the declared types.
+                    Assert.Equal(true, new SqlCommand("SELECT AutoID, bOk INTO #copy FROM Trade SELECT bOk FROM #copy WHERE AutoID = 1", other).ExecuteScalar());
                 }
             }
         }
@@ -119,6 +121,37 @@ namespace SqlServer.Tests
                     tx.Commit();
                 }
                 Assert.Equal(1, new SqlCommand("SELECT count(*) FROM t", cn).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void StoredProcedureByExecAndByRpc()
+        {
+            using (var cn = Open())
+            {
+                new SqlCommand("CREATE TABLE EB_Log (cNote nvarchar(50), iQty int)", cn).ExecuteNonQuery();
+                new SqlCommand("CREATE PROCEDURE dbo.EB_PROC_Log (@note nvarchar(50), @qty int = 1, @total int OUTPUT) AS\nBEGIN\n SET NOCOUNT ON\n"
+                    + " INSERT INTO EB_Log VALUES (@note, @qty);\n SELECT iQty INTO #q FROM EB_Log\n SELECT @total = SUM(iQty) FROM #q\n"
+                    + " IF @total > 10 RETURN 2\n RETURN 1\nEND", cn).ExecuteNonQuery();
+                // named, default, positional and OUTPUT arguments, the return status; the procedure's #q ends with each call
+                Assert.Equal(31, new SqlCommand("DECLARE @t int, @rc int EXEC EB_PROC_Log N'a', @total = @t OUTPUT"
+                    + " EXEC @rc = EB_PROC_Log N'b', 2, @t OUTPUT SELECT @t * 10 + @rc", cn).ExecuteScalar());
+                Assert.Equal(201, Assert.Throws<SqlException>(() => new SqlCommand("EXEC EB_PROC_Log @qty = 2", cn).ExecuteNonQuery()).Number);
+            }
+            // another connection calls it by RPC (CommandType.StoredProcedure)
+            using (var other = new SqlConnection(server.ConnectionString(Db) + ";Pooling=false"))
+            {
+                other.Open();
+                var cmd = new SqlCommand("EB_PROC_Log", other) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.AddWithValue("@note", "c");
+                cmd.Parameters.AddWithValue("@qty", 20);
+                var total = cmd.Parameters.Add("@total", SqlDbType.Int);
+                total.Direction = ParameterDirection.Output;
+                var ret = cmd.Parameters.Add("@RETURN_VALUE", SqlDbType.Int);
+                ret.Direction = ParameterDirection.ReturnValue;
+                cmd.ExecuteNonQuery();
+                Assert.Equal(23, total.Value);
+                Assert.Equal(2, ret.Value);
             }
         }
 
