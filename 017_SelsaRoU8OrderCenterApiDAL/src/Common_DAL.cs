@@ -461,7 +461,7 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
         /// <param name="OkAutoidStr">最后入可以批量处理的订单字符串,逗号分隔</param>
         /// <param name="NoAutoidStr">无法批量处理的订单,逗号分隔</param>
         /// <returns></returns>
-        public string CheckDicUtfs(string user_token, System.Collections.Generic.Dictionary<string, string> autoUftsDic, out string OkAutoidStr, out string NoAutoidStr)
+        public string CheckDicUtfs(string user_token, System.Collections.Generic.Dictionary<string, string> autoUftsDic, ref string OkAutoidStr, ref string NoAutoidStr)
         {
             OkAutoidStr = "";
             NoAutoidStr = "";

@@ -193,7 +193,7 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
         /// <param name="NoAutoidStr"></param>
         /// <param name="bupdateUtfs"></param>
         /// <returns></returns>
-        public string CheckRefundDicUtfs(string user_token, Dictionary<string, string> autoUftsDic, out string OkAutoidStr, out string NoAutoidStr, bool bupdateUtfs = true)
+        public string CheckRefundDicUtfs(string user_token, Dictionary<string, string> autoUftsDic, ref string OkAutoidStr, ref string NoAutoidStr, bool bupdateUtfs = true)
         {
             OkAutoidStr = "";
             NoAutoidStr = "";
@@ -653,7 +653,7 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
             catch { }
         }
 
-        public string CheckDicUtfs(string user_token, Dictionary<string, string> autoUftsDic,out string OkAutoidStr, out string NoAutoidStr, bool bupdateUtfs = true)
+        public string CheckDicUtfs(string user_token, Dictionary<string, string> autoUftsDic,ref string OkAutoidStr, ref string NoAutoidStr, bool bupdateUtfs = true)
         {
             OkAutoidStr =  "";
             NoAutoidStr = "";

@@ -1,5 +1,5 @@
 using System;
-using SelsaRo.U8.EB.BusinessProcess;
+using SelsaRo.U8.OrderCenter.BusinessProcess;
 using System.Xml.Serialization;
 
 namespace SelsaRo.U8.EB.API

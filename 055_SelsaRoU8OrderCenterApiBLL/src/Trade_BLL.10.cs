@@ -263,15 +263,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             return sql;
         }
 
-        /// <summary>
-        /// 转义SQL字符串中的单引号
-        /// </summary>
-        /// <param name="value"></param>
-        /// <returns></returns>
-        private static string EscapeSqlLiteral(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
 		
 		/// <summary>
 		/// 从左提取指定长度的字符
@@ -335,8 +326,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
         public bool StatementImport(ObjParam objParam, ref string err)
         {
 
-            objParam.filePath = @"C:\Users\Administrator\Desktop\201611天猫对账单.xlsx";
-            objParam.ShopID = 1;
             var sop = new StatementOperatorBP();
             sop.IsSysRequest = false;
             sop.ObjParam = objParam;

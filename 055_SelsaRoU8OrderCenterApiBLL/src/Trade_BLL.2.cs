@@ -189,12 +189,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                                 {
                                     Added.Rows[i][columnNode.Attributes["name"].InnerText] = "";
                                 }
-                                else if (columnNode.Attributes["name"].InnerText.ToLower() == "parentid")
-                                {
-                                    Added.Rows[i][columnNode.Attributes["name"].InnerText] = refundAutoID;
-                                }
                                 else
                                 {
+                                    // 表体的父ID为本退款单ID
+                                    if (columnNode.Attributes["name"].InnerText.ToLower() == "parentid")
+                                        Added.Rows[i][columnNode.Attributes["name"].InnerText] = refundAutoID;
                                     if (columnNode.Attributes["name"].InnerText.ToLower() == "utfs")
                                     {
                                         continue;
@@ -312,11 +311,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                             synData.Clear();
                             itemData.Clear();
                         }
-                        bool execedSql = dal.ExecuteSql(strConn, headsyn + bodysyn, ref err);
-                        if (execedSql = err != "")
-                        {
-                            return false;
-                        }
                     }
                     #endregion
 
@@ -346,6 +340,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         }
                     }
                     #endregion
+                    bool execedSql = dal.ExecuteSql(strConn, headsyn + bodysyn, ref err);
+                    if (execedSql = err != "")
+                    {
+                        return false;
+                    }
                     #endregion
 
                 }
@@ -372,7 +371,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                                     cshopID = Head.Rows[i]["cshopid"].ToString();
                                     userID = ObjParam.LoginInfo.UserInfo.UserId;
                                     ebPlatform = Head.Rows[i]["cEBPlatform"].ToString();
-                                    string refundCode = Head.Rows[i]["cshopcode"].ToString();
+                                    string refundCode = Head.Rows[i]["refundcode"].ToString();
                                     for (int k = 1; k <= 20; k++)
                                     {
                                         if (refundCode == "")
@@ -549,12 +548,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                                         {
                                             continue;
                                         }
-                                        else if (columnNode.Attributes["name"].InnerText.ToLower() == "parentid")
-                                        {
-                                            Added.Rows[i][columnNode.Attributes["name"].InnerText] = refundAutoid;
-                                        }
                                         else
                                         {
+                                            // 表体的父ID为本退款单ID
+                                            if (columnNode.Attributes["name"].InnerText.ToLower() == "parentid")
+                                                Added.Rows[i][columnNode.Attributes["name"].InnerText] = refundAutoid;
                                             if (columnNode.Attributes["name"].InnerText.ToLower() == "utfs")
                                             {
                                                 continue;

@@ -33,7 +33,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             // 参数为空需要检查 【订单autoid与utfs集合】
             Dictionary<string, string> utfsList = ObjParam.AutoidUtfsDic;
             // U8会话
-            clsLogin u8login = new clsLoginClass();
+            U8Login.clsLogin u8login = new clsLoginClass();
             u8login.ConstructLogin(ObjParam.User_Token);
             string U8Loginstr = "";
             object login = u8login;
@@ -123,7 +123,15 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     }
                 }
                 // 创建并填充临时表
+                // 调整后的商品是否PTO套件(取自商品档案的bVirtual，与临时表该列的来源相同)
+                otherSql += " update item set bPtoModel_after = i.bVirtual from " + ItemListTmp + " item inner join EB_Item i on i.OID = item.cafterid ;";
                 dal.ExecuteSql(FrameDBConnString, otherSql);
+                // 调整为PTO套件的订单行按BOM展开子件(在替换商品之前取调整前的订单行)
+                string subsql = "";
+                if (!GetPTOConfigForItemAdjust(FrameDBConnString, ObjParam.User_Token, orderlistTmp, ItemListTmp, ref subsql, ref err))
+                {
+                    return false;
+                }
 
                 //执行调整操作sql语句
                 string proc = "";
@@ -165,6 +173,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 // The operation log is given a query over the order temp table rather than a list
                 // of ids. The table must still exist when this batch runs, which is why it is
                 // dropped only in the finally block.
+                U8Loginstr += subsql;
                 U8Loginstr += " exec EB_PROC_Operationlog  'null', 'null', N' select autoid  from " + orderlistTmp + "   ', '1', N'商品调整', '" + QuoteSqlText(UserName) + "';";
                 isAdjust = dal.ExecuteSql(FrameDBConnString, U8Loginstr);
 
@@ -214,7 +223,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             if (dtItem != null && dtItem.Rows.Count > 0)
             {
                 clsBomClass bom = new clsBomClass();
-                clsLogin u8login = new clsLoginClass();
+                U8Login.clsLogin u8login = new clsLoginClass();
                 u8login.ConstructLogin(User_Token);
                 object login = u8login;
 
@@ -357,7 +366,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     // The adjust path does not take this step.
                     Cryptography.m_userToken = token;
                     clsBomClass bom = new clsBomClass();
-                    clsLogin u8login = new clsLoginClass();
+                    U8Login.clsLogin u8login = new clsLoginClass();
                     u8login.ConstructLogin(token);
                     object login = u8login;
 

@@ -404,6 +404,27 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
         }
 
 
+        /// <summary>
+        /// 组织退款处理的返回结果：成功数、失败数; 提示信息追加到错误信息
+        /// </summary>
+        /// <param name="msg">提示信息(跳过的单据等)</param>
+        /// <param name="errlog">错误信息</param>
+        /// <param name="succCount">成功数</param>
+        /// <param name="failCount">失败数</param>
+        /// <returns></returns>
+        private Dictionary<string, string> getReturnDic(string msg, ref string errlog, int succCount, int failCount)
+        {
+            Dictionary<string, string> returnDic = new Dictionary<string, string>();
+            if (!string.IsNullOrEmpty(msg))
+            {
+                errlog += msg;
+            }
+            returnDic.Add("SuccCount", succCount.ToString());
+            returnDic.Add("FailCount", failCount.ToString());
+            returnDic.Add("errMsg", errlog);
+            return returnDic;
+        }
+
         #region 退款处理函数
         /// <summary>
         /// 退款删除

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="SelsaRo.U8.OrderCenter.Api.Web.OrderCenterHandler" %>

@@ -1,0 +1,191 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Data.SqlClient;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web.Script.Serialization;
+using SelsaRo.U8.Framework.Login.UI;
+using SqlServerStandIn;
+using Xunit;
+
+namespace OrderCenter.Tests
+{
+    /// <summary>
+    /// The order centre as its clients reach it: the SQL Server stand-in with the switch centre's and
+    /// the order centre's schema and the host tables the jobs read, a signed-in user, and the web
+    /// application (055's web folder) served by the web server stand-in.
+    /// </summary>
+    public class OrderCenterSite : IDisposable
+    {
+        public const string Db = "UFDATA_001_2024";
+        public readonly Server Sql = Server.Start();
+        public readonly string Token;
+        public readonly string WebRoot;
+        readonly WebHost.Server web;
+        readonly JavaScriptSerializer json = new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
+
+        public OrderCenterSite()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL")))
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            WebRoot = Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL", "web");
+            RunScript(Path.Combine(dir, "040_SelsaRoU8EBSwitchCenterInfrastru", "sql", "SwitchCenter.sql"));
+            RunScript(Path.Combine(WebRoot, "OrderCenter.sql"));
+            // The host's tables that the jobs read.
+            Sql.Execute(Db, "create table Inventory (cInvCode nvarchar(60) not null, cInvName nvarchar(255), bPTOModel bit, cBarCode nvarchar(30))");
+            Sql.Execute(Db, "create table WareHouse (cWhCode nvarchar(10) not null, cWhName nvarchar(50), bShop bit)");
+            Sql.Execute(Db, "create table AccInformation (cSysID nvarchar(3), cName nvarchar(50), cValue nvarchar(100))");
+            Sql.Execute(Db, "create table VoucherTemplates (VT_ID int, VT_Name nvarchar(100), VT_CardNumber nvarchar(30), VT_TemplateMode int)");
+            Sql.Execute("UFSystem", "create table UA_Auth (cAuth_Id nvarchar(50), cSub_Id nvarchar(2))");
+            Sql.Execute("UFSystem", "create table UA_Subsys (cSub_Id nvarchar(2))");
+            Sql.Execute("UFSystem", "create table UA_HoldAuth (cAcc_Id nvarchar(3), iYear int, cUser_Id nvarchar(20), cAuth_Id nvarchar(50))");
+            Sql.Execute("UFSystem", "create table UA_Role (cUser_Id nvarchar(20), cGroup_Id nvarchar(20))");
+            Sql.Execute("UFSystem", "create table UA_Auth_Base (cAuth_Id nvarchar(50), bEndGrade bit)");
+            Sql.Execute(Db, "create table UA_Auth_Base (cAuth_Id nvarchar(50), bEndGrade bit)");
+            // The host's BOM tables that 029 reads.
+            string frees = "Free1 nvarchar(20) default '', Free2 nvarchar(20) default '', Free3 nvarchar(20) default '', Free4 nvarchar(20) default '', Free5 nvarchar(20) default '',"
+                + " Free6 nvarchar(20) default '', Free7 nvarchar(20) default '', Free8 nvarchar(20) default '', Free9 nvarchar(20) default '', Free10 nvarchar(20) default ''";
+            Sql.Execute(Db, "create table bas_part (PartId int not null, InvCode nvarchar(60), " + frees + ", LLC int)");
+            Sql.Execute(Db, "create table bom_bom (BomId int not null, BomType int, Version int, IdentCode nvarchar(30), VersionEffDate datetime, VersionEndDate datetime, Status int)");
+            Sql.Execute(Db, "create table bom_parent (BomId int not null, ParentId int not null, ParentScrap decimal(28,6))");
+            Sql.Execute(Db, "create table bom_opcomponent (OpComponentId int not null, BomId int, OpSeq nvarchar(4), ComponentId int, BaseQtyN decimal(28,6), BaseQtyD decimal(28,6),"
+                + " CompScrap decimal(28,6), FVFlag int, " + frees + ", ByproductFlag bit, AuxUnitCode nvarchar(35), ChangeRate decimal(28,6), AuxBaseQtyN decimal(28,6),"
+                + " Define22 nvarchar(60), Remark nvarchar(255), ProductType int, EffBegDate datetime)");
+            Sql.Execute(Db, "create table bom_opcomponentopt (OptionsId int not null, Offset int, WIPType int, Whcode nvarchar(10), DrawDeptCode nvarchar(12), AccuCostFlag bit)");
+
+            string settings = Path.Combine(Path.GetTempPath(), "ordercenter-tests-login.config");
+            File.WriteAllText(settings, "<configuration><loginsettings dataSource=\"(default)\" dacConnString=\"" + Sql.ConnectionString("UFSystem") + "\">"
+                + "<account id=\"001\" name=\"Shop\" years=\"2024\" beginYear=\"2024\" connString=\"" + Sql.ConnectionString(Db) + "\" />"
+                + "<user id=\"demo\" name=\"Demo\" password=\"demo\" accounts=\"001\" />"
+                + "</loginsettings></configuration>");
+            Environment.SetEnvironmentVariable("U8LOGIN_SETTINGS", settings);
+            clsLogin login = new clsLogin();
+            Assert.True(login.login("EB", "demo", "demo", null, "2024-05-06", "(default)@001", null), login.ErrDescript);
+            Token = login.userToken;
+            web = WebHost.Server.Start(WebRoot);
+        }
+
+        /// <summary>A script of the repository, batch by batch (GO lines).</summary>
+        void RunScript(string path)
+        {
+            foreach (string batch in Regex.Split(File.ReadAllText(path), @"^\s*GO\s*$", RegexOptions.Multiline))
+                if (batch.Trim() != "")
+                    Sql.Execute(Db, batch);
+        }
+
+        /// <summary>Posts an action of Api/OrderCenter/OrderCenter.ashx; fields are form values, tables and dictionaries go as JSON.</summary>
+        public Reply Call(string action, object fields)
+        {
+            NameValueCollection form = new NameValueCollection { { "action", action }, { "User_Token", Token } };
+            foreach (var p in fields.GetType().GetProperties())
+            {
+                object v = p.GetValue(fields, null);
+                form[p.Name] = v is string ? (string)v : json.Serialize(v);
+            }
+            using (WebClient client = new WebClient())
+            {
+                try
+                {
+                    byte[] reply = client.UploadValues(web.Url + "Api/OrderCenter/OrderCenter.ashx", form);
+                    return new Reply(json.Deserialize<Dictionary<string, object>>(Encoding.UTF8.GetString(reply)));
+                }
+                catch (WebException e) when (e.Response != null)
+                {
+                    using (StreamReader reader = new StreamReader(e.Response.GetResponseStream()))
+                        throw new Exception(action + ": " + reader.ReadToEnd(), e);
+                }
+            }
+        }
+
+        public DataTable Rows(string sql)
+        {
+            using (SqlConnection conn = new SqlConnection(Sql.ConnectionString(Db)))
+            {
+                DataTable table = new DataTable();
+                new SqlDataAdapter(sql, conn).Fill(table);
+                return table;
+            }
+        }
+
+        public object Scalar(string sql)
+        {
+            DataTable t = Rows(sql);
+            return t.Rows.Count == 0 ? null : t.Rows[0][0];
+        }
+
+        public void Exec(string sql)
+        {
+            Sql.Execute(Db, sql);
+        }
+
+        /// <summary>A trade of the shop with order lines (item id, quantity, price); returns its autoID.</summary>
+        public long Trade(string tid, long shop, string sysStatus = "UnApprove", params object[] lines)
+        {
+            Exec("insert into EB_Trade (tid, cShopID, sysStatus, iBizType, created, num, payment) values ('" + tid + "', " + shop + ", '" + sysStatus + "', 1, '2024-05-06 10:00:00', 0, 0)");
+            long id = Convert.ToInt64(Scalar("select autoID from EB_Trade where tid = '" + tid + "'"));
+            for (int i = 0; i + 2 < lines.Length; i += 3)
+                Exec("insert into EB_Order (parentID, tid, cItemID, num, price, payment, isGift, isDiscount, isPostFee, isEBPlatDiscount) values ("
+                    + id + ", '" + tid + "', '" + lines[i] + "', " + lines[i + 1] + ", " + lines[i + 2] + ", " + Convert.ToDecimal(lines[i + 1]) * Convert.ToDecimal(lines[i + 2]) + ", 0, 0, 0, 0)");
+            return id;
+        }
+
+        /// <summary>The row version text the clients send back for a trade (or a refund).</summary>
+        public string Utfs(long id, string table = "EB_Trade", string column = "utfs")
+        {
+            return (string)Scalar("select CONVERT(CHAR, CONVERT(MONEY, " + column + "),2) from " + table + " where autoID = " + id);
+        }
+
+        public Dictionary<string, string> Stamps(params long[] ids)
+        {
+            Dictionary<string, string> d = new Dictionary<string, string>();
+            foreach (long id in ids)
+                d.Add(id.ToString(), Utfs(id));
+            return d;
+        }
+
+        public void Dispose()
+        {
+            web.Dispose();
+            Sql.Dispose();
+        }
+    }
+
+    /// <summary>The handler's reply: result, err and the other ref values.</summary>
+    public class Reply
+    {
+        public readonly object Result;
+        public readonly string Err;
+        public Reply(Dictionary<string, object> d)
+        {
+            Result = d["result"];
+            Err = (string)d["err"];
+        }
+
+        public Dictionary<string, object> Dic { get { return (Dictionary<string, object>)Result; } }
+        /// <summary>Rows of the first table of a DataSet result, or of a DataTable result.</summary>
+        public IList Rows
+        {
+            get
+            {
+                if (Result is IList)
+                    return (IList)Result;
+                foreach (object t in Dic.Values)
+                    return (IList)t;
+                return null;
+            }
+        }
+        public IList Table(string name) { return (IList)Dic[name]; }
+        public string Cell(int row, string column) { return (string)((Dictionary<string, object>)Rows[row])[column]; }
+    }
+
+    [CollectionDefinition("OrderCenter")]
+    public class OrderCenterCollection : ICollectionFixture<OrderCenterSite>
+    {
+    }
+}

@@ -1,0 +1,129 @@
+using System;
+using System.Collections.Generic;
+using Xunit;
+
+namespace OrderCenter.Tests
+{
+    /// <summary>Job 2: save and edit orders.</summary>
+    [Collection("OrderCenter")]
+    public class SaveTests
+    {
+        readonly OrderCenterSite site;
+        public SaveTests(OrderCenterSite site) { this.site = site; }
+
+        [Fact]
+        public void AddsATradeWithItsLines()
+        {
+            Reply r = site.Call("AddTrade", new
+            {
+                Head = new[] { new { tid = "AD-1", cShopID = "201", sysStatus = "UnApprove", created = "2024-05-06 09:00:00", payment = "45.5", buyer_nick = "O'Neil" } },
+                Added = new[] { new { tid = "AD-1", cItemID = "I-1", num = "3", price = "15.1666" } }
+            });
+            Assert.Equal("", r.Err);
+            Assert.Equal(true, r.Result);
+            Assert.Equal("O'Neil", site.Scalar("select buyer_nick from EB_Trade where tid = 'AD-1'"));
+            Assert.Equal(3m, Convert.ToDecimal(site.Scalar("select num from EB_Order where tid = 'AD-1'")));
+        }
+
+        // The save runs in one transaction closed by the suite's check procedure EB_PROC_SaveCheck,
+        // which is not on the stand-in: the save reports it and is rolled back.
+        [Fact]
+        public void SaveTradeChecksPackagesAndEndsInTheSaveCheckProcedure()
+        {
+            long a = site.Trade("ST-1", 202, "UnApprove", "I-1", 1, 10);
+            var head = new { autoID = a.ToString(), seller_memo = "fragile", ipackagecnt = "0", cexpresscode = "SF1", cexpresscoid = "" };
+            Reply bad = site.Call("SaveTrade", new { Head = new[] { head }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Equal(false, bad.Result);
+            Assert.Contains("包裹数必须为大于0整数", bad.Err);
+            Reply r = site.Call("SaveTrade", new { Head = new[] { new { autoID = a.ToString(), seller_memo = "fragile", ipackagecnt = "2", cexpresscode = "SF1", cexpresscoid = "" } }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Equal(false, r.Result);
+            Assert.Contains("EB_PROC_SaveCheck", r.Err);
+            Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + a));
+        }
+
+        [Fact]
+        public void ShipDetailEndsInTheStockProcedureAndRollsBack()
+        {
+            long a = site.Trade("SD-1", 203, "UnApprove", "I-1", 1, 10);
+            Reply r = site.Call("SaveShipDetail", new { Added = new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-1", iQuantity = "1" } } });
+            Assert.Equal(false, r.Result);
+            Assert.Contains("EB_StockForModify", r.Err);
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ShipDetail where parentid = " + a)));
+        }
+
+        [Fact]
+        public void SavesPtoComponents()
+        {
+            long a = site.Trade("PS-1", 204, "UnApprove", "I-1", 1, 10);
+            site.Exec("insert into EB_OrderSub (iTradeID, parentID, cInvCode, iItemNum) values (" + a + ", 1, 'OLD', 1), (" + a + ", 1, 'GONE', 1)");
+            long old = Convert.ToInt64(site.Scalar("select autoID from EB_OrderSub where cInvCode = 'OLD'"));
+            long gone = Convert.ToInt64(site.Scalar("select autoID from EB_OrderSub where cInvCode = 'GONE'"));
+            Reply r = site.Call("SavePtoSub", new
+            {
+                Added = new[] { new { iTradeID = a.ToString(), parentID = "1", cInvCode = "NEW", iItemNum = "2" } },
+                Modified = new[] { new { autoID = old.ToString(), iItemNum = "5" } },
+                Deleted = new[] { new { autoID = gone.ToString() } }
+            });
+            Assert.Equal(true, r.Result);
+            Assert.Equal(5m, Convert.ToDecimal(site.Scalar("select iItemNum from EB_OrderSub where autoID = " + old)));
+            Assert.Equal("NEW", site.Scalar("select cInvCode from EB_OrderSub where iTradeID = " + a + " and autoID not in (" + old + ")"));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_OrderSub where autoID = " + gone)));
+        }
+
+        // Both swaps write their lines, then log through the suite's procedure EB_PROC_Operationlog,
+        // which is not on the stand-in and is reported.
+        [Fact]
+        public void ChangesAGiftAndRefusesAPtoGift()
+        {
+            site.Exec("insert into EB_Item (OID, cItemCode, cInvCode, cFree1) values ('G-1', 'G1', 'INV-G1', ''), ('G-2', 'G2', 'INV-G2', 'blue'), ('G-P', 'GP', 'INV-GP', '')");
+            site.Exec("insert into Inventory (cInvCode, bPTOModel) values ('INV-G2', 0), ('INV-GP', 1)");
+            long a = site.Trade("GC-1", 205, "UnApprove", "I-1", 1, 10, "G-1", 1, 0);
+            site.Exec("update EB_Order set isGift = 1 where cItemID = 'G-1' and parentID = " + a);
+            Reply pto = site.Call("EBGiftChange", new { Current = new[] { new { reID = "G-P", preID = "G-1", irate = "", num = "1", reNum = "" } }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Contains("赠品不能为PTO套件", pto.Err);
+            Reply r = site.Call("EBGiftChange", new { Current = new[] { new { reID = "G-2", preID = "G-1", irate = "2", num = "1", reNum = "" } }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Contains("EB_PROC_Operationlog", r.Err);
+            var gift = site.Rows("select cItemID, num, cFree1 from EB_Order where isGift = 1 and parentID = " + a).Rows[0];
+            Assert.Equal("G-2", gift["cItemID"]);
+            Assert.Equal(2m, Convert.ToDecimal(gift["num"]));
+            Assert.Equal("blue", gift["cFree1"]);
+            Assert.Equal(3m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
+        }
+
+        // The swap writes the lines, then logs through the suite's procedure EB_PROC_Operationlog.
+        // (A swap to a PTO kit expands its BOM through 029 first; the stand-in's SELECT .. INTO gives
+        // the kit flag as 1 instead of a bit, so that path is not reached here.)
+        [Fact]
+        public void AdjustsItemsRescalingQuantityAndPrice()
+        {
+            site.Exec("insert into EB_Item (OID, cItemCode, cItemName, cInvCode, bVirtual) values ('A-1', 'A1', 'Cup', 'INV-A1', 0), ('A-2', 'A2', 'Mug', 'INV-A2', 0)");
+            long a = site.Trade("AJ-1", 206, "UnApprove", "A-1", 2, 30, "A-1", 1, 0);
+            site.Exec("update EB_Order set isGift = 1 where price = 0 and parentID = " + a);
+            var row = new { cprecode = "A1", cprename = "Cup", cpreid = "A-1", cafterid = "A-2", cpreinvcode = "INV-A1", caftercode = "A2", caftername = "Mug", cafterinvcode = "INV-A2", irate = "3" };
+            Reply r = site.Call("AdjustItem", new { Current = new[] { row }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Contains("EB_PROC_Operationlog", r.Err);
+            var line = site.Rows("select cItemID, num, price from EB_Order where isGift = 0 and parentID = " + a).Rows[0];
+            Assert.Equal("A-2", line["cItemID"]);
+            Assert.Equal(6m, Convert.ToDecimal(line["num"]));
+            Assert.Equal(10m, Convert.ToDecimal(line["price"]));
+            Assert.Equal("A-1", site.Scalar("select cItemID from EB_Order where isGift = 1 and parentID = " + a));
+            Assert.Equal(7m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
+        }
+
+        [Fact]
+        public void BatchModifiesTradesAndLines()
+        {
+            long a = site.Trade("BM-1", 207, "UnApprove", "I-1", 1, 10), b = site.Trade("BM-2", 207, "UnApprove", "I-1", 1, 10);
+            Reply tooLong = site.Call("BatchModTrade", new { AutoidUtfsDic = site.Stamps(a, b), UpdateStr = "cdefine1='" + new string('x', 21) + "'", SqlStr = "" });
+            Assert.Contains("自定义项1长度不合法", tooLong.Err);
+            Reply r = site.Call("BatchModTrade", new { AutoidUtfsDic = site.Stamps(a, b), UpdateStr = "seller_memo='checked',cdefine1='abc'", SqlStr = "" });
+            Assert.Equal(true, r.Result);
+            Assert.Equal(2L, Convert.ToInt64(site.Scalar("select count(*) from EB_Trade where seller_memo = 'checked' and cDefine1 = 'abc' and autoID in (" + a + "," + b + ")")));
+            Assert.Equal(2L, Convert.ToInt64(site.Scalar("select count(*) from EB_OperationLog where action = N'批改' and orderid in (" + a + "," + b + ")")));
+            Reply lines = site.Call("BatchModOrder", new { AutoidUtfsDic = site.Stamps(a), UpdateStr = "cWhCode='W1'" });
+            Assert.Equal(true, lines.Result);
+            Assert.Equal("W1", site.Scalar("select cWhCode from EB_Order where parentID = " + a));
+            Assert.Equal(DBNull.Value, site.Scalar("select cWhCode from EB_Order where parentID = " + b));
+        }
+    }
+}
