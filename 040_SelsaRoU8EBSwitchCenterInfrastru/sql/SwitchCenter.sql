@@ -1,5 +1,6 @@
 -- Schema of the switch centre's tables (EB_Switch_*) and of the EB_* tables that the repositories
--- of SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data read, inferred from their SQL.
+-- of SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data read, inferred from their SQL (EB_Switch_Trade.autoid
+-- is read by the application layer's threaded download, EB_Switch_DataMap by the service client).
 -- The host's own tables (AccInformation, ...) are not created here.
 
 CREATE TABLE EB_Switch_PlatformSetting (
@@ -49,6 +50,7 @@ CREATE TABLE EB_Switch_TradeDownCondition (
 );
 
 CREATE TABLE EB_Switch_Trade (
+    autoid bigint IDENTITY(1,1) NOT NULL,
     iShopID bigint NOT NULL,
     cTradeID nvarchar(100) NOT NULL,
     dCreated datetime NULL,
@@ -98,6 +100,16 @@ CREATE TABLE EB_Switch_PlatformFieldsMap (
     cField nvarchar(100) NOT NULL,
     cEBPlatformToMap nvarchar(50) NOT NULL,
     cFieldToMap nvarchar(200) NULL
+);
+
+CREATE TABLE EB_Switch_DataMap (
+    cEbPlatform nvarchar(50) NULL,
+    cItemKey nvarchar(100) NULL,
+    cSourceCol nvarchar(10) NULL,
+    cTargetCol nvarchar(100) NULL,
+    bMustMap bit NULL,
+    bDetailOutFee bit NULL,
+    cFeeType nvarchar(50) NULL
 );
 
 CREATE TABLE EB_Switch_ExCoSetting (

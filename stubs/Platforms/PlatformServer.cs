@@ -31,6 +31,9 @@ namespace PlatformStandIns
 
         protected abstract string Path { get; }
 
+        /// <summary>Media type of the replies (XML unless the platform answers in JSON).</summary>
+        protected virtual string ContentType { get { return "text/xml"; } }
+
         /// <summary>Starts on the given port, or on a free one when port is 0.</summary>
         public void Start(int port = 0)
         {
@@ -88,7 +91,7 @@ namespace PlatformStandIns
                 Encoding encoding;
                 string body = Handle(context.Request, out encoding);
                 byte[] bytes = encoding.GetBytes(body);
-                context.Response.ContentType = "text/xml;charset=" + encoding.WebName;
+                context.Response.ContentType = ContentType + ";charset=" + encoding.WebName;
                 context.Response.ContentLength64 = bytes.Length;
                 context.Response.OutputStream.Write(bytes, 0, bytes.Length);
             }
@@ -139,6 +142,25 @@ namespace PlatformStandIns
         {
             string query = request.Url.Query;
             return HttpUtility.ParseQueryString(query.StartsWith("?") ? query.Substring(1) : query, Encoding.UTF8);
+        }
+
+        /// <summary>Form fields of a posted body (UTF-8) together with the query string's.</summary>
+        protected static NameValueCollection ParseForm(HttpListenerRequest request)
+        {
+            NameValueCollection values = ParseQuery(request);
+            if (request.HttpMethod == "POST") values.Add(HttpUtility.ParseQueryString(ReadBody(request, Encoding.UTF8), Encoding.UTF8));
+            return values;
+        }
+
+        /// <summary>Upper-case hex MD5 of the UTF-8 text (lower-case when asked).</summary>
+        protected static string Md5Hex(string text, bool lower = false)
+        {
+            using (System.Security.Cryptography.MD5 md5 = System.Security.Cryptography.MD5.Create())
+            {
+                StringBuilder hex = new StringBuilder();
+                foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(text))) hex.Append(b.ToString(lower ? "x2" : "X2"));
+                return hex.ToString();
+            }
         }
 
         protected static string ReadBody(HttpListenerRequest request, Encoding encoding)

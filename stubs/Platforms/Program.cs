@@ -1,12 +1,17 @@
-// Stands in for the shop platforms when the switch centre is started by hand: serves the Taobao and
-// DangDang stand-ins on the given ports from a data file, until Enter is pressed.
-//   mono Platforms.exe --taobao 8801 --dangdang 8802 --data platforms.xml
-// Data file: <platforms><shop platform="taobao" appKey=".." appSecret=".." session=".."/>
-//   <trade platform="taobao" tid=".." created=".." status=".." buyerNick=".." receiverName="..">
+// Stands in for the shop platforms, SF Express and Alipay when the switch centre is started by hand:
+// serves each stand-in named on the command line on its port from a data file, until Enter is pressed.
+//   mono Platforms.exe --taobao 8801 --dangdang 8802 --jd 8803 --sf 8804 --alipay 8805 --data platforms.xml
+//   (also --jumei, --suning, --umall, --mls, --paipai)
+// Data file: <platforms><shop platform="taobao" appKey=".." appSecret=".." session=".." sellerNick=".."/>
+//   <trade platform="taobao" tid=".." created=".." status=".." [type=".."] buyerNick=".." receiverName="..">
 //     <line oid=".." numIid=".." title=".." price=".." num=".." skuId=".." outerIid=".."/></trade>
 //   <item platform="dangdang" numIid=".." title=".." outerId=".." price=".." quantity="..">
-//     <sku skuId=".." outerId=".." quantity=".."/></item></platforms>
+//     <sku skuId=".." outerId=".." quantity=".."/></item>
+//   <city platform="sf" name="深圳市" code="755"/>
+//   <record platform="alipay" logId=".." date=".." type=".." tradeNo=".." orderNo=".." income=".." outcome=".." balance=".." memo=".."/>
+// </platforms>  (sf: appKey is the customer code, appSecret the check word; alipay: the partner id and key)
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Xml;
 
@@ -16,28 +21,27 @@ namespace PlatformStandIns
     {
         public static int Main(string[] args)
         {
-            int taobaoPort = 0, dangdangPort = 0;
+            Dictionary<string, PlatformServer> servers = new Dictionary<string, PlatformServer>
+            {
+                { "taobao", new TaobaoServer() }, { "dangdang", new DangDangServer() }, { "jd", new JingdongServer() }, { "sf", new SfServer() },
+                { "alipay", new AlipayServer() }, { "jumei", new JumeiServer() }, { "suning", new SuningServer() }, { "umall", new UMallServer() },
+                { "mls", new MlsServer() }, { "paipai", new PaipaiServer() }
+            };
+            Dictionary<string, int> ports = new Dictionary<string, int>();
             string data = null;
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
-                if (args[i] == "--taobao") taobaoPort = int.Parse(args[i + 1]);
-                else if (args[i] == "--dangdang") dangdangPort = int.Parse(args[i + 1]);
-                else if (args[i] == "--data") data = args[i + 1];
+                if (args[i] == "--data") data = args[i + 1];
+                else if (args[i].StartsWith("--") && servers.ContainsKey(args[i].Substring(2))) ports[args[i].Substring(2)] = int.Parse(args[i + 1]);
             }
-            TaobaoServer taobao = new TaobaoServer();
-            DangDangServer dangdang = new DangDangServer();
-            if (data != null)
+            foreach (KeyValuePair<string, int> port in ports)
             {
-                Load(data, "taobao", taobao);
-                Load(data, "dangdang", dangdang);
+                if (data != null) Load(data, port.Key, servers[port.Key]);
+                servers[port.Key].Start(port.Value);
+                Console.WriteLine(port.Key.PadRight(9) + servers[port.Key].Url);
             }
-            taobao.Start(taobaoPort);
-            dangdang.Start(dangdangPort);
-            Console.WriteLine("taobao   " + taobao.Url);
-            Console.WriteLine("dangdang " + dangdang.Url);
             Console.ReadLine();
-            taobao.Stop();
-            dangdang.Stop();
+            foreach (string name in ports.Keys) servers[name].Stop();
             return 0;
         }
 
@@ -61,6 +65,7 @@ namespace PlatformStandIns
                     BuyerNick = e.GetAttribute("buyerNick"), ReceiverName = e.GetAttribute("receiverName"),
                     ReceiverAddress = e.GetAttribute("receiverAddress"), ReceiverMobile = e.GetAttribute("receiverMobile"), PayTime = created
                 };
+                if (e.HasAttribute("type")) t.Type = e.GetAttribute("type");
                 foreach (XmlElement l in e.SelectNodes("line"))
                 {
                     t.Lines.Add(new PlatformOrderLine
@@ -86,6 +91,24 @@ namespace PlatformStandIns
                 }
                 server.Items.Add(item);
             }
+            foreach (XmlElement e in doc.SelectNodes("/platforms/city" + filter))
+            {
+                ((SfServer)server).CityCodes[e.GetAttribute("name")] = e.GetAttribute("code");
+            }
+            foreach (XmlElement e in doc.SelectNodes("/platforms/record" + filter))
+            {
+                ((AlipayServer)server).Records.Add(new AlipayRecord
+                {
+                    LogId = e.GetAttribute("logId"), TransDate = DateTime.Parse(e.GetAttribute("date"), CultureInfo.InvariantCulture),
+                    TransCodeMsg = e.GetAttribute("type"), TradeNo = e.GetAttribute("tradeNo"), MerchantOrderNo = e.GetAttribute("orderNo"),
+                    Income = Amount(e, "income"), Outcome = Amount(e, "outcome"), Balance = Amount(e, "balance"), Memo = e.GetAttribute("memo")
+                });
+            }
+        }
+
+        private static decimal Amount(XmlElement e, string name)
+        {
+            return e.HasAttribute(name) ? decimal.Parse(e.GetAttribute(name), CultureInfo.InvariantCulture) : 0;
         }
     }
 }

@@ -1,11 +1,13 @@
 // Stands in for Taobao's open platform (TOP) REST endpoint: form-posted calls signed with MD5 over
-// the sorted parameters and the app secret, answered in XML from the trades and items held here.
+// the sorted parameters and the app secret, answered in XML from the trades, items, refunds,
+// distributors, waybill services and Alipay account records held here.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
+using Newtonsoft.Json.Linq;
 
 namespace PlatformStandIns
 {
@@ -14,6 +16,14 @@ namespace PlatformStandIns
         private readonly Dictionary<string, List<string>> _tasks = new Dictionary<string, List<string>>();
         private readonly Dictionary<string, int> _taskPolls = new Dictionary<string, int>();
         private int _nextTaskId = 1000;
+
+        public readonly List<PlatformRefund> Refunds = new List<PlatformRefund>();
+        /// <summary>Distributors of the supplier (the shop); taobao.fenxiao.*.</summary>
+        public readonly List<PlatformDistributor> Distributors = new List<PlatformDistributor>();
+        /// <summary>Electronic waybill services the seller subscribed to, by courier code.</summary>
+        public readonly List<PlatformWaybillService> WaybillServices = new List<PlatformWaybillService>();
+        /// <summary>The seller's Alipay account log (alipay.user.accountreport.get).</summary>
+        public readonly List<AlipayRecord> AlipayRecords = new List<AlipayRecord>();
 
         protected override string Path { get { return "/router/rest"; } }
 
@@ -39,6 +49,19 @@ namespace PlatformStandIns
                     case "taobao.item.quantity.update": return ItemQuantityUpdate(p);
                     case "taobao.topats.trades.fullinfo.get": return TopatsStart(p);
                     case "taobao.topats.result.get": return TopatsResult(p);
+                    case "taobao.user.seller.get": return UserSellerGet(p, shop);
+                    case "taobao.refunds.receive.get": return RefundsReceiveGet(p);
+                    case "taobao.items.onsale.get":
+                    case "taobao.items.inventory.get": return ItemsList(p, method);
+                    case "taobao.items.seller.list.get": return ItemsSellerList(p);
+                    case "taobao.item.update.listing":
+                    case "taobao.item.update.delisting": return ItemUpdateListing(p, method);
+                    case "taobao.logistics.trace.search": return TraceSearch(p, shop);
+                    case "taobao.wlb.waybill.i.get": return WlbWaybillGet(p);
+                    case "cainiao.waybill.ii.get": return CainiaoWaybillGet(p);
+                    case "taobao.fenxiao.cooperation.get": return CooperationGet(p);
+                    case "taobao.fenxiao.distributors.get": return DistributorsGet(p);
+                    case "alipay.user.accountreport.get": return AccountReportGet(p);
                     default: return Error("22", "Invalid method", "", "");
                 }
             }
@@ -80,7 +103,9 @@ namespace PlatformStandIns
 
         private static HashSet<string> Fields(NameValueCollection p)
         {
-            return new HashSet<string>((p["fields"] ?? "").Split(','));
+            HashSet<string> fields = new HashSet<string>();
+            foreach (string field in (p["fields"] ?? "").Split(',')) fields.Add(field.Trim());
+            return fields;
         }
 
         private string TradesSold(NameValueCollection p)
@@ -275,6 +300,327 @@ namespace PlatformStandIns
             }
             _tasks.Remove(id);
             return sb.Append("</subtasks></task></topats_result_get_response>").ToString();
+        }
+    
+        private static int Page(NameValueCollection p, string name, int empty)
+        {
+            return string.IsNullOrEmpty(p[name]) ? empty : int.Parse(p[name]);
+        }
+
+        private static void Append(StringBuilder sb, string name, string value)
+        {
+            sb.Append('<').Append(name).Append('>').Append(Escape(value)).Append("</").Append(name).Append('>');
+        }
+
+        private string UserSellerGet(NameValueCollection p, PlatformShop shop)
+        {
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><user_seller_get_response><user>");
+            HashSet<string> fields = Fields(p);
+            if (fields.Contains("user_id")) Append(sb, "user_id", shop.UserId);
+            if (fields.Contains("nick")) Append(sb, "nick", shop.SellerNick);
+            return sb.Append("</user></user_seller_get_response>").ToString();
+        }
+
+        /// <summary>The seller's refunds modified in the range (when given), one page.</summary>
+        private string RefundsReceiveGet(NameValueCollection p)
+        {
+            DateTime start = DateTime.MinValue, end = DateTime.MaxValue;
+            if (!string.IsNullOrEmpty(p["start_modified"]) && !TryTime(p["start_modified"], out start)) return Error("41", "Invalid arguments:start_modified", "", "");
+            if (!string.IsNullOrEmpty(p["end_modified"]) && !TryTime(p["end_modified"], out end)) return Error("41", "Invalid arguments:end_modified", "", "");
+            string status = p["status"] ?? "";
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 40);
+            List<PlatformRefund> found = Refunds.FindAll(r => r.Modified >= start && r.Modified <= end && (status == "" || r.Status == status));
+            found.Sort((a, b) => a.Modified.CompareTo(b.Modified));
+            HashSet<string> fields = Fields(p);
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><refunds_receive_get_response><refunds list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                PlatformRefund r = found[i];
+                Dictionary<string, string> values = new Dictionary<string, string>
+                {
+                    {"refund_id", r.RefundId}, {"tid", r.Tid}, {"oid", r.Oid}, {"title", r.Title}, {"buyer_nick", r.BuyerNick}, {"seller_nick", ""},
+                    {"total_fee", Money(r.TotalFee)}, {"refund_fee", Money(r.RefundFee)}, {"payment", Money(r.Payment)}, {"status", r.Status},
+                    {"created", Time(r.Created)}, {"modified", Time(r.Modified)}, {"good_status", r.GoodStatus}, {"has_good_return", r.HasGoodReturn ? "true" : "false"},
+                    {"reason", r.Reason}, {"desc", r.Desc}, {"company_name", r.CompanyName}, {"sid", r.Sid}, {"order_status", r.OrderStatus}
+                };
+                sb.Append("<refund>");
+                foreach (KeyValuePair<string, string> kv in values)
+                {
+                    if (fields.Contains(kv.Key)) Append(sb, kv.Key, kv.Value);
+                }
+                sb.Append("</refund>");
+            }
+            sb.Append("</refunds><total_results>").Append(found.Count).Append("</total_results>");
+            return sb.Append("</refunds_receive_get_response>").ToString();
+        }
+
+        /// <summary>
+        /// Ids of the items on sale, or in the warehouse: banner for_shelved (stock left) or sold_out
+        /// (none left); modified in the range when given; one page.
+        /// </summary>
+        private string ItemsList(NameValueCollection p, string method)
+        {
+            DateTime start = DateTime.MinValue, end = DateTime.MaxValue;
+            if (!string.IsNullOrEmpty(p["start_modified"]) && !TryTime(p["start_modified"], out start)) return Error("41", "Invalid arguments:start_modified", "", "");
+            if (!string.IsNullOrEmpty(p["end_modified"]) && !TryTime(p["end_modified"], out end)) return Error("41", "Invalid arguments:end_modified", "", "");
+            bool onsale = method == "taobao.items.onsale.get";
+            string banner = p["banner"] ?? "";
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 40);
+            List<PlatformItem> found = Items.FindAll(item => item.Modified >= start && item.Modified <= end
+                && (onsale ? item.ApproveStatus == "onsale"
+                           : item.ApproveStatus == "instock" && (banner == "" || (banner == "sold_out") == (item.Num == 0))));
+            string root = method.Replace("taobao.", "").Replace('.', '_') + "_response";
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><" + root + "><items list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                sb.Append("<item>");
+                Append(sb, "num_iid", found[i].NumIid);
+                sb.Append("</item>");
+            }
+            return sb.Append("</items><total_results>").Append(found.Count).Append("</total_results></").Append(root).Append('>').ToString();
+        }
+
+        /// <summary>Full data of up to 20 items by id, with their SKUs.</summary>
+        private string ItemsSellerList(NameValueCollection p)
+        {
+            if (string.IsNullOrEmpty(p["num_iids"])) return Missing("num_iids");
+            string[] ids = p["num_iids"].Split(',');
+            if (ids.Length > 20) return Error("41", "Invalid arguments:num_iids", "", "");
+            HashSet<string> fields = Fields(p);
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><items_seller_list_get_response><items list=\"true\">");
+            foreach (string id in ids)
+            {
+                PlatformItem item = FindItem(id);
+                if (item == null) continue;
+                Dictionary<string, string> values = new Dictionary<string, string>
+                {
+                    {"num_iid", item.NumIid}, {"outer_id", item.OuterId}, {"title", item.Title}, {"desc", item.Desc}, {"price", Money(item.Price)},
+                    {"approve_status", item.ApproveStatus}, {"num", item.Num.ToString()}
+                };
+                sb.Append("<item>");
+                foreach (KeyValuePair<string, string> kv in values)
+                {
+                    if (fields.Contains(kv.Key)) Append(sb, kv.Key, kv.Value);
+                }
+                if (item.Skus.Count > 0 && fields.Contains("sku.sku_id"))
+                {
+                    sb.Append("<skus list=\"true\">");
+                    foreach (PlatformSku sku in item.Skus)
+                    {
+                        sb.Append("<sku>");
+                        Append(sb, "sku_id", sku.SkuId);
+                        if (fields.Contains("sku.outer_id")) Append(sb, "outer_id", sku.OuterId);
+                        if (fields.Contains("sku.price")) Append(sb, "price", Money(sku.Price));
+                        if (fields.Contains("sku.properties_name")) Append(sb, "properties_name", sku.PropertiesName);
+                        if (fields.Contains("sku.quantity")) Append(sb, "quantity", sku.Quantity.ToString());
+                        sb.Append("</sku>");
+                    }
+                    sb.Append("</skus>");
+                }
+                sb.Append("</item>");
+            }
+            return sb.Append("</items></items_seller_list_get_response>").ToString();
+        }
+
+        /// <summary>Puts an item on sale with the given stock, or takes it off sale into the warehouse.</summary>
+        private string ItemUpdateListing(NameValueCollection p, string method)
+        {
+            if (string.IsNullOrEmpty(p["num_iid"])) return Missing("num_iid");
+            bool listing = method == "taobao.item.update.listing";
+            int num = 0;
+            if (listing && !int.TryParse(p["num"] ?? "", out num)) return Missing("num");
+            PlatformItem item = FindItem(p["num_iid"]);
+            string subCode = listing ? "isv.item-update-listing-service-error" : "isv.item-update-delisting-service-error";
+            if (item == null) return Error("15", "Remote service error", "isv.item-is-delete:invalid-numIid", "商品不存在");
+            if (listing && item.Skus.Count == 0) item.Quantity = num;
+            if (listing && item.Num <= 0) return Error("15", "Remote service error", subCode, "商品库存为0，不能上架");
+            item.ApproveStatus = listing ? "onsale" : "instock";
+            item.Modified = DateTime.Now;
+            string root = method.Replace("taobao.", "").Replace('.', '_') + "_response";
+            return "<?xml version=\"1.0\" encoding=\"utf-8\" ?><" + root + "><item><num_iid>" + item.NumIid + "</num_iid><modified>" + Time(item.Modified)
+                + "</modified></item></" + root + ">";
+        }
+
+        /// <summary>The tracking steps of a shipped trade of the seller.</summary>
+        private string TraceSearch(NameValueCollection p, PlatformShop shop)
+        {
+            if (string.IsNullOrEmpty(p["tid"])) return Missing("tid");
+            if (string.IsNullOrEmpty(p["seller_nick"])) return Missing("seller_nick");
+            PlatformTrade trade = FindTrade(p["tid"]);
+            if (trade == null || p["seller_nick"] != shop.SellerNick) return Error("15", "Remote service error", "isv.logistics-trace-service-error", "交易不存在");
+            if (trade.ShippedWaybill == null) return Error("15", "Remote service error", "isv.logistics-trace-service-error", "该交易还未发货");
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><logistics_trace_search_response>");
+            Append(sb, "tid", trade.Tid);
+            Append(sb, "out_sid", trade.ShippedWaybill);
+            Append(sb, "company_name", trade.ShippedCompany);
+            sb.Append("<trace_list list=\"true\">");
+            foreach (PlatformTraceStep step in trade.Trace)
+            {
+                sb.Append("<transit_step_info>");
+                Append(sb, "status_time", Time(step.Time));
+                Append(sb, "status_desc", step.Desc);
+                sb.Append("</transit_step_info>");
+            }
+            return sb.Append("</trace_list></logistics_trace_search_response>").ToString();
+        }
+
+        /// <summary>The subscribed service of the courier for parcels sent from the address, or null.</summary>
+        private PlatformWaybillService WaybillService(string cpCode, string province, string city, string address)
+        {
+            return WaybillServices.Find(w => w.CpCode == cpCode && w.Province == province && w.City == city && w.Address == address);
+        }
+
+        private static string Text(JToken token, string path)
+        {
+            JToken value = token.SelectToken(path);
+            return value == null ? "" : value.ToString();
+        }
+
+        /// <summary>One waybill number per order of the request, from the subscribed service (the old wlb interface).</summary>
+        private string WlbWaybillGet(NameValueCollection p)
+        {
+            if (string.IsNullOrEmpty(p["waybill_apply_new_request"])) return Missing("waybill_apply_new_request");
+            JObject request = JObject.Parse(p["waybill_apply_new_request"]);
+            PlatformWaybillService service = WaybillService(Text(request, "cp_code"), Text(request, "shipping_address.province"),
+                Text(request, "shipping_address.city"), Text(request, "shipping_address.address_detail"));
+            if (service == null) return Error("15", "Remote service error", "isv.service-not-exist", "请求的订购服务不存在");
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><wlb_waybill_i_get_response><waybill_apply_new_cols list=\"true\">");
+            foreach (JToken order in (JArray)request["trade_order_info_cols"] ?? new JArray())
+            {
+                sb.Append("<waybill_apply_new_info>");
+                Append(sb, "waybill_code", (service.NextCode++).ToString());
+                Append(sb, "short_address", Text(order, "consignee_address.city") + " " + Text(order, "consignee_address.area"));
+                Append(sb, "package_center_code", Text(order, "consignee_address.province"));
+                Append(sb, "package_center_name", Text(order, "consignee_address.province") + "集包");
+                Append(sb, "shipping_branch_code", service.BranchCode);
+                Append(sb, "shipping_branch_name", service.BranchName);
+                Append(sb, "consignee_branch_code", Text(order, "consignee_address.city"));
+                Append(sb, "consignee_branch_name", Text(order, "consignee_address.city") + Text(order, "consignee_address.area"));
+                sb.Append("<trade_order_info>");
+                Append(sb, "trade_order_list", string.Join(",", order["trade_order_list"] == null ? new string[0] : order["trade_order_list"].ToObject<string[]>()));
+                sb.Append("</trade_order_info></waybill_apply_new_info>");
+            }
+            return sb.Append("</waybill_apply_new_cols></wlb_waybill_i_get_response>").ToString();
+        }
+
+        /// <summary>One waybill with its print data (JSON) per order of the request (the cloud print interface).</summary>
+        private string CainiaoWaybillGet(NameValueCollection p)
+        {
+            if (string.IsNullOrEmpty(p["param_waybill_cloud_print_apply_new_request"])) return Missing("param_waybill_cloud_print_apply_new_request");
+            JObject request = JObject.Parse(p["param_waybill_cloud_print_apply_new_request"]);
+            PlatformWaybillService service = WaybillService(Text(request, "cp_code"), Text(request, "sender.address.province"),
+                Text(request, "sender.address.city"), Text(request, "sender.address.detail"));
+            if (service == null) return Error("15", "Remote service error", "isv.service-not-exist", "请求的订购服务不存在");
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><cainiao_waybill_ii_get_response><modules list=\"true\">");
+            foreach (JToken order in (JArray)request["trade_order_info_dtos"] ?? new JArray())
+            {
+                string code = (service.NextCode++).ToString();
+                string province = Text(order, "recipient.address.province"), city = Text(order, "recipient.address.city"), district = Text(order, "recipient.address.district");
+                JObject printData = new JObject
+                {
+                    { "data", new JObject
+                        {
+                            { "waybillCode", code },
+                            { "recipient", order["recipient"] },
+                            { "routingInfo", new JObject
+                                {
+                                    { "consolidation", new JObject { { "code", province }, { "name", province + "集包" } } },
+                                    { "origin", new JObject { { "code", service.BranchCode }, { "name", service.BranchName } } },
+                                    { "sortation", new JObject { { "name", city + district } } },
+                                    { "routeCode", province + "-" + city }
+                                } }
+                        } },
+                    { "templateURL", Text(order, "template_url") }
+                };
+                sb.Append("<waybill_cloud_print_response>");
+                Append(sb, "object_id", Text(order, "object_id"));
+                Append(sb, "waybill_code", code);
+                Append(sb, "print_data", printData.ToString(Newtonsoft.Json.Formatting.None));
+                sb.Append("</waybill_cloud_print_response>");
+            }
+            return sb.Append("</modules></cainiao_waybill_ii_get_response>").ToString();
+        }
+
+        /// <summary>The supplier's cooperations in the given status, one page.</summary>
+        private string CooperationGet(NameValueCollection p)
+        {
+            string status = p["status"] ?? "";
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 20);
+            List<PlatformDistributor> found = Distributors.FindAll(d => status == "" || d.Status == status);
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><fenxiao_cooperation_get_response><cooperations list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                PlatformDistributor d = found[i];
+                sb.Append("<cooperation>");
+                Append(sb, "distributor_id", d.Id);
+                Append(sb, "distributor_nick", d.Nick);
+                Append(sb, "product_line_name", d.ProductLine);
+                Append(sb, "trade_type", d.TradeType);
+                Append(sb, "start_date", Time(d.StartDate));
+                Append(sb, "end_date", Time(d.EndDate));
+                Append(sb, "status", d.Status);
+                sb.Append("</cooperation>");
+            }
+            return sb.Append("</cooperations><total_results>").Append(found.Count).Append("</total_results></fenxiao_cooperation_get_response>").ToString();
+        }
+
+        /// <summary>Profiles of the distributors named in nicks.</summary>
+        private string DistributorsGet(NameValueCollection p)
+        {
+            if (string.IsNullOrEmpty(p["nicks"])) return Missing("nicks");
+            List<string> nicks = new List<string>(p["nicks"].Split(','));
+            List<PlatformDistributor> found = Distributors.FindAll(d => nicks.Contains(d.Nick));
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><fenxiao_distributors_get_response><distributors list=\"true\">");
+            foreach (PlatformDistributor d in found)
+            {
+                sb.Append("<distributor>");
+                Append(sb, "distributor_id", d.Id);
+                Append(sb, "distributor_name", d.Name);
+                Append(sb, "full_name", d.FullName);
+                Append(sb, "contact_person", d.ContactPerson);
+                Append(sb, "mobile_phone", d.Mobile);
+                Append(sb, "phone", d.Phone);
+                Append(sb, "email", d.Email);
+                Append(sb, "alipay_account", d.AlipayAccount);
+                Append(sb, "shop_web_link", d.ShopLink);
+                Append(sb, "level", d.Level);
+                Append(sb, "starts", d.Starts);
+                sb.Append("</distributor>");
+            }
+            return sb.Append("</distributors><total_results>").Append(found.Count).Append("</total_results></fenxiao_distributors_get_response>").ToString();
+        }
+
+        /// <summary>The seller's Alipay records created in the range (at most 7 days), of the type when given, one page.</summary>
+        private string AccountReportGet(NameValueCollection p)
+        {
+            DateTime start, end;
+            if (!TryTime(p["start_time"], out start)) return Missing("start_time");
+            if (!TryTime(p["end_time"], out end)) return Missing("end_time");
+            if (end - start > TimeSpan.FromDays(7)) return Error("15", "Remote service error", "616", "起始时间与结束时间跨度不能大于7天");
+            string type = p["type"] ?? "";
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 40);
+            List<AlipayRecord> found = AlipayRecords.FindAll(r => r.TransDate >= start && r.TransDate <= end && (type == "" || r.TransCodeMsg == type));
+            found.Sort((a, b) => a.TransDate.CompareTo(b.TransDate));
+            HashSet<string> fields = Fields(p);
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><alipay_user_accountreport_get_response><alipay_records list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                AlipayRecord r = found[i];
+                Dictionary<string, string> values = new Dictionary<string, string>
+                {
+                    {"create_time", Time(r.TransDate)}, {"type", r.TransCodeMsg}, {"business_type", r.SubTransCodeMsg}, {"balance", Money(r.Balance)},
+                    {"in_amount", Money(r.Income)}, {"out_amount", Money(r.Outcome)}, {"alipay_order_no", r.TradeNo}, {"merchant_order_no", r.MerchantOrderNo},
+                    {"self_user_id", r.SellerAccount}, {"opt_user_id", r.BuyerAccount}, {"memo", r.Memo}
+                };
+                sb.Append("<alipay_record>");
+                foreach (KeyValuePair<string, string> kv in values)
+                {
+                    if (fields.Contains(kv.Key)) Append(sb, kv.Key, kv.Value);
+                }
+                sb.Append("</alipay_record>");
+            }
+            sb.Append("</alipay_records><total_results>").Append(found.Count).Append("</total_results>");
+            return sb.Append("</alipay_user_accountreport_get_response>").ToString();
         }
     }
 }

@@ -62,7 +62,6 @@ namespace OrderCenter.Tests
         public void ImportsAStatementIntoTheNamedTable()
         {
             site.Exec("insert into EB_Shop (OID, cShopName, cEBPlatform) values (702, 'Shop 702', 'vip')");
-            site.Exec("create table EB_Switch_DataMap (cEbPlatform nvarchar(50), cItemKey nvarchar(100), cSourceCol nvarchar(10), cTargetCol nvarchar(100), bMustMap bit, bDetailOutFee bit, cFeeType nvarchar(50))");
             site.Exec("insert into EB_Switch_DataMap values ('Standard', 'standard_dzd', 'A', 'tid', 1, 0, ''), ('Standard', 'standard_dzd', 'B', 'dEndTime', 1, 0, ''), ('Standard', 'standard_dzd', 'C', 'decReceivedPayment', 1, 0, '')");
             string file = Workbook(new object[] { "订单号", "交易时间", "收入" }, new object[] { "ST-1", "2024-05-01 10:00:00", 10 }, new object[] { "ST-2", "2024-05-01 11:00:00", 20 });
             string table = "tmpStatement" + Guid.NewGuid().ToString("N");

@@ -66,8 +66,6 @@ namespace SwitchService.Tests
             env.Sql.Execute(db, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql")));
             // The host's tables these jobs read.
             env.Sql.Execute(db, "CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200))");
-            env.Sql.Execute(db, "CREATE TABLE EB_Switch_DataMap (cEbPlatform nvarchar(50), cItemKey nvarchar(100), cSourceCol nvarchar(10), cTargetCol nvarchar(100),"
-                + " bMustMap bit, bDetailOutFee bit, cFeeType nvarchar(50))");
             ConnectionString = env.Sql.ConnectionString(db);
             OleConnectionString = "Provider=SQLOLEDB;" + ConnectionString;
 

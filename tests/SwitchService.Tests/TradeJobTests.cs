@@ -47,14 +47,6 @@ namespace SwitchService.Tests
                 // The order centre's trade table, which the async download checks for trades already audited.
                 shops.Execute("CREATE TABLE EB_Trade (autoid bigint IDENTITY(1,1) NOT NULL, tid nvarchar(100), status nvarchar(100), seller_memo nvarchar(800),"
                     + " seller_memo_online nvarchar(800), modified datetime, cBizAuditer nvarchar(50))");
-                // The download's ids are EB_Switch_Trade's autoids (until 040's schema has the column, it is added here).
-                if (shops.Column("select name from syscolumns where id = object_id('EB_Switch_Trade') and name = 'autoid'").Count == 0)
-                {
-                    shops.Execute("DROP TABLE EB_Switch_Trade");
-                    shops.Execute("CREATE TABLE EB_Switch_Trade (autoid bigint IDENTITY(1,1) NOT NULL, iShopID bigint NOT NULL, cTradeID nvarchar(100) NOT NULL, dCreated datetime NULL,"
-                        + " dModified datetime NULL, cBuyerNick nvarchar(200) NULL, cStatus nvarchar(100) NULL, cType nvarchar(100) NULL, cCodStatus nvarchar(100) NULL,"
-                        + " tXmlTrade nvarchar(max) NULL, cHandler nvarchar(100) NULL)");
-                }
                 shops.Taobao.Trades.Add(Shops.NewTrade("T1", "2024-05-01 10:00:00", "WAIT_SELLER_SEND_GOODS"));
                 shops.Taobao.Trades.Add(Shops.NewTrade("T2", "2024-05-01 11:00:00", "WAIT_SELLER_SEND_GOODS"));
                 shops.Taobao.Trades.Add(Shops.NewTrade("T3", "2024-05-01 12:00:00", "TRADE_FINISHED"));

@@ -4,8 +4,9 @@ using System.Collections.Generic;
 using SelsaRo.U8.EB.SwitchCenter.Domain;
 using SelsaRo.U8.Framework.LoginContext;
 
-// Placeholders for the agents that EBPlatAgentFactory and PayPlatAgentFactory name but that exist
-// nowhere yet (issue 15): each answers that its platform is not supported.
+// Agents that EBPlatAgentFactory and PayPlatAgentFactory name for platforms this shipment does not
+// carry (no code of theirs exists): each call ends as the factories do for a platform they have no
+// case for, with NotImplementedException naming the platform.
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.YHD
 {
     public class YHDAgent : UnsupportedEBPlatAgent
@@ -54,19 +55,6 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Alibaba
     }
 }
 
-namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.AliPay
-{
-    public class AliPayAgent : IPayPlatAgent
-    {
-        public AliPayAgent(UserData oUserData, IRepositoryFactory oRepositoryFactory) { }
-
-        string IPayPlatAgent.GetStatement(ShopSetting shopSetting, PayPlatSetting platSetting, Dictionary<string, string> qryParas)
-        {
-            throw new NotSupportedException();
-        }
-    }
-}
-
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.WeixinPay
 {
     public class WeixinPayAgent : IPayPlatAgent
@@ -75,7 +63,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.WeixinPay
 
         string IPayPlatAgent.GetStatement(ShopSetting shopSetting, PayPlatSetting platSetting, Dictionary<string, string> qryParas)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(shopSetting.cPayPlatform.ToString());
         }
     }
 }

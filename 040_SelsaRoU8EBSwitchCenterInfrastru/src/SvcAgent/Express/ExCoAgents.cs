@@ -4,24 +4,9 @@ using System.Collections.Generic;
 using SelsaRo.U8.EB.SwitchCenter.Domain;
 using SelsaRo.U8.Framework.LoginContext;
 
-// Placeholders for the courier agents that ExCoAgentFactory names (issue 15): every call answers
-// that the courier is not supported yet.
-namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.SF
-{
-    public class SFAgent : IExCoAgent
-    {
-        ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotSupportedException();
-        }
-
-        string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotSupportedException();
-        }
-    }
-}
-
+// Courier agents that ExCoAgentFactory names for couriers this shipment does not carry (no code of
+// theirs exists): each call ends as the factory does for a courier it has no case for, with
+// NotImplementedException naming the courier. SF is carried (SF/SFAgent.cs).
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.JD
 {
     public class JDAgent : IExCoAgent
@@ -32,12 +17,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.JD
 
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.JD.ToString());
         }
 
         string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.JD.ToString());
         }
     }
 }
@@ -48,12 +33,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
     {
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.ZTO.ToString());
         }
 
         string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.ZTO.ToString());
         }
     }
 }
@@ -64,12 +49,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.EMS
     {
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.EMS.ToString());
         }
 
         string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NotImplementedException(EnumExCO.EMS.ToString());
         }
     }
 }

@@ -865,20 +865,21 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
         }
         #endregion
 
-        // Not supported on this platform yet (placeholder, issue 15).
+        // Jumei offers no account statement and no customer credit or price upload; like the
+        // other calls the platform lacks, these throw.
         string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
     }
 }

@@ -797,25 +797,26 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Paipai
 
         #endregion
 
-        // Not supported on this platform yet (placeholder, issue 15).
+        // Paipai offers no account statement, no asynchronous batch download of deals and no
+        // customer credit or price upload; like the other calls the platform lacks, these throw.
         string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         List<Trade> IEBPlatAgent.GetTradeDetailByBatch(EBPlatSetting platSetting, ShopSetting shopSetting, AsyncApiSettingCollection apiSettings, List<string> tids, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
     }
 }

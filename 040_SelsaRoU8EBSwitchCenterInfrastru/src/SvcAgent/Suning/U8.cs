@@ -1,4 +1,4 @@
-// Placeholder (issue 15): SuningAgent imports this namespace.
+// SuningAgent imports this namespace but uses none of its types, so it is declared empty.
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.U8
 {
 }

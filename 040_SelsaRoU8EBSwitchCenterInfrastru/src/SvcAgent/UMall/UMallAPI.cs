@@ -3,35 +3,84 @@ using System.Collections.Generic;
 using System.Xml;
 
 using SelsaRo.U8.EB.SwitchCenter.Domain;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Common;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Common.APIXml;
+using SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Taobao;
 
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
 {
     /// <summary>
-    /// Placeholder for this platform's API client (issue 15): only the members the agent calls;
-    /// every call answers that the platform is not supported yet.
+    /// 友店平台处理api,并进行签名封装：接口名即地址路径（如/Orders/getOrder），参数带appkey、token、
+    /// timestamp与sign（签名方式同淘宝）；Get把参数放在地址上，Post以表单提交；应答JSON转为根为root的XML。
     /// </summary>
     public class UMallAPI
     {
+        /// <summary>
+        /// 访问URL
+        /// </summary>
         public string RestUrl = "";
+        /// <summary>
+        /// appKey
+        /// </summary>
         public string AppKey = "";
+        /// <summary>
+        /// appSecret
+        /// </summary>
         public string AppSecret = "";
+        /// <summary>
+        /// 发起请求的电商平台
+        /// </summary>
         public EnumEBPlatform iPostPlatform;
 
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        ///<param name="detail">传输参数实体</param>
+        ///<param name="oRepositoryFactory">仓储工厂</param>
         public UMallAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
         {
             TransDetail = detail;
+            RepositoryFactory = oRepositoryFactory;
         }
 
+        /// <summary>
+        /// 传输日志明细
+        /// </summary>
         public TransferDetail TransDetail { get; set; }
 
+        /// <summary>
+        /// 仓储工厂
+        /// </summary>
+        private IRepositoryFactory RepositoryFactory { get; set; }
+
+        /// <summary>
+        /// 提交数据到友店的服务器(post方式)，返回应答XML
+        /// </summary>
         public string Post(string method, string session, IDictionary<string, string> parameters)
         {
-            throw new NotSupportedException();
+            string json = ApiTransport.Send(RestUrl.TrimEnd('/') + method, "POST", "application/x-www-form-urlencoded;charset=utf-8",
+                ApiTransport.BuildQuery(SignedParams(session, parameters)), null, TransDetail, RepositoryFactory);
+            return JsonXml.ToXml(json, "root").OuterXml;
         }
 
+        /// <summary>
+        /// 从友店的服务器获取数据(get方式)，返回应答XML
+        /// </summary>
         public string Get(string method, string session, IDictionary<string, string> parameters)
         {
-            throw new NotSupportedException();
+            string json = ApiTransport.Send(RestUrl.TrimEnd('/') + method + "?" + ApiTransport.BuildQuery(SignedParams(session, parameters)), "GET", null, null, null,
+                TransDetail, RepositoryFactory);
+            return JsonXml.ToXml(json, "root").OuterXml;
+        }
+
+        private Dictionary<string, string> SignedParams(string session, IDictionary<string, string> parameters)
+        {
+            Dictionary<string, string> allParams = new Dictionary<string, string>(parameters);
+            allParams["appkey"] = AppKey;
+            allParams["token"] = session;
+            allParams["timestamp"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            allParams["sign"] = TopAPI.CreateSign(allParams, AppSecret);
+            return allParams;
         }
     }
 }

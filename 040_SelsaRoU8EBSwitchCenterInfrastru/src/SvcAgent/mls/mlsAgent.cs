@@ -1020,25 +1020,26 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
 
         #endregion
 
-        // Not supported on this platform yet (placeholder, issue 15).
+        // The store's open API gives no refund list, no account statement and no customer credit
+        // or price upload; like the other calls the platform lacks, these throw.
         private List<Refund> GetTradeRefund(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.GetStatement(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadCusCredit(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
 
         string IEBPlatAgent.UploadPriceJust(EBPlatSetting platSetting, ShopSetting shopSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotSupportedException();
+            throw new NullReferenceException();
         }
     }
 }

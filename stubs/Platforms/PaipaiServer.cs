@@ -1,0 +1,82 @@
+// Stands in for Paipai's open API (/deal/<method>.xhtml): form posts carrying appOAuthID, uin,
+// accessToken, timeStamp, randomValue and sign, the Base64 HMAC-SHA1 (key: app key + '&') of
+// "POST&" + encoded path + "&" + encoded sorted name=value pairs joined by '&' (RFC 3986 encoding);
+// answered in XML with errorCode/errorMessage from the trades held here.
+// Shops: AppKey is the appOAuthID, AppSecret the app key, Session the access token, SellerNick the uin.
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace PlatformStandIns
+{
+    public class PaipaiServer : PlatformServer
+    {
+        protected override string Path { get { return ""; } }
+
+        protected override string Handle(HttpListenerRequest request, out Encoding encoding)
+        {
+            encoding = Encoding.UTF8;
+            NameValueCollection p = ParseForm(request);
+            lock (Sync)
+            {
+                string path = request.Url.AbsolutePath;
+                string method = path.Substring(path.LastIndexOf('/') + 1).Replace(".xhtml", "");
+                Calls.Add(method);
+                PlatformShop shop = FindShop(p["appOAuthID"]);
+                if (shop == null) return Error(method, "1001", "appOAuthID不存在");
+                if (p["sign"] != Sign("POST", path, p, shop.AppSecret)) return Error(method, "1002", "签名验证失败");
+                if (p["accessToken"] != shop.Session || p["uin"] != shop.SellerNick) return Error(method, "1003", "accessToken无效");
+                switch (method)
+                {
+                    case "queryDealListV2": return DealList(method, p);
+                    default: return Error(method, "1004", "接口不存在");
+                }
+            }
+        }
+
+        public static string Sign(string httpMethod, string path, NameValueCollection p, string appKey)
+        {
+            List<string> names = new List<string>(p.AllKeys);
+            names.Remove("sign");
+            names.Sort(string.CompareOrdinal);
+            string query = string.Join("&", names.ConvertAll(n => n + "=" + p[n]));
+            string source = httpMethod + "&" + Uri.EscapeDataString(path) + "&" + Uri.EscapeDataString(query);
+            using (HMACSHA1 hmac = new HMACSHA1(Encoding.UTF8.GetBytes(appKey + "&")))
+            {
+                return Convert.ToBase64String(hmac.ComputeHash(Encoding.UTF8.GetBytes(source)));
+            }
+        }
+
+        private static string Error(string method, string code, string message)
+        {
+            return "<?xml version=\"1.0\" encoding=\"utf-8\"?><" + method + "><errorCode>" + code + "</errorCode><errorMessage>" + Escape(message)
+                + "</errorMessage></" + method + ">";
+        }
+
+        /// <summary>The seller's deals created in [timeBegin, timeEnd], one page.</summary>
+        private string DealList(string method, NameValueCollection p)
+        {
+            if (p["cooperatorId"] != p["uin"]) return Error(method, "1005", "cooperatorId错误");
+            DateTime start = DateTime.MinValue, end = DateTime.MaxValue;
+            if (!string.IsNullOrEmpty(p["timeBegin"]) && !TryTime(p["timeBegin"], out start)) return Error(method, "1006", "timeBegin格式错误");
+            if (!string.IsNullOrEmpty(p["timeEnd"]) && !TryTime(p["timeEnd"], out end)) return Error(method, "1006", "timeEnd格式错误");
+            int pageIndex = string.IsNullOrEmpty(p["pageIndex"]) ? 1 : int.Parse(p["pageIndex"]);
+            int pageSize = string.IsNullOrEmpty(p["pageSize"]) ? 20 : int.Parse(p["pageSize"]);
+            List<PlatformTrade> found = Trades.FindAll(t => t.Created >= start && t.Created <= end);
+            found.Sort((a, b) => a.Created.CompareTo(b.Created));
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><" + method + "><errorCode>0</errorCode><errorMessage></errorMessage>");
+            sb.Append("<countTotal>").Append(found.Count).Append("</countTotal><dealList>");
+            for (int i = (pageIndex - 1) * pageSize; i < found.Count && i < pageIndex * pageSize; i++)
+            {
+                PlatformTrade t = found[i];
+                sb.Append("<dealInfo><dealId>").Append(Escape(t.Tid)).Append("</dealId><dealGenTime>").Append(Time(t.Created)).Append("</dealGenTime><lastUpdateTime>")
+                  .Append(Time(t.Modified)).Append("</lastUpdateTime><dealPayType>").Append(Escape(t.Type)).Append("</dealPayType><dealState>")
+                  .Append(Escape(t.Status)).Append("</dealState><buyerName>").Append(Escape(t.BuyerNick)).Append("</buyerName></dealInfo>");
+            }
+            return sb.Append("</dealList></").Append(method).Append('>').ToString();
+        }
+    }
+}
