@@ -91,7 +91,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
 
             string platform = new ShopAccess(oleConnStr).GetShopPlatForm(shopId);
 
-            if (platform != "jingdong" && platform != "TOP" && platform != "paipai" && platform != "dangdang" && platform != "YHD")
+            if (platform != "jingdong" && platform.ToLower() != "top" && platform != "paipai" && platform != "dangdang" && platform != "YHD")
             {
                 platform = "Standard";
             }

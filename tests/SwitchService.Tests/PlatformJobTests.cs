@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Xml;
 using PlatformStandIns;
@@ -6,7 +7,7 @@ using Xunit;
 
 namespace SwitchService.Tests
 {
-    /// <summary>Items, shipment and the common API call, through SwitchServiceClient on the platform stand-ins.</summary>
+    /// <summary>Items, shipment, refunds, distributors and the common API calls, through SwitchServiceClient on the platform stand-ins.</summary>
     public class PlatformJobTests : IClassFixture<SwitchServiceEnv>
     {
         private readonly SwitchServiceEnv env;
@@ -71,6 +72,102 @@ namespace SwitchService.Tests
                 // A failure comes back as the code 998 answer.
                 answer = Xml(client.CallCommonAPI(shops.Token, "<EBApisync><shop_id>99</shop_id><api_name>taobao.item.seller.get</api_name></EBApisync>"));
                 Assert.Equal("998", answer.SelectSingleNode("/commonapi_response/code").InnerText);
+            }
+        }
+
+        private const string Shop11 = "<shop_id>11</shop_id><shop_name>店11</shop_name>";
+
+        [Fact]
+        public void ItemsAreTakenOffAndPutOnSaleAndUploadIsNotCarried()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                PlatformItem item = new PlatformItem { NumIid = "501", Title = "茶杯", Quantity = 3 };
+                shops.Taobao.Items.Add(item);
+
+                Assert.Equal("", client.SetItemDelisting(shops.Token, "<QryParas>" + Shop11 + "<num_iid>501</num_iid></QryParas>"));
+                Assert.Equal("instock", item.ApproveStatus);
+                Assert.Equal("", client.SetItemListing(shops.Token, "<QryParas>" + Shop11 + "<num_iid>501</num_iid><num>5</num></QryParas>"));
+                Assert.Equal("onsale", item.ApproveStatus);
+                Assert.Equal(5, item.Num);
+                // The platform's refusal comes back per item.
+                Assert.Equal("501:Remote service error:商品库存为0，不能上架(15:isv.item-update-listing-service-error);", client.SetItemListing(shops.Token, "<QryParas>" + Shop11 + "<num_iid>501</num_iid><num>0</num></QryParas>"));
+                // Taobao's agent has no upload: it throws as its other unsupported calls do.
+                Assert.Throws<NullReferenceException>(() => client.CommodityUpload(shops.Token, "<QryParas>" + Shop11 + "</QryParas>", "<root><Products><Product/></Products></root>"));
+            }
+        }
+
+        [Fact]
+        public void SellerUserIdIsReadOnTaobaoOnly()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Taobao.Shops[0].UserId = "2200001";
+
+                XmlDocument taobao = Xml(client.GetUserID(shops.Token, "11"));
+                XmlDocument dangdang = Xml(client.GetUserID(shops.Token, "12"));
+
+                Assert.Equal("2200001", taobao.SelectSingleNode("/userid/userid").InnerText);
+                Assert.Equal("", taobao.SelectSingleNode("/userid/errmsg").InnerText);
+                Assert.Equal("", dangdang.SelectSingleNode("/userid/userid").InnerText);
+                Assert.Equal("当前店铺不支持此功能", dangdang.SelectSingleNode("/userid/errmsg").InnerText);
+            }
+        }
+
+        [Fact]
+        public void RefundsOfTheRangeAreListedAndConfirmingIsNotCarried()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                Func<string, string, string, PlatformRefund> refund = (id, status, modified) => new PlatformRefund
+                {
+                    RefundId = id, Tid = "T1", Oid = "T1-1", Status = status, RefundFee = 20, Created = DateTime.Parse(modified), Modified = DateTime.Parse(modified)
+                };
+                shops.Taobao.Refunds.Add(refund("R1", "WAIT_SELLER_AGREE", "2024-05-01 10:00:00"));
+                shops.Taobao.Refunds.Add(refund("R2", "CLOSED", "2024-05-01 11:00:00"));
+                shops.Taobao.Refunds.Add(refund("R3", "WAIT_SELLER_AGREE", "2024-04-20 10:00:00"));
+
+                XmlDocument refunds = Xml(client.GetRefunds(shops.Token, "<QryParas>" + Shop11
+                    + "<start_modified>2024-05-01 00:00:00</start_modified><end_modified>2024-05-02 00:00:00</end_modified></QryParas>"));
+
+                // A closed refund is left out.
+                Assert.Equal(new[] { "R1" }, refunds.SelectNodes("/refunds/refund/refund_id").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+                Assert.Equal("20.00", refunds.SelectSingleNode("/refunds/refund/refund_fee").InnerText);
+                // Taobao's agent has no confirmation: it throws as its other unsupported calls do.
+                Exception confirm = Assert.Throws<NullReferenceException>(() => client.RefundConfirm(shops.Token, "<QryParas>" + Shop11 + "<tid>T1</tid></QryParas>"));
+                Assert.Contains("TaobaoAgent", confirm.StackTrace);
+            }
+        }
+
+        [Fact]
+        public void DistributorsOfASupplierShopAreDownloaded()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Execute("update EB_Shop set bFenxiao = 1 where OID = 11");
+                shops.Taobao.Distributors.Add(new PlatformDistributor { Id = "D1", Nick = "dist1", Name = "分销一", Mobile = "13900000000" });
+                shops.Taobao.Distributors.Add(new PlatformDistributor { Id = "D2", Nick = "dist2", Status = "ENDED" });
+
+                XmlDocument list = Xml(client.GetDistributors(shops.Token, "<QryParas>" + Shop11 + "</QryParas>"));
+
+                // Only the running cooperation, with the distributor's profile.
+                Assert.Equal(new[] { "D1" }, list.SelectNodes("/distributors/distributor/distributor_id").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+                Assert.Equal("13900000000", list.SelectSingleNode("/distributors/distributor/mobile_phone").InnerText);
+                Assert.Equal("11", list.SelectSingleNode("/distributors/distributor/ishopid").InnerText);
+                Exception refused = Assert.Throws<Exception>(() => client.GetDistributors(shops.Token, "<QryParas><shop_id>12</shop_id></QryParas>"));
+                Assert.Equal("非分销供应商店铺不可以下下载分销商档案", refused.Message);
+            }
+        }
+
+        [Fact]
+        public void CreditAndPriceUploadsAnswerNotSupported()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                string info = "<ShopInfo>" + Shop11 + "<method_type>1</method_type><agentsJson>[]</agentsJson></ShopInfo>";
+
+                Assert.Equal(new NotSupportedException().Message, client.UploadCusCredit(shops.Token, info));
+                Assert.Equal(new NotSupportedException().Message, client.UploadPriceJust(shops.Token, info));
             }
         }
 

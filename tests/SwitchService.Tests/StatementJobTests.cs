@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using PlatformStandIns;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
 using Xunit;
 
@@ -12,7 +13,8 @@ namespace SwitchService.Tests
 {
     /// <summary>
     /// Statement files parsed by SwitchServiceClient (no platform involved): the rows land, mapped by
-    /// EB_Switch_DataMap, as AccountStatements XML in the temporary table the host names.
+    /// EB_Switch_DataMap, as AccountStatements XML in the temporary table the host names. And the
+    /// account statement downloaded from the shop's payment platform.
     /// </summary>
     public class StatementJobTests : IClassFixture<SwitchServiceEnv>, IDisposable
     {
@@ -163,6 +165,35 @@ namespace SwitchService.Tests
                 Assert.Equal(new[] { "Y1", "Y1" }, Values(yhd, "tid"));
                 Assert.Equal(new[] { "80", "0" }, Values(yhd, "decReceivedPayment"));
                 Assert.Equal(new[] { "0", "-5" }, Values(yhd, "decExpendPayment"));
+            }
+        }
+
+        [Fact]
+        public void AccountStatementComesFromTheShopsPlatformOrItsPaymentPlatform()
+        {
+            using (Shops shops = new Shops(env))
+            using (AlipayServer alipay = new AlipayServer())
+            {
+                alipay.Shops.Add(new PlatformShop { AppKey = "2088000000000001", AppSecret = "alikey" });
+                alipay.Start();
+                alipay.Records.Add(new AlipayRecord { LogId = "L1", TransDate = DateTime.Parse("2024-05-01 09:00:00"), MerchantOrderNo = "O1", Income = 40, Balance = 140 });
+                shops.Taobao.AlipayRecords.Add(new AlipayRecord { TransDate = DateTime.Parse("2024-05-01 10:00:00"), TradeNo = "2024T1", MerchantOrderNo = "T200P1001",
+                    TransCodeMsg = "payment", SubTransCodeMsg = "payment_01", Income = 40, Balance = 140 });
+                string query = "<QryParas><shop_id>11</shop_id><shop_name>店11</shop_name><start_created>2024-05-01 00:00:00</start_created>"
+                    + "<end_created>2024-05-02 00:00:00</end_created></QryParas>";
+
+                // Without a payment platform: the shop platform's account report.
+                XmlDocument taobao = new XmlDocument();
+                taobao.LoadXml(client.GetAccountStatement(shops.Token, query));
+                shops.Insert("EB_Switch_PlatformSetting", "cEbPlatform", "zfb", "cUrl", alipay.Url, "bGetTradeByBatch", false, "bPayPlat", true);
+                shops.Execute("update EB_Switch_ShopSetting set cPayPlatform = 'zfb', cPayPartnerID = '2088000000000001', cPayPartnerSecret = 'alikey' where iShopID = 11");
+                XmlDocument paid = new XmlDocument();
+                paid.LoadXml(client.GetAccountStatement(shops.Token, query));
+
+                Assert.Equal(new[] { "alipay.user.accountreport.get" }, shops.Taobao.Calls.Distinct().ToArray());
+                Assert.Equal("1001", taobao.SelectSingleNode("/AccountStatements/AccountStatement/tid").InnerText);
+                Assert.Equal(new[] { "account.page.query" }, alipay.Calls.ToArray());
+                Assert.Equal("L1", paid.SelectSingleNode("/AccountStatements/AccountStatement/CFinancialNo").InnerText);
             }
         }
 

@@ -1,0 +1,168 @@
+using System;
+using System.Linq;
+using PlatformStandIns;
+using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
+using Xunit;
+
+namespace SwitchService.Tests
+{
+    /// <summary>
+    /// Tracking, waybill numbers and print marks, through SwitchServiceClient: the host fills a table
+    /// of its own (tmpWaybill) with the trades or dispatch lists and names it; the numbers come back
+    /// in that table.
+    /// </summary>
+    public class LogisticsJobTests : IClassFixture<SwitchServiceEnv>
+    {
+        private readonly SwitchServiceEnv env;
+        private readonly SwitchServiceClient client = new SwitchServiceClient();
+
+        public LogisticsJobTests(SwitchServiceEnv env)
+        {
+            this.env = env;
+        }
+
+        /// <summary>
+        /// The order centre's and the host's tables these jobs read (the columns they use), trade 1
+        /// of shop 11 (Taobao) sent with courier 5, and the host's table of trades to number.
+        /// </summary>
+        private static Shops OrderCentre(SwitchServiceEnv env, string courier)
+        {
+            Shops shops = new Shops(env);
+            shops.Execute("CREATE TABLE EB_Trade (autoid bigint IDENTITY(1,1) NOT NULL, tid nvarchar(100), cShopID bigint, cTradeCode nvarchar(60), type nvarchar(60),"
+                + " num decimal(28,6), cExpressCoID bigint, cShipID int, cShipLot nvarchar(60), iBizType int, receiver_name nvarchar(100), receiver_state nvarchar(100),"
+                + " receiver_city nvarchar(100), receiver_district nvarchar(100), receiver_address nvarchar(500), receiver_mobile nvarchar(50), receiver_phone nvarchar(50));"
+                + "CREATE TABLE EB_ExpressCo (OID bigint NOT NULL, cCompanyCode nvarchar(50), province nvarchar(100), city nvarchar(100), area nvarchar(100),"
+                + " address_detail nvarchar(500), telephone nvarchar(50), sendername nvarchar(100));"
+                + "CREATE TABLE EB_Order (parentID bigint, title nvarchar(255), num decimal(28,6), cItemID nvarchar(60), isGift int, isDiscount int, isPostFee int,"
+                + " IsService int, isEBPlatDiscount int);"
+                + "CREATE TABLE EB_Item (OID nvarchar(60) NOT NULL, cItemName nvarchar(255));"
+                + "CREATE TABLE EB_View_OrderList (parentid bigint, citemname nvarchar(255), num decimal(28,6), ispostfee int, isdiscount int);"
+                + "CREATE TABLE EB_TradeWaybillFromCO (isn int, ddate datetime);"
+                + "CREATE TABLE EB_ErrLog (tid nvarchar(100), cErrLog nvarchar(max), cAction nvarchar(100), time datetime);"
+                + "CREATE TABLE DispatchLists (DLID int, iSum decimal(28,6));"
+                + "CREATE TABLE DispatchList (DLID int, cEBTrNumber nvarchar(100), cEBProvince nvarchar(100), cEBCity nvarchar(100), cEBDistrict nvarchar(100),"
+                + " cShipAddress nvarchar(500), iEBExpressCoID bigint);"
+                + "CREATE TABLE tmpWaybill (autoid bigint, tid nvarchar(100), tidforwlb nvarchar(100), channels nvarchar(50), cshipid int, cshiplot nvarchar(60),"
+                + " cexpresscoid bigint, dlid int, OnlyBatchPrint int, cexpresscode nvarchar(100), short_address nvarchar(200), package_center_code nvarchar(100),"
+                + " package_center_name nvarchar(100), shipping_branch_code nvarchar(100), shipping_branch_name nvarchar(100), consignee_branch_code nvarchar(100),"
+                + " consignee_branch_name nvarchar(100), errmsg nvarchar(500), ddate datetime, isn int, sforderid nvarchar(100), origincode nvarchar(20),"
+                + " destcode nvarchar(20), dcodpayment decimal(18,2), mark nvarchar(200))");
+            shops.Insert("EB_ExpressCo", "OID", 5L, "cCompanyCode", courier, "province", "广东省", "city", "深圳市", "area", "南山区", "address_detail", "科技园1号",
+                "telephone", "13700000000", "sendername", "李四");
+            shops.Insert("EB_Trade", "tid", "T1", "cShopID", 11L, "cTradeCode", "TC1", "type", "fixed", "num", 2, "cExpressCoID", 5L, "cShipID", 7, "iBizType", 0,
+                "receiver_name", "张三", "receiver_state", "北京", "receiver_city", "北京市", "receiver_district", "东城区", "receiver_address", "长安街1号",
+                "receiver_mobile", "13800000000");
+            shops.Insert("EB_Order", "parentID", 1L, "title", "茶杯", "num", 2, "cItemID", "I1", "isGift", 0, "isDiscount", 0, "isPostFee", 0, "IsService", 0);
+            shops.Insert("EB_Item", "OID", "I1", "cItemName", "茶杯");
+            shops.Insert("tmpWaybill", "autoid", 1L, "tid", "T1", "tidforwlb", "T1", "channels", "TB", "cshipid", 7, "cexpresscoid", 5L, "dlid", 7, "OnlyBatchPrint", 0);
+            return shops;
+        }
+
+        private static object Value(Shops shops, string column)
+        {
+            return shops.Column("select " + column + " from tmpWaybill").Single();
+        }
+
+        [Fact]
+        public void TrackingOfAShippedTradeListsItsSteps()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                PlatformTrade trade = Shops.NewTrade("T1", "2024-05-01 10:00:00", "WAIT_BUYER_CONFIRM_GOODS");
+                trade.ShippedCompany = "SF";
+                trade.ShippedWaybill = "SF100";
+                trade.Trace.Add(new PlatformTraceStep { Time = DateTime.Parse("2024-05-02 08:00:00"), Desc = "已揽收" });
+                trade.Trace.Add(new PlatformTraceStep { Time = DateTime.Parse("2024-05-03 09:30:00"), Desc = "已签收" });
+                shops.Taobao.Trades.Add(trade);
+                shops.Taobao.Trades.Add(Shops.NewTrade("T2", "2024-05-01 11:00:00", "WAIT_SELLER_SEND_GOODS"));
+                Func<string, string> trace = tid => client.GetTrace(shops.Token, "<TraceInfo><shop_id>11</shop_id><shop_name>店11</shop_name><tid>" + tid
+                    + "</tid><seller_nick>tbseller</seller_nick></TraceInfo>");
+
+                Assert.Equal("2024-05-02 08:00:00   已揽收\r\n \r\n2024-05-03 09:30:00   已签收\r\n \r\n", trace("T1"));
+                // The platform's refusal is the answer.
+                Assert.Contains("该交易还未发货", trace("T2"));
+            }
+        }
+
+        [Fact]
+        public void WarehouseAndCainiaoWaybillNumbersAreWrittenBack()
+        {
+            using (Shops shops = OrderCentre(env, "YTO"))
+            {
+                shops.Taobao.Shops[0].UserId = "2200001";
+                shops.Taobao.WaybillServices.Add(new PlatformWaybillService { CpCode = "YTO", NextCode = 880001, BranchCode = "755A", BranchName = "深圳南山",
+                    Province = "广东省", City = "深圳市", Address = "科技园1号" });
+
+                Assert.Equal("", client.GetWlbWaybillCode(shops.Token, "11", "YTO", "tmpWaybill"));
+                Assert.Equal("880001", Value(shops, "cexpresscode"));
+                Assert.Equal("755A", Value(shops, "shipping_branch_code"));
+                // The seller's user id was fetched once and kept.
+                Assert.Equal("2200001", shops.Column("select user_id from EB_Switch_ShopSetting where iShopID = 11").Single());
+
+                Assert.Equal("", client.GetCaiNiaoWlbWaybillCode(shops.Token, "11", "YTO", "tmpWaybill"));
+                Assert.Equal("880002", Value(shops, "cexpresscode"));
+                Assert.Equal("北京市东城区 北京-北京市", Value(shops, "short_address"));
+                Assert.Equal(new[] { "taobao.user.seller.get", "taobao.wlb.waybill.i.get", "cainiao.waybill.ii.get" }, shops.Taobao.Calls.ToArray());
+
+                // A courier the seller did not subscribe: the platform's words with the hint, in the table.
+                Assert.Equal("", client.GetWlbWaybillCode(shops.Token, "11", "ZTO", "tmpWaybill"));
+                Assert.Contains("请求的订购服务不存在(15:isv.service-not-exist)[请确认是否已订购该物流公司的电子面单服务", (string)Value(shops, "errmsg"));
+            }
+        }
+
+        [Fact]
+        public void CourierWaybillNumbersComeFromSf()
+        {
+            using (Shops shops = OrderCentre(env, "SF"))
+            using (SfServer sf = new SfServer())
+            {
+                sf.Shops.Add(new PlatformShop { AppKey = "SZ0001", AppSecret = "checkword" });
+                sf.NextMailNo = 444000000001;
+                sf.CityCodes["深圳市"] = "755";
+                sf.CityCodes["北京市"] = "010";
+                sf.Start();
+                shops.Insert("EB_Switch_ExCoSetting", "ccompanycode", "SF", "bsystem", false, "cUrl", sf.Url, "cusercode", "SZ0001", "cpassword", "checkword",
+                    "ccustid", "7550000001", "ccity", "深圳市", "ccompany", "茶具店", "ccontact", "李四", "caddress", "科技园1号");
+                shops.Insert("DispatchLists", "DLID", 7, "iSum", 2);
+                shops.Insert("EB_View_OrderList", "parentid", 1L, "citemname", "茶杯", "num", 2, "ispostfee", 0, "isdiscount", 0);
+
+                Assert.Equal("", client.GetWaybillCodeByCO(shops.Token, "tmpWaybill"));
+
+                Assert.Equal("444000000001", Value(shops, "cexpresscode"));
+                Assert.Equal("755", Value(shops, "origincode"));
+                Assert.Equal("010", Value(shops, "destcode"));
+                Assert.Equal("T1", Value(shops, "sforderid"));
+                Assert.Equal("T1", sf.Orders.Keys.Single());
+            }
+        }
+
+        [Fact]
+        public void PrintMarksSfHasNoneOfAreLoggedAsErrors()
+        {
+            using (Shops shops = OrderCentre(env, "SF"))
+            {
+                shops.Insert("EB_Switch_ExCoSetting", "ccompanycode", "SF", "bsystem", false, "cUrl", "http://127.0.0.1:9/", "cusercode", "SZ0001");
+                shops.Insert("DispatchList", "DLID", 7, "cEBTrNumber", "T1", "cEBProvince", "北京", "cEBCity", "北京市", "cEBDistrict", "东城区",
+                    "cShipAddress", "长安街1号", "iEBExpressCoID", 5L);
+
+                Assert.Equal("", client.GetWayBillMark(shops.Token, "tmpWaybill"));
+
+                Assert.Equal(DBNull.Value, Value(shops, "mark"));
+                Assert.Equal(new object[] { "T1", "取大头笔信息", "当前快递公司不支持获取大头笔" },
+                    shops.Column("select tid from EB_ErrLog").Concat(shops.Column("select cAction from EB_ErrLog")).Concat(shops.Column("select cErrLog from EB_ErrLog")).ToArray());
+            }
+        }
+
+        [Fact]
+        public void DeletingAReservedBatchIsNotCarriedOnTaobao()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                // Taobao's agent throws as for its other unsupported calls.
+                Exception ex = Assert.Throws<NullReferenceException>(() => client.DeleteFHD(shops.Token,
+                    "<delete_infos><delete_info><shop_id>11</shop_id><shop_name>店11</shop_name><cOutSysKey>B1</cOutSysKey></delete_info></delete_infos>"));
+                Assert.Contains("TaobaoAgent", ex.StackTrace);
+            }
+        }
+    }
+}
