@@ -441,10 +441,10 @@ group by cexpresscode) aa where ishipcount > iexpresscount";
                             {
                                 strFilter200= " t.cshiplot in (" + SqlStrList(shipAllID) + ") ";
                             }
-                            //是否单打
+                            //是否单打; ddate到destcode为交换中心回写的面单信息
                             string strbOnlyBatchPrint = ObjParam.bOnlyBatchPrint ? "1" : "0";
                             string sql1 = " update eb_trade set cexpresscoid = " + SqlStr(qiwuCode) + "  from eb_trade t where  " + strFilter200;
-							sql1 += " select t.autoid,t.tid,t.ctradecode,t.cshiplot,t.cexpresscoid,t.cexpresscode,w.channels,cast(t.tid as nvarchar(80)) as tidforwlb,cast('' as nvarchar(255)) as errmsg ,cast(0 as decimal(18, 2)) as dcodpayment, cast(isnull(ipackagecnt,1)as int) as ipackagecnt ,cast(isnull(bmainorder,1)as int) as bmainorder,cast(1 as int) as bmain,'" + strbOnlyBatchPrint + "' as OnlyBatchPrint  into " + tmpEBPrn + " from eb_trade t  inner join eb_shop p on p.oid = t.cshopid inner join EB_WlbPlatChannels w on p.cebplatform = w.cEBPlatForm where  isnull( t.bmainorder,1)=1 and  " + strFilter200;
+							sql1 += " select t.autoid,t.tid,t.ctradecode,t.cshiplot,t.cexpresscoid,t.cexpresscode,w.channels,cast(t.tid as nvarchar(80)) as tidforwlb,cast('' as nvarchar(255)) as errmsg ,cast(0 as decimal(18, 2)) as dcodpayment, cast(isnull(ipackagecnt,1)as int) as ipackagecnt ,cast(isnull(bmainorder,1)as int) as bmainorder,cast(1 as int) as bmain,'" + strbOnlyBatchPrint + "' as OnlyBatchPrint,cast(null as datetime) as ddate,cast(0 as int) as isn,cast('' as nvarchar(100)) as sforderid,cast('' as nvarchar(30)) as origincode,cast('' as nvarchar(30)) as destcode  into " + tmpEBPrn + " from eb_trade t  inner join eb_shop p on p.oid = t.cshopid inner join EB_WlbPlatChannels w on p.cebplatform = w.cEBPlatForm where  isnull( t.bmainorder,1)=1 and  " + strFilter200;
                          bool   suc = dal.ExecuteSql(usertoken, sql1);
                          dt1 = new DataTable();
                          dt1 = dal.Query(usertoken, "select autoid,tid,ctradecode,cshiplot,cexpresscoid,cexpresscode,channels,tidforwlb,errmsg,dcodpayment,bmainorder,ipackagecnt,bmain,OnlyBatchPrint from " + tmpEBPrn + " where isnull(ipackagecnt,1)>1 and isnull(bmainorder,1) =1", ref err).Tables[0];

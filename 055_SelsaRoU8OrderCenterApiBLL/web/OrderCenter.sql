@@ -1,6 +1,6 @@
--- Schema of the order centre's own tables (EB_Trade, EB_Order, EB_RefundOrder, ...) and views, as the
--- SQL of 017 (SelsaRo.U8.OrderCenter.Api.DAL), 055 (SelsaRo.U8.OrderCenter.Api.BLL) and its
--- business-process layer reads and writes them. Run it in the account database AFTER the switch
+-- Schema of the order centre's own tables (EB_Trade, EB_Order, EB_RefundOrder, ...), views and
+-- procedures, as the SQL of 017 (SelsaRo.U8.OrderCenter.Api.DAL), 055 (SelsaRo.U8.OrderCenter.Api.BLL),
+-- its business-process layer and the switch centre's waybill jobs read and write them. Run it in the account database AFTER the switch
 -- centre's schema (040_.../sql/SwitchCenter.sql), which creates EB_Shop and the EB_Switch_* tables:
 -- this file adds the order centre's columns to EB_Shop. The host ERP's own tables (Inventory,
 -- WareHouse, AccInformation, VoucherTemplates, UA_*) are not created here.
@@ -231,6 +231,25 @@ CREATE TABLE EB_ExpressList (
     cweighter nvarchar(50) NULL
 );
 
+-- Waybill numbers taken from a courier's own service (the switch centre reads the day's last print
+-- number isn; its courier repository saves the numbers).
+CREATE TABLE EB_TradeWaybillFromCO (
+    autoID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    itradeid bigint NULL,
+    tid nvarchar(100) NULL,
+    cshipid int NULL,
+    ctradecode nvarchar(60) NULL,
+    cexpresscoid bigint NULL,
+    cexpresscode nvarchar(100) NULL,
+    ddate datetime NULL,
+    isn int NULL,
+    bused bit NULL,
+    sforderid nvarchar(100) NULL,
+    origincode nvarchar(30) NULL,
+    destcode nvarchar(30) NULL,
+    dcodpayment decimal(18,2) NULL
+);
+
 -- Refunds (ufts is the row version, sent back as CONVERT(CHAR, CONVERT(MONEY, ufts), 2)).
 CREATE TABLE EB_RefundOrder (
     AutoID bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
@@ -459,4 +478,65 @@ CREATE VIEW EB_View_ItemInvDetails AS
 SELECT i.OID AS cItemOID, i.cItemCode, i.cItemName, i.cInvCode, i.cWhCode,
     i.cFree1, i.cFree2, i.cFree3, i.cFree4, i.cFree5, i.cFree6, i.cFree7, i.cFree8, i.cFree9, i.cFree10
 FROM EB_Item i;
+GO
+
+-- Order lines with their item names (the switch centre names the goods of a waybill from it).
+CREATE VIEW EB_View_OrderList AS
+SELECT o.*, i.cItemName
+FROM EB_Order o
+LEFT JOIN EB_Item i ON i.OID = o.cItemID;
+GO
+
+-- The order centre's procedures that its callers show (055's Trade_BLL, 017's Trade_DAL). Those whose
+-- work the callers don't show are not here, and their calls fail as a missing procedure (2812).
+
+-- Operation log for the trades a query returns: @sql is the text of a query whose first column is
+-- EB_Trade.autoID (callers pass 'null', 'null' before it and '1' after it).
+CREATE PROCEDURE EB_PROC_Operationlog
+    @orderid nvarchar(100),
+    @tid nvarchar(100),
+    @sql nvarchar(max),
+    @iType nvarchar(10),
+    @action nvarchar(max),
+    @cuser nvarchar(50)
+AS
+DECLARE @s nvarchar(max)
+SET @s = N'insert into EB_Operationlog(orderid, tid, cuser, dtime, action) select autoid, tid, @cuser, getdate(), @action from EB_Trade where autoid in (' + @sql + N')'
+EXEC sp_executesql @s, N'@cuser nvarchar(50), @action nvarchar(max)', @cuser, @action
+GO
+
+-- Stock of a trade's shipping details before (@iFlag 1) or after (@iFlag 0) a change, per warehouse,
+-- inventory and batch, tagged with the caller's connection (@spid); EBPubClass.CommitOutQuantity adds
+-- the difference to the out quantities and removes the tagged rows. Callers pass 1 as @iType.
+CREATE PROCEDURE EB_StockForModify
+    @autoid nvarchar(100),
+    @iFlag int,
+    @iType int,
+    @spid nvarchar(50)
+AS
+INSERT INTO EB_StockForModifyTmp (cSpid, iFlag, cWhCode, cInvCode, cBatch, iQuantity)
+SELECT @spid, @iFlag, cWhCode, cInvCode, ISNULL(cBatch, N''), SUM(iQuantity)
+FROM EB_ShipDetail
+WHERE parentid = CONVERT(bigint, LTRIM(RTRIM(@autoid)))
+GROUP BY cWhCode, cInvCode, ISNULL(cBatch, N'')
+GO
+
+-- Trades being deleted (the ids in the table named by @tmptable): their promotions' gift counts are
+-- given back, as when a gift line is deleted, and their promotion rows deleted.
+CREATE PROCEDURE EB_PROC_DelTradePromotion
+    @tradeIds varchar(1000),
+    @tmptable varchar(1000)
+AS
+DECLARE @s nvarchar(max)
+SET @s = N'update EB_PromotionActDetails set gift_snum = (case when a.gift_snum < b.num then 0 else a.gift_snum - b.num end) from EB_PromotionActDetails a inner join (select iactivityid, ischemeid, sum(igiftnum) as num from (select distinct iactivityid, ischemeid, igiftorderid, igiftnum from EB_TradePromotion where iTradeID in (select autoid from ' + @tmptable + N')) cc group by iactivityid, ischemeid) b on a.parentid = b.iactivityid and a.ischemeid = b.ischemeid;'
+    + N' delete from EB_TradePromotion where iTradeID in (select autoid from ' + @tmptable + N')'
+EXEC (@s)
+GO
+
+-- A ship lot for each trade in the caller's #ids that has none, so that printing finds every trade
+-- by its lot (the trade is its lot's main trade).
+CREATE PROCEDURE EB_DistributeShipLot4Print
+AS
+UPDATE EB_Trade SET cShipLot = N'L' + CONVERT(nvarchar(30), autoID), bMainOrder = 1
+WHERE autoID IN (SELECT autoid FROM #ids) AND ISNULL(cShipLot, N'') = N''
 GO

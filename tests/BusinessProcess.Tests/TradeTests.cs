@@ -172,6 +172,44 @@ namespace BusinessProcess.Tests
             }
         }
 
+        // Waybills from the courier's own service (iExCodeSrc 2): each trade gets a ship lot, the switch
+        // centre orders a waybill from SF and the number is written back to the trade.
+        [Fact]
+        public void DistributeBillTakesSfWaybillNumbers()
+        {
+            using (Shop shop = new Shop(env))
+            {
+                SfServer sf = new SfServer { NextMailNo = 444000000001 };
+                sf.Shops.Add(new PlatformShop { AppKey = "SZ0001", AppSecret = "checkword" });
+                sf.CityCodes["深圳市"] = "755";
+                sf.CityCodes["北京市"] = "010";
+                sf.Start();
+                shop.Insert("EB_Switch_ExCoSetting", "ccompanycode", "SF", "bsystem", false, "cUrl", sf.Url, "cusercode", "SZ0001", "cpassword", "checkword",
+                    "ccustid", "7550000001", "ccity", "深圳市", "ccompany", "茶具店", "ccontact", "李四", "caddress", "科技园1号");
+                shop.Insert("EB_WlbPlatChannels", "cEBPlatForm", "TOP", "channels", "TB");
+                shop.PlatformTrade("T1", "2024-05-01 10:00:00");
+                long id = shop.Download().Single();
+                ObjParam p = shop.Param();
+                p.iExCodeSrc = "2";
+                p.cExpressCoID = "1";
+                p.cCompanyCode = "SF";
+                p.shipAutoDic = shop.Stamps(id);
+                p.shipIDs = new List<string> { Shop.ID.ToString() };
+                string err = "", codes = "";
+
+                new Trade_BLL().DistributeBill(p, ref err, ref codes);
+                sf.Stop();
+
+                Assert.StartsWith("成功分配 1 张，失败 0 张", err);
+                var t = shop.Rows("select cShipLot, cExpressCoID, cExpressCode from EB_Trade").Single();
+                Assert.Equal("L" + id, t["cShipLot"]);
+                Assert.Equal(1L, Convert.ToInt64(t["cExpressCoID"]));
+                Assert.Equal("444000000001", t["cExpressCode"]);
+                Assert.Equal("444000000001", shop.Value("select cexpresscode from EB_Expresslist where ismain = 1"));
+                Assert.Equal(new[] { "T1" }, sf.Orders.Keys.ToArray());
+            }
+        }
+
         [Fact]
         public void RefundDownloadSavesNewRefundsAgainstTheTradesLines()
         {

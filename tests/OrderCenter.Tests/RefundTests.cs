@@ -25,19 +25,25 @@ namespace OrderCenter.Tests
             return d;
         }
 
+        // A refund line of a finance-audited trade puts its order line in refund and holds the trade.
         [Fact]
         public void SavesANewRefundAndEditsItsHead()
         {
+            long t = site.Trade("RN-1", 301, "Effective", "I-1", 1, 5);
+            site.Exec("update EB_Trade set cFinAuditer = 'Boss' where autoID = " + t);
             Reply r = site.Call("SaveRefundOrder", new
             {
                 cAction = "new",
                 Head = new[] { new { refundcode = "RF-N1", cshopid = "301", cshopcode = "S301", cshopname = "Shop 301", tid = "RN-1", created = "2024-05-06 10:00:00", cEBPlatform = "top", docstatus = "0", refund_fee = "5" } },
-                Added = new[] { new { parentid = "", cItemOID = "I-1", refund_num = "1", refund_fee = "5", bexchangeflag = "1" } }
+                Added = new[] { new { parentid = "", cItemOID = "I-1", refund_num = "1", refund_fee = "5", bexchangeflag = "0" } }
             });
             Assert.Equal("", r.Err);
             Assert.Equal(true, r.Result);
             long id = Convert.ToInt64(site.Scalar("select AutoID from EB_RefundOrder where refundCode = 'RF-N1'"));
             Assert.Equal("I-1", site.Scalar("select cItemOID from EB_RefundDetails where ParentID = " + id));
+            Assert.Equal(1, Convert.ToInt32(site.Scalar("select cRefundState from EB_Order where parentID = " + t)));
+            Assert.Equal("退货挂起", site.Scalar("select cHoldReason from EB_Trade where autoID = " + t));
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_OperationLog where action = N'退货挂起' and orderid = " + t)));
             // A head-only edit is saved too.
             Reply edit = site.Call("SaveRefundOrder", new
             {
@@ -63,8 +69,8 @@ namespace OrderCenter.Tests
             Assert.Equal(0, Convert.ToInt32(site.Scalar("select docStatus from EB_RefundOrder where AutoID = " + audited)));
         }
 
-        // The refund and its lines are deleted and the order line's refund state recomputed; the
-        // batch ends with the suite's log procedure EB_PROC_Operationlog, reported as missing.
+        // The refund and its lines are deleted, the order line's refund state recomputed and the trade,
+        // with no line left in refund, released and logged.
         [Fact]
         public void DeletesARefundAndReleasesItsLine()
         {
@@ -72,8 +78,12 @@ namespace OrderCenter.Tests
             site.Exec("update EB_Order set cRefundState = 1 where parentID = " + t);
             long id = Refund("RF-D1", 303, "RD-1");
             site.Exec("insert into EB_RefundDetails (ParentID, cItemOID, refund_num) values (" + id + ", 'I-9', 1)");
+            site.Exec("update EB_Trade set isHold = 1, cHoldReason = 'refund' where autoID = " + t);
             Reply r = site.Call("RefundDelete", new { AutoidUtfsDic = Stamps(id) });
-            Assert.Contains("EB_PROC_Operationlog", r.Err);
+            Assert.Equal("", r.Err);
+            Assert.Equal("1", r.Dic["SuccCount"]);
+            Assert.Equal(0, Convert.ToInt32(site.Scalar("select isHold from EB_Trade where autoID = " + t)));
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_OperationLog where action = N'自动解挂' and orderid = " + t)));
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundOrder where AutoID = " + id)));
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundDetails where ParentID = " + id)));
             Assert.Equal(DBNull.Value, site.Scalar("select cRefundState from EB_Order where parentID = " + t));

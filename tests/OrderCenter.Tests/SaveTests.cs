@@ -41,14 +41,20 @@ namespace OrderCenter.Tests
             Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + a));
         }
 
+        // The details' stock before and after the change is taken (EB_StockForModify) and booked as out
+        // quantities; the position check that follows is the suite's usp_ebsaveinposition, not on the
+        // stand-in: the save reports it and everything is rolled back.
         [Fact]
-        public void ShipDetailEndsInTheStockProcedureAndRollsBack()
+        public void ShipDetailEndsInThePositionProcedureAndRollsBack()
         {
             long a = site.Trade("SD-1", 203, "UnApprove", "I-1", 1, 10);
-            Reply r = site.Call("SaveShipDetail", new { Added = new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-1", iQuantity = "1" } } });
+            site.Exec("insert into AccInformation values ('EB', 'bPassOrderAuditCheckAvaQty', '1')");
+            Reply r = site.Call("SaveShipDetail", new { Added = new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-1", cWhCode = "W1", iQuantity = "1" } } });
             Assert.Equal(false, r.Result);
-            Assert.Contains("EB_StockForModify", r.Err);
+            Assert.Contains("usp_ebsaveinposition", r.Err);
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ShipDetail where parentid = " + a)));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_OutQuantity where cInvCode = 'INV-1'")));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_StockForModifyTmp")));
         }
 
         [Fact]
@@ -70,8 +76,7 @@ namespace OrderCenter.Tests
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_OrderSub where autoID = " + gone)));
         }
 
-        // Both swaps write their lines, then log through the suite's procedure EB_PROC_Operationlog,
-        // which is not on the stand-in and is reported.
+        // Both swaps write their lines and log them (EB_PROC_Operationlog).
         [Fact]
         public void ChangesAGiftAndRefusesAPtoGift()
         {
@@ -82,7 +87,9 @@ namespace OrderCenter.Tests
             Reply pto = site.Call("EBGiftChange", new { Current = new[] { new { reID = "G-P", preID = "G-1", irate = "", num = "1", reNum = "" } }, AutoidUtfsDic = site.Stamps(a) });
             Assert.Contains("赠品不能为PTO套件", pto.Err);
             Reply r = site.Call("EBGiftChange", new { Current = new[] { new { reID = "G-2", preID = "G-1", irate = "2", num = "1", reNum = "" } }, AutoidUtfsDic = site.Stamps(a) });
-            Assert.Contains("EB_PROC_Operationlog", r.Err);
+            Assert.Equal("", r.Err);
+            Assert.Equal(true, r.Result);
+            Assert.Equal("Demo", site.Scalar("select cuser from EB_OperationLog where action = N'赠品调整' and orderid = " + a));
             var gift = site.Rows("select cItemID, num, cFree1 from EB_Order where isGift = 1 and parentID = " + a).Rows[0];
             Assert.Equal("G-2", gift["cItemID"]);
             Assert.Equal(2m, Convert.ToDecimal(gift["num"]));
@@ -90,7 +97,7 @@ namespace OrderCenter.Tests
             Assert.Equal(3m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
         }
 
-        // The swap writes the lines, then logs through the suite's procedure EB_PROC_Operationlog.
+        // The swap writes the lines and logs them (EB_PROC_Operationlog).
         // (A swap to a PTO kit expands its BOM through 029 first; the stand-in's SELECT .. INTO gives
         // the kit flag as 1 instead of a bit, so that path is not reached here.)
         [Fact]
@@ -101,13 +108,29 @@ namespace OrderCenter.Tests
             site.Exec("update EB_Order set isGift = 1 where price = 0 and parentID = " + a);
             var row = new { cprecode = "A1", cprename = "Cup", cpreid = "A-1", cafterid = "A-2", cpreinvcode = "INV-A1", caftercode = "A2", caftername = "Mug", cafterinvcode = "INV-A2", irate = "3" };
             Reply r = site.Call("AdjustItem", new { Current = new[] { row }, AutoidUtfsDic = site.Stamps(a) });
-            Assert.Contains("EB_PROC_Operationlog", r.Err);
+            Assert.Equal("", r.Err);
+            Assert.Equal(true, r.Result);
+            Assert.Equal("AJ-1", site.Scalar("select tid from EB_OperationLog where action = N'商品调整' and orderid = " + a));
             var line = site.Rows("select cItemID, num, price from EB_Order where isGift = 0 and parentID = " + a).Rows[0];
             Assert.Equal("A-2", line["cItemID"]);
             Assert.Equal(6m, Convert.ToDecimal(line["num"]));
             Assert.Equal(10m, Convert.ToDecimal(line["price"]));
             Assert.Equal("A-1", site.Scalar("select cItemID from EB_Order where isGift = 1 and parentID = " + a));
             Assert.Equal(7m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
+        }
+
+        // Only trades not yet approved are deleted, with their lines; their promotions give the gifts back.
+        [Fact]
+        public void DeletesUnapprovedTradesAndGivesTheirGiftsBack()
+        {
+            long a = site.Trade("DT-1", 208, "UnApprove", "I-1", 1, 10), b = site.Trade("DT-2", 208, "Approved", "I-1", 1, 10);
+            site.Exec("insert into EB_PromotionActDetails (parentid, ischemeid, gift_snum) values (90, 1, 5); insert into EB_TradePromotion (iTradeID, iactivityid, ischemeid, igiftorderid, igiftnum) values (" + a + ", 90, 1, 77, 2)");
+            Reply r = site.Call("DeleteTrade", new { AutoidUtfsDic = site.Stamps(a, b) });
+            Assert.Equal(true, r.Result);
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_Trade where cShopID = 208")));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_Order where parentID = " + a)));
+            Assert.Equal(3m, Convert.ToDecimal(site.Scalar("select gift_snum from EB_PromotionActDetails where parentid = 90")));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_TradePromotion where iTradeID = " + a)));
         }
 
         [Fact]

@@ -5,8 +5,8 @@ namespace OrderCenter.Tests
 {
     /// <summary>
     /// Job 6: stock batches and positions. Each job hands its trades or lines to a procedure of the
-    /// suite (eb_proc_AutoMake*, EB_StockForModify) whose body the code does not show: on the
-    /// stand-in the job reports the missing procedure and changes nothing.
+    /// suite (eb_proc_AutoMake*) whose body the code does not show: on the stand-in the job reports
+    /// the missing procedure and changes nothing.
     /// </summary>
     [Collection("OrderCenter")]
     public class StockTests
@@ -38,8 +38,10 @@ namespace OrderCenter.Tests
             Reply both = site.Call("AutoMakePositionAndBatch", new { AutoidStr = " " + a + ", ", IDType = "Trade" });
             Assert.Equal(false, both.Result);
             Assert.Contains("eb_proc_AutoMakePositionAndBatch", both.Err);
+            // The line's stock is taken first (EB_StockForModify), then the line procedure is missing.
             Reply forLine = site.Call("AutoMakePositionAndBatchForLine", new { autoID = line.ToString() });
-            Assert.Contains("EB_StockForModify", forLine.Err);
+            Assert.Contains("eb_proc_AutoMakePositionAndBatchForLine", forLine.Err);
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_StockForModifyTmp")));
             Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_ShipDetail where parentid = " + a)));
         }
     }
