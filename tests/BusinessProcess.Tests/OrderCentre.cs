@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -8,6 +7,7 @@ using SelsaRo.U8.OrderCenter.Api.BLL;
 using PlatformStandIns;
 using SelsaRo.U8.Framework.Login.UI;
 using SelsaRo.U8.OrderCenter.BusinessProcess;
+using Tests.Shared;
 using Xunit;
 
 namespace BusinessProcess.Tests
@@ -42,11 +42,10 @@ namespace BusinessProcess.Tests
     /// A Taobao shop (id 11, on the Taobao stand-in) in a database of its own, with the switch
     /// centre's and the order centre's tables, and a user signed in to that database.
     /// </summary>
-    public sealed class Shop : IDisposable
+    public sealed class Shop : TestDatabase, IDisposable
     {
         public const long ID = 11;
         public readonly TaobaoServer Taobao = new TaobaoServer();
-        public readonly string ConnectionString;
         public readonly string Token;
 
         public Shop(OrderCentreEnv env)
@@ -137,44 +136,6 @@ namespace BusinessProcess.Tests
             p.EndTime = new DateTime(2024, 5, 2);
             Assert.Equal("", new TradeOperatorBP { ObjParam = p }.Download());
             return Rows("select autoid from EB_Trade order by autoid").Select(r => Convert.ToInt64(r["autoid"])).ToArray();
-        }
-
-        public void Insert(string table, params object[] nameValues)
-        {
-            List<string> names = new List<string>();
-            for (int i = 0; i < nameValues.Length; i += 2) names.Add((string)nameValues[i]);
-            Execute("insert into " + table + "(" + string.Join(",", names) + ") values(" + string.Join(",", names.Select(n => "@" + n)) + ")", nameValues);
-        }
-
-        public void Execute(string sql, params object[] nameValues)
-        {
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue("@" + ((string)nameValues[i]).TrimStart('@'), nameValues[i + 1]);
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        public List<Dictionary<string, object>> Rows(string sql)
-        {
-            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                cn.Open();
-                using (SqlDataReader rd = cmd.ExecuteReader())
-                {
-                    while (rd.Read())
-                    {
-                        Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                        for (int i = 0; i < rd.FieldCount; i++) row[rd.GetName(i)] = rd.GetValue(i);
-                        rows.Add(row);
-                    }
-                }
-            }
-            return rows;
         }
 
         public object Value(string sql)

@@ -8,6 +8,7 @@ using SelsaRo.U8.EB.SwitchCenter.Domain;
 using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
 using SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data;
 using SelsaRo.U8.Framework.LoginContext;
+using Tests.Shared;
 
 namespace Platforms.Tests
 {
@@ -26,9 +27,8 @@ namespace Platforms.Tests
     /// A database with the switch centre's schema, the platform stand-ins a test starts, and the
     /// factories as the application layer (037) uses them.
     /// </summary>
-    public sealed class Switch : IDisposable
+    public sealed class Switch : TestDatabase, IDisposable
     {
-        public readonly string ConnectionString;
         public readonly DBContext Context;
         public readonly IRepositoryFactory Repositories;
         public readonly UserData User = new UserData { UserName = "demo" };
@@ -83,46 +83,6 @@ namespace Platforms.Tests
         public void Apis(params string[] names)
         {
             foreach (string name in names) Insert("EB_Switch_Api", "cApiID", "A" + (apiCount++), "cApiName", name);
-        }
-
-        /// <summary>Inserts one row: name, value, name, value...</summary>
-        public void Insert(string table, params object[] nameValues)
-        {
-            List<string> names = new List<string>();
-            for (int i = 0; i < nameValues.Length; i += 2) names.Add((string)nameValues[i]);
-            Execute("insert into " + table + "(" + string.Join(",", names) + ") values(" + string.Join(",", names.Select(n => "@" + n)) + ")", nameValues);
-        }
-
-        public void Execute(string sql, params object[] nameValues)
-        {
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValues[i], nameValues[i + 1]);
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>Rows of a query as name/value dictionaries.</summary>
-        public List<Dictionary<string, object>> Rows(string sql)
-        {
-            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                cn.Open();
-                using (SqlDataReader rd = cmd.ExecuteReader())
-                {
-                    while (rd.Read())
-                    {
-                        Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                        for (int i = 0; i < rd.FieldCount; i++) row[rd.GetName(i)] = rd.GetValue(i);
-                        rows.Add(row);
-                    }
-                }
-            }
-            return rows;
         }
 
         public T Repository<T>(string key) where T : class

@@ -8,6 +8,7 @@ using SelsaRo.U8.EB.SwitchCenter.Domain;
 using SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting;
 using SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data;
 using SelsaRo.U8.Framework.LoginContext;
+using Tests.Shared;
 
 namespace SwitchCenter.Tests
 {
@@ -25,12 +26,11 @@ namespace SwitchCenter.Tests
         }
     }
 
-    public sealed class Shop : IDisposable
+    public sealed class Shop : TestDatabase, IDisposable
     {
         public const string TaobaoShop = "11", DangDangShop = "12";
         public readonly TaobaoServer Taobao = new TaobaoServer();
         public readonly DangDangServer DangDang = new DangDangServer();
-        public readonly string ConnectionString;
         public readonly DBContext Context;
         public readonly IRepositoryFactory Repositories;
 
@@ -72,42 +72,6 @@ namespace SwitchCenter.Tests
             Context.Close();
             Taobao.Stop();
             DangDang.Stop();
-        }
-
-        /// <summary>Inserts one row: name, value, name, value...</summary>
-        public void Insert(string table, params object[] nameValues)
-        {
-            List<string> names = new List<string>();
-            for (int i = 0; i < nameValues.Length; i += 2) names.Add((string)nameValues[i]);
-            string sql = "insert into " + table + "(" + string.Join(",", names) + ") values(" + string.Join(",", names.Select(n => "@" + n)) + ")";
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValues[i], nameValues[i + 1]);
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        /// <summary>Rows of a query as name/value dictionaries.</summary>
-        public List<Dictionary<string, object>> Rows(string sql)
-        {
-            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                cn.Open();
-                using (SqlDataReader rd = cmd.ExecuteReader())
-                {
-                    while (rd.Read())
-                    {
-                        Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-                        for (int i = 0; i < rd.FieldCount; i++) row[rd.GetName(i)] = rd.GetValue(i);
-                        rows.Add(row);
-                    }
-                }
-            }
-            return rows;
         }
 
         public T Repository<T>(string key) where T : class

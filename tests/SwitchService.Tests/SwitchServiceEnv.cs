@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using PlatformStandIns;
 using SelsaRo.U8.Framework.Login.UI;
+using Tests.Shared;
 using Xunit;
 
 // The tests share the process's current directory (the session key programs and Csv2Excel use it)
@@ -46,11 +47,10 @@ namespace SwitchService.Tests
     /// One account database with the switch centre's schema and two shops on the platform
     /// stand-ins: 11 on Taobao, 12 on DangDang (both signed in with their sessions).
     /// </summary>
-    public sealed class Shops : IDisposable
+    public sealed class Shops : TestDatabase, IDisposable
     {
         public readonly TaobaoServer Taobao = new TaobaoServer();
         public readonly DangDangServer DangDang = new DangDangServer();
-        public readonly string ConnectionString;
         /// <summary>The OLE DB form the statement parsers take (provider first).</summary>
         public readonly string OleConnectionString;
         public readonly string Token;
@@ -104,25 +104,6 @@ namespace SwitchService.Tests
             };
             t.Lines.Add(new PlatformOrderLine { Oid = tid + "-1", NumIid = "501", SkuId = "5011", Title = "茶杯", Price = 20, MarketPrice = 25, Num = 2 });
             return t;
-        }
-
-        /// <summary>Inserts one row: name, value, name, value...</summary>
-        public void Insert(string table, params object[] nameValues)
-        {
-            List<string> names = new List<string>();
-            for (int i = 0; i < nameValues.Length; i += 2) names.Add((string)nameValues[i]);
-            Execute("insert into " + table + "(" + string.Join(",", names) + ") values(" + string.Join(",", names.Select(n => "@" + n)) + ")", nameValues);
-        }
-
-        public void Execute(string sql, params object[] nameValues)
-        {
-            using (SqlConnection cn = new SqlConnection(ConnectionString))
-            using (SqlCommand cmd = new SqlCommand(sql, cn))
-            {
-                for (int i = 0; i < nameValues.Length; i += 2) cmd.Parameters.AddWithValue("@" + nameValues[i], nameValues[i + 1]);
-                cn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>The first column of each row of a query.</summary>

@@ -11,12 +11,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.AliPay
     /// sign为按参数名排序的"名=值"以&amp;相连（不含sign、sign_type和空值）后接合作伙伴密钥的MD5（小写），
     /// sign_type为MD5；应答为XML。
     /// </summary>
-    public class AlipayAPI
+    public class AlipayAPI : PlatformAPI
     {
-        /// <summary>
-        /// 网关地址
-        /// </summary>
-        public string RestUrl = "";
         /// <summary>
         /// 合作伙伴ID
         /// </summary>
@@ -32,20 +28,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.AliPay
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public AlipayAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到支付宝网关(post方式)，返回应答XML
@@ -60,8 +45,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.AliPay
             allParams["_input_charset"] = "utf-8";
             allParams["sign"] = CreateSign(allParams, Key);
             allParams["sign_type"] = "MD5";
-            return ApiTransport.Send(RestUrl, "POST", "application/x-www-form-urlencoded;charset=utf-8", ApiTransport.BuildQuery(allParams), null,
-                TransDetail, RepositoryFactory);
+            return PostForm(RestUrl, allParams);
         }
 
         /// <summary>

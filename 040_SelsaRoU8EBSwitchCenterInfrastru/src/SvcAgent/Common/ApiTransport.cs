@@ -9,7 +9,7 @@ using SelsaRo.U8.EB.SwitchCenter.Domain;
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Common
 {
     /// <summary>
-    /// 平台接口的HTTP收发（UTF-8），按TopAPI的方式记录传输日志：发出前记下时间，收到应答记为成功，
+    /// 平台接口的HTTP收发（UTF-8），记录传输日志：发出前记下时间，收到应答记为成功，
     /// 网络出错时记为失败并附上错误信息，再把异常抛给调用方。传输明细为空时不记录。
     /// </summary>
     public static class ApiTransport
@@ -24,8 +24,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Common
         /// <param name="headers">附加的请求头，可为空</param>
         /// <param name="transDetail">传输日志明细，可为空</param>
         /// <param name="repositoryFactory">仓储工厂</param>
+        /// <param name="userAgent">User-Agent请求头，可为空</param>
         public static string Send(string url, string httpMethod, string contentType, string body, IDictionary<string, string> headers,
-            TransferDetail transDetail, IRepositoryFactory repositoryFactory)
+            TransferDetail transDetail, IRepositoryFactory repositoryFactory, string userAgent = null)
         {
             ITransferDetailRepository transferRepos = null;
             if (transDetail != null)
@@ -40,6 +41,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Common
                 req.ServicePoint.Expect100Continue = false;
                 req.Method = httpMethod;
                 req.KeepAlive = true;
+                if (userAgent != null)
+                {
+                    req.UserAgent = userAgent;
+                }
                 req.Timeout = 100000;
                 if (headers != null)
                 {

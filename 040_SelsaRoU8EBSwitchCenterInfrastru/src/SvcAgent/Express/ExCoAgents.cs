@@ -7,54 +7,49 @@ using SelsaRo.U8.Framework.LoginContext;
 // Courier agents that ExCoAgentFactory names for couriers this shipment does not carry (no code of
 // theirs exists): each call ends as the factory does for a courier it has no case for, with
 // NotImplementedException naming the courier. SF is carried (SF/SFAgent.cs).
-namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.JD
+namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent
 {
-    public class JDAgent : IExCoAgent
+    public abstract class UnsupportedExCoAgent : IExCoAgent
     {
-        public JDAgent(UserData oUserData, IRepositoryFactory oRepositoryFactory)
+        private readonly EnumExCO _exCo;
+
+        protected UnsupportedExCoAgent(EnumExCO exCo)
         {
+            _exCo = exCo;
         }
 
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotImplementedException(EnumExCO.JD.ToString());
+            throw new NotImplementedException(_exCo.ToString());
         }
 
         string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            throw new NotImplementedException(EnumExCO.JD.ToString());
+            throw new NotImplementedException(_exCo.ToString());
         }
+    }
+}
+
+namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.JD
+{
+    public class JDAgent : UnsupportedExCoAgent
+    {
+        public JDAgent(UserData oUserData, IRepositoryFactory oRepositoryFactory) : base(EnumExCO.JD) { }
     }
 }
 
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
 {
-    public class ZTOAgent : IExCoAgent
+    public class ZTOAgent : UnsupportedExCoAgent
     {
-        ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotImplementedException(EnumExCO.ZTO.ToString());
-        }
-
-        string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotImplementedException(EnumExCO.ZTO.ToString());
-        }
+        public ZTOAgent() : base(EnumExCO.ZTO) { }
     }
 }
 
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.EMS
 {
-    public class EMSAgent : IExCoAgent
+    public class EMSAgent : UnsupportedExCoAgent
     {
-        ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotImplementedException(EnumExCO.EMS.ToString());
-        }
-
-        string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
-        {
-            throw new NotImplementedException(EnumExCO.EMS.ToString());
-        }
+        public EMSAgent() : base(EnumExCO.EMS) { }
     }
 }

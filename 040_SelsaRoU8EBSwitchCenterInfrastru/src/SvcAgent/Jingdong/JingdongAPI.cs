@@ -14,7 +14,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
     /// 京东开放平台处理api,并进行签名封装：业务参数以JSON放在360buy_param_json中，
     /// 签名与淘宝相同（appSecret + 排序的名值串 + appSecret 的MD5大写），应答JSON转为XML。
     /// </summary>
-    public class JingdongAPI
+    public class JingdongAPI : EBPlatformAPI
     {
         /// <summary>
         /// 版本号
@@ -22,42 +22,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
         const string _Version = "2.0";
 
         /// <summary>
-        /// 访问URL
-        /// </summary>
-        public string RestUrl = "";
-        /// <summary>
-        /// appKey
-        /// </summary>
-        public string AppKey = "";
-        /// <summary>
-        /// appSecret
-        /// </summary>
-        public string AppSecret = "";
-        /// <summary>
-        /// 发起请求的电商平台
-        /// </summary>
-        public EnumEBPlatform iPostPlatform;
-
-        /// <summary>
         /// Constructor
         /// </summary>
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public JingdongAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到京东的服务器(post方式)，返回应答（根元素为xxx_response或error_response）
@@ -80,8 +52,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
             }
             allParams["sign"] = TopAPI.CreateSign(allParams, AppSecret);
 
-            string json = ApiTransport.Send(RestUrl, "POST", "application/x-www-form-urlencoded;charset=utf-8", ApiTransport.BuildQuery(allParams), null,
-                TransDetail, RepositoryFactory);
+            string json = PostForm(RestUrl, allParams);
             return JsonXml.ToXml(json, null);
         }
     }

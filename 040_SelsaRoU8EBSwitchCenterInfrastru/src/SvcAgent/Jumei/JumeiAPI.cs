@@ -12,45 +12,17 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
     /// 聚美开放平台处理api,并进行签名封装：接口名即地址路径（如/Order/GetOrderIds），表单带client_id、
     /// client_key与sign（排序的"名=值"以&amp;相连，后接sign_key，MD5大写）；应答JSON转为根为root的XML。
     /// </summary>
-    public class JumeiAPI
+    public class JumeiAPI : EBPlatformAPI
     {
-        /// <summary>
-        /// 访问URL
-        /// </summary>
-        public string RestUrl = "";
-        /// <summary>
-        /// client_id
-        /// </summary>
-        public string AppKey = "";
-        /// <summary>
-        /// sign_key
-        /// </summary>
-        public string AppSecret = "";
-        /// <summary>
-        /// 发起请求的电商平台
-        /// </summary>
-        public EnumEBPlatform iPostPlatform;
-
         /// <summary>
         /// Constructor
         /// </summary>
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public JumeiAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到聚美的服务器(post方式)，返回应答XML
@@ -66,8 +38,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
             allParams["client_key"] = session;
             allParams["sign"] = CreateSign(allParams, AppSecret);
 
-            string json = ApiTransport.Send(RestUrl.TrimEnd('/') + method, "POST", "application/x-www-form-urlencoded;charset=utf-8",
-                ApiTransport.BuildQuery(allParams), null, TransDetail, RepositoryFactory);
+            string json = PostForm(RestUrl.TrimEnd('/') + method, allParams);
             return JsonXml.ToXml(json, "root").OuterXml;
         }
 

@@ -13,29 +13,13 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
     /// 请求头带AppMethod、AppRequestTime、AppKey、VersionNo、Access-Token与signInfo
     /// （appSecret + 方法 + 时间 + appKey + 版本 + Base64(请求体) 的MD5小写）；应答为XML。
     /// </summary>
-    public class SuningAPI
+    public class SuningAPI : EBPlatformAPI
     {
         /// <summary>
         /// 版本号
         /// </summary>
         const string _Version = "v1.2";
 
-        /// <summary>
-        /// 访问URL
-        /// </summary>
-        public string RestUrl = "";
-        /// <summary>
-        /// appKey
-        /// </summary>
-        public string AppKey = "";
-        /// <summary>
-        /// appSecret
-        /// </summary>
-        public string AppSecret = "";
-        /// <summary>
-        /// 发起请求的电商平台
-        /// </summary>
-        public EnumEBPlatform iPostPlatform;
         /// <summary>
         /// 业务节点名（如orderQuery）
         /// </summary>
@@ -51,20 +35,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public SuningAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到苏宁的服务器(post方式)，返回应答XML
@@ -100,7 +73,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
             {
                 headers["username"] = username;
             }
-            return ApiTransport.Send(RestUrl, "POST", "text/xml;charset=utf-8", body, headers, TransDetail, RepositoryFactory);
+            return Send(RestUrl, "POST", "text/xml;charset=utf-8", body, headers);
         }
     }
 }

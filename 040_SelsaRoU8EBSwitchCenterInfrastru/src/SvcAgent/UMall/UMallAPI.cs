@@ -13,53 +13,24 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
     /// 友店平台处理api,并进行签名封装：接口名即地址路径（如/Orders/getOrder），参数带appkey、token、
     /// timestamp与sign（签名方式同淘宝）；Get把参数放在地址上，Post以表单提交；应答JSON转为根为root的XML。
     /// </summary>
-    public class UMallAPI
+    public class UMallAPI : EBPlatformAPI
     {
-        /// <summary>
-        /// 访问URL
-        /// </summary>
-        public string RestUrl = "";
-        /// <summary>
-        /// appKey
-        /// </summary>
-        public string AppKey = "";
-        /// <summary>
-        /// appSecret
-        /// </summary>
-        public string AppSecret = "";
-        /// <summary>
-        /// 发起请求的电商平台
-        /// </summary>
-        public EnumEBPlatform iPostPlatform;
-
         /// <summary>
         /// Constructor
         /// </summary>
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public UMallAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到友店的服务器(post方式)，返回应答XML
         /// </summary>
         public string Post(string method, string session, IDictionary<string, string> parameters)
         {
-            string json = ApiTransport.Send(RestUrl.TrimEnd('/') + method, "POST", "application/x-www-form-urlencoded;charset=utf-8",
-                ApiTransport.BuildQuery(SignedParams(session, parameters)), null, TransDetail, RepositoryFactory);
+            string json = PostForm(RestUrl.TrimEnd('/') + method, SignedParams(session, parameters));
             return JsonXml.ToXml(json, "root").OuterXml;
         }
 
@@ -68,8 +39,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
         /// </summary>
         public string Get(string method, string session, IDictionary<string, string> parameters)
         {
-            string json = ApiTransport.Send(RestUrl.TrimEnd('/') + method + "?" + ApiTransport.BuildQuery(SignedParams(session, parameters)), "GET", null, null, null,
-                TransDetail, RepositoryFactory);
+            string json = Send(RestUrl.TrimEnd('/') + method + "?" + ApiTransport.BuildQuery(SignedParams(session, parameters)), "GET", null, null, null);
             return JsonXml.ToXml(json, "root").OuterXml;
         }
 

@@ -13,29 +13,13 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
     /// 蘑菇街小店开放平台处理api,并进行签名封装：系统参数app_key、method、access_token、timestamp、
     /// version、sign_method与sign（签名方式同淘宝）；应答JSON转为根为response的XML。
     /// </summary>
-    public class mlsAPI
+    public class mlsAPI : EBPlatformAPI
     {
         /// <summary>
         /// 版本号
         /// </summary>
         const string _Version = "1.0";
 
-        /// <summary>
-        /// 访问URL
-        /// </summary>
-        public string RestUrl = "";
-        /// <summary>
-        /// appKey
-        /// </summary>
-        public string AppKey = "";
-        /// <summary>
-        /// appSecret
-        /// </summary>
-        public string AppSecret = "";
-        /// <summary>
-        /// 发起请求的电商平台
-        /// </summary>
-        public EnumEBPlatform iPostPlatform;
         /// <summary>
         /// true：全部参数放在请求地址上(get方式)；false：以表单提交(post方式)
         /// </summary>
@@ -48,20 +32,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
         ///<param name="detail">传输参数实体</param>
         ///<param name="oRepositoryFactory">仓储工厂</param>
         public mlsAPI(TransferDetail detail, IRepositoryFactory oRepositoryFactory)
+            : base(detail, oRepositoryFactory)
         {
-            TransDetail = detail;
-            RepositoryFactory = oRepositoryFactory;
         }
-
-        /// <summary>
-        /// 传输日志明细
-        /// </summary>
-        public TransferDetail TransDetail { get; set; }
-
-        /// <summary>
-        /// 仓储工厂
-        /// </summary>
-        private IRepositoryFactory RepositoryFactory { get; set; }
 
         /// <summary>
         /// 提交数据到蘑菇街的服务器(按IsHasParam取get或post方式)，返回应答XML
@@ -81,10 +54,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
             allParams["sign_method"] = "md5";
             allParams["sign"] = TopAPI.CreateSign(allParams, AppSecret);
 
-            string query = ApiTransport.BuildQuery(allParams);
             string json = IsHasParam
-                ? ApiTransport.Send(RestUrl + (RestUrl.Contains("?") ? "&" : "?") + query, "GET", null, null, null, TransDetail, RepositoryFactory)
-                : ApiTransport.Send(RestUrl, "POST", "application/x-www-form-urlencoded;charset=utf-8", query, null, TransDetail, RepositoryFactory);
+                ? Send(RestUrl + (RestUrl.Contains("?") ? "&" : "?") + ApiTransport.BuildQuery(allParams), "GET", null, null, null)
+                : PostForm(RestUrl, allParams);
             return JsonXml.ToXml(json, "response").OuterXml;
         }
     }
