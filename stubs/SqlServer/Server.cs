@@ -7,10 +7,11 @@
 //       using (var cn = new SqlConnection(sql.ConnectionString("UFDATA_001_2015"))) { cn.Open(); ... }
 //   }
 //   Server.Start(int port = 0, string dataDir = null) -> Server; .Port; .DataDirectory;
-//   .ConnectionString(string database); .Execute(string database, string sql); .Stop() / .Dispose().
+//   .ConnectionString(string database); .Execute(string database, string sql);
+//   .ExecuteScript(string database, string path) (a script file, batch by batch on GO lines); .Stop() / .Dispose().
 // Each database name is one SQLite file <dataDir>/<name>.db (tempdb is emptied at start).
 // SQLSERVER_STANDIN_TRACE=1 prints every batch, RPC call and error to stderr.
-// By hand: mono SqlServer.exe --port 14330 --data DIR
+// By hand: mono SqlServer.exe --port 14330 --data DIR [--script DATABASE=FILE ...]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -72,6 +73,14 @@ namespace SqlServerStandIn
                 if (!e.RunBatch(sql, null, sink))
                     throw new InvalidOperationException("SQL error " + sink.FirstError.Number + ": " + sink.FirstError.Message);
             }
+        }
+
+        /// <summary>Runs a script file (batches split on GO lines) in the given database; throws on an SQL error.</summary>
+        public void ExecuteScript(string database, string path)
+        {
+            foreach (var batch in System.Text.RegularExpressions.Regex.Split(File.ReadAllText(path), @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline))
+                if (batch.Trim() != "")
+                    Execute(database, batch);
         }
 
         void Accept()
