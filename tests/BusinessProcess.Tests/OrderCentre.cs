@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using SelsaRo.U8.OrderCenter.Api.BLL;
 using PlatformStandIns;
 using SelsaRo.U8.Framework.Login.UI;
@@ -55,13 +54,10 @@ namespace BusinessProcess.Tests
 
             string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            env.Sql.Execute(db, File.ReadAllText(Path.Combine(dir, "sql", "SwitchCenter.sql")));
-            foreach (string batch in Regex.Split(File.ReadAllText(Path.Combine(dir, "sql", "OrderCenter.sql")), @"^\s*GO\s*$", RegexOptions.Multiline))
-            {
-                if (batch.Trim() != "") env.Sql.Execute(db, batch);
-            }
-            // The host's settings table, which the switch centre reads.
-            env.Sql.Execute(db, "CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200))");
+            // The host's tables (the host database stand-in), then the parts' own scripts.
+            env.Sql.ExecuteScript(db, Path.Combine(dir, "HostDatabase", "HostDatabase.sql"));
+            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "SwitchCenter.sql"));
+            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "OrderCenter.sql"));
             ConnectionString = env.Sql.ConnectionString(db);
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);

@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using System.IO;
 using System.Net;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Web.Script.Serialization;
 using SelsaRo.U8.Framework.Login.UI;
 using SqlServerStandIn;
@@ -35,29 +34,11 @@ namespace OrderCenter.Tests
             while (!Directory.Exists(Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
             WebRoot = Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL", "web");
-            RunScript(Path.Combine(dir, "040_SelsaRoU8EBSwitchCenterInfrastru", "sql", "SwitchCenter.sql"));
-            RunScript(Path.Combine(WebRoot, "OrderCenter.sql"));
-            // The host's tables that the jobs read.
-            Sql.Execute(Db, "create table Inventory (cInvCode nvarchar(60) not null, cInvName nvarchar(255), bPTOModel bit, cBarCode nvarchar(30))");
-            Sql.Execute(Db, "create table WareHouse (cWhCode nvarchar(10) not null, cWhName nvarchar(50), bShop bit)");
-            Sql.Execute(Db, "create table AccInformation (cSysID nvarchar(3), cName nvarchar(50), cValue nvarchar(100))");
-            Sql.Execute(Db, "create table VoucherTemplates (VT_ID int, VT_Name nvarchar(100), VT_CardNumber nvarchar(30), VT_TemplateMode int)");
-            Sql.Execute("UFSystem", "create table UA_Auth (cAuth_Id nvarchar(50), cSub_Id nvarchar(2))");
-            Sql.Execute("UFSystem", "create table UA_Subsys (cSub_Id nvarchar(2))");
-            Sql.Execute("UFSystem", "create table UA_HoldAuth (cAcc_Id nvarchar(3), iYear int, cUser_Id nvarchar(20), cAuth_Id nvarchar(50))");
-            Sql.Execute("UFSystem", "create table UA_Role (cUser_Id nvarchar(20), cGroup_Id nvarchar(20))");
-            Sql.Execute("UFSystem", "create table UA_Auth_Base (cAuth_Id nvarchar(50), bEndGrade bit)");
-            Sql.Execute(Db, "create table UA_Auth_Base (cAuth_Id nvarchar(50), bEndGrade bit)");
-            // The host's BOM tables that 029 reads.
-            string frees = "Free1 nvarchar(20) default '', Free2 nvarchar(20) default '', Free3 nvarchar(20) default '', Free4 nvarchar(20) default '', Free5 nvarchar(20) default '',"
-                + " Free6 nvarchar(20) default '', Free7 nvarchar(20) default '', Free8 nvarchar(20) default '', Free9 nvarchar(20) default '', Free10 nvarchar(20) default ''";
-            Sql.Execute(Db, "create table bas_part (PartId int not null, InvCode nvarchar(60), " + frees + ", LLC int)");
-            Sql.Execute(Db, "create table bom_bom (BomId int not null, BomType int, Version int, IdentCode nvarchar(30), VersionEffDate datetime, VersionEndDate datetime, Status int)");
-            Sql.Execute(Db, "create table bom_parent (BomId int not null, ParentId int not null, ParentScrap decimal(28,6))");
-            Sql.Execute(Db, "create table bom_opcomponent (OpComponentId int not null, BomId int, OpSeq nvarchar(4), ComponentId int, BaseQtyN decimal(28,6), BaseQtyD decimal(28,6),"
-                + " CompScrap decimal(28,6), FVFlag int, " + frees + ", ByproductFlag bit, AuxUnitCode nvarchar(35), ChangeRate decimal(28,6), AuxBaseQtyN decimal(28,6),"
-                + " Define22 nvarchar(60), Remark nvarchar(255), ProductType int, EffBegDate datetime)");
-            Sql.Execute(Db, "create table bom_opcomponentopt (OptionsId int not null, Offset int, WIPType int, Whcode nvarchar(10), DrawDeptCode nvarchar(12), AccuCostFlag bit)");
+            // The host's tables that the jobs read (the host database stand-in), then the parts' own scripts.
+            Sql.ExecuteScript(Db, Path.Combine(dir, "stubs", "HostDatabase", "HostDatabase.sql"));
+            Sql.ExecuteScript("UFSystem", Path.Combine(dir, "stubs", "HostDatabase", "UFSystem.sql"));
+            Sql.ExecuteScript(Db, Path.Combine(dir, "040_SelsaRoU8EBSwitchCenterInfrastru", "sql", "SwitchCenter.sql"));
+            Sql.ExecuteScript(Db, Path.Combine(WebRoot, "OrderCenter.sql"));
 
             string settings = Path.Combine(Path.GetTempPath(), "ordercenter-tests-login.config");
             File.WriteAllText(settings, "<configuration><loginsettings dataSource=\"(default)\" dacConnString=\"" + Sql.ConnectionString("UFSystem") + "\">"
@@ -69,14 +50,6 @@ namespace OrderCenter.Tests
             Assert.True(login.login("EB", "demo", "demo", null, "2024-05-06", "(default)@001", null), login.ErrDescript);
             Token = login.userToken;
             web = WebHost.Server.Start(WebRoot);
-        }
-
-        /// <summary>A script of the repository, batch by batch (GO lines).</summary>
-        void RunScript(string path)
-        {
-            foreach (string batch in Regex.Split(File.ReadAllText(path), @"^\s*GO\s*$", RegexOptions.Multiline))
-                if (batch.Trim() != "")
-                    Sql.Execute(Db, batch);
         }
 
         /// <summary>Posts an action of Api/OrderCenter/OrderCenter.ashx; fields are form values, tables and dictionaries go as JSON.</summary>

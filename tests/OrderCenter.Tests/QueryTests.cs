@@ -47,7 +47,7 @@ namespace OrderCenter.Tests
         {
             site.Exec("insert into EB_ButtonAuth (ButtonCode, ButtonAuth, bUnApprovedDoc) values ('Approve', 'EB0201', 1), ('Export', '', 1), ('Ship', 'EB0301', 1), ('Close', '', 0)");
             site.Sql.Execute("UFSystem", "insert into UA_Auth values ('EB0201', 'EB'), ('EB0301', 'EB'); insert into UA_Subsys values ('EB');"
-                + " insert into UA_HoldAuth values ('001', 2024, 'demo', 'EB0201'), ('001', 2024, 'other', 'EB0301')");
+                + " insert into UA_HoldAuth (cAcc_Id, iYear, cUser_Id, cAuth_Id) values ('001', 2024, 'demo', 'EB0201'), ('001', 2024, 'other', 'EB0301')");
             Reply r = site.Call("QueryButtonAuth", new { cAction = "UnApprovedDoc" });
             Assert.Equal("", r.Err);
             Assert.Equal(new[] { "Approve", "Export" }, r.Cell(0, "ButtonName").Split(',').OrderBy(b => b).ToArray());

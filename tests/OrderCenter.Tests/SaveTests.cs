@@ -48,7 +48,7 @@ namespace OrderCenter.Tests
         public void ShipDetailEndsInThePositionProcedureAndRollsBack()
         {
             long a = site.Trade("SD-1", 203, "UnApprove", "I-1", 1, 10);
-            site.Exec("insert into AccInformation values ('EB', 'bPassOrderAuditCheckAvaQty', '1')");
+            site.Exec("insert into AccInformation (cSysID, cName, cValue) values ('EB', 'bPassOrderAuditCheckAvaQty', '1')");
             Reply r = site.Call("SaveShipDetail", new { Added = new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-1", cWhCode = "W1", iQuantity = "1" } } });
             Assert.Equal(false, r.Result);
             Assert.Contains("usp_ebsaveinposition", r.Err);

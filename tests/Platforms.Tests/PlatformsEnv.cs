@@ -38,8 +38,9 @@ namespace Platforms.Tests
         public Switch(PlatformsEnv env)
         {
             string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            env.Sql.Execute(db, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql")));
-            env.Sql.Execute(db, "CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200))");
+            // The host's tables (the host database stand-in), then the switch centre's own script.
+            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase", "HostDatabase.sql"));
+            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql"));
             ConnectionString = env.Sql.ConnectionString(db);
             Context = new DBContext { Connection = new SqlConnection(ConnectionString) };
             Context.Open();

@@ -43,8 +43,9 @@ namespace SwitchCenter.Tests
 
             string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            env.Sql.Execute(db, File.ReadAllText(Path.Combine(dir, "sql", "SwitchCenter.sql")));
-            env.Sql.Execute(db, "CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200))");
+            // The host's tables (the host database stand-in), then the switch centre's own script.
+            env.Sql.ExecuteScript(db, Path.Combine(dir, "HostDatabase", "HostDatabase.sql"));
+            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "SwitchCenter.sql"));
             ConnectionString = env.Sql.ConnectionString(db);
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);

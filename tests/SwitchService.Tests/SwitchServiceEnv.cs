@@ -63,9 +63,9 @@ namespace SwitchService.Tests
             DangDang.Start();
 
             string db = "SW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            env.Sql.Execute(db, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql")));
-            // The host's tables these jobs read.
-            env.Sql.Execute(db, "CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200))");
+            // The host's tables (the host database stand-in), then the switch centre's own script.
+            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase", "HostDatabase.sql"));
+            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql"));
             ConnectionString = env.Sql.ConnectionString(db);
             OleConnectionString = "Provider=SQLOLEDB;" + ConnectionString;
 
