@@ -1,6 +1,9 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using SkinSE;
 using Xunit;
@@ -8,9 +11,10 @@ using Xunit;
 namespace Misc.Tests
 {
     /// <summary>
-    /// 024: the hook handlers fill the skin engine's structs from the live control. The engine
-    /// (SkinSE_VB6.dll) and the user32 hook can't run here, so the handlers are called as the hook
-    /// procedure calls them, with a message whose wParam points at the struct.
+    /// 024: the host's start over its form, on the engine's stand-in (stubs/SkinSE_VB6), which
+    /// records each call; and the hook handlers, which fill the engine's structs from the live
+    /// control. The stand-in never calls the hook procedure, so the handlers are called as the
+    /// hook procedure calls them, with a message whose wParam points at the struct.
     /// </summary>
     public unsafe class SkinTests
     {
@@ -25,6 +29,56 @@ namespace Misc.Tests
         private static string Text(SkinSE_Net.STRIPITEM* item)
         {
             return new string(item->szText);
+        }
+
+        /// <summary>
+        /// The constructor hooks the thread, Init_NET loads the skin folders (Start), subclasses
+        /// each control with its type and then the form, and Clear removes the hook.
+        /// </summary>
+        [Fact]
+        public void InitNetSubclassesEachControlWithItsTypeThenTheForm()
+        {
+            string record = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("SKINSE_RECORD", record);
+            try
+            {
+                using (Form form = new Form())
+                {
+                    Button ok = new Button();
+                    CheckBox check = new CheckBox();
+                    TextBox name = new TextBox();
+                    Label label = new Label();
+                    ComboBox combo = new ComboBox();
+                    form.Controls.AddRange(new Control[] { ok, check, name, label, combo });
+
+                    SkinSE_Net skin = new SkinSE_Net();
+                    Assert.Equal(0, skin.Init_NET(form, 1));
+                    skin.Clear();
+
+                    string[] lines = File.ReadAllLines(record);
+                    Match hook = Regex.Match(lines[0], @"^hook set (\d+): type 4, thread -?\d+$");
+                    Assert.True(hook.Success, lines[0]);
+                    Assert.Contains(@"\Themes\SkinSE_EVDARIA: ", lines[1]);
+                    Assert.Contains(@"\Themes\SkinSE_controls: ", lines[2]);
+                    Func<Control, int, string> subclass = (c, type) =>
+                        string.Format("subclass window 0x{0:x}: type {1}, label \"\"", c.Handle.ToInt64(), type);
+                    Assert.Equal(new[]
+                    {
+                        subclass(ok, SkinSE_Net.TYPE_DNET_PUSHBUTTON),
+                        subclass(check, SkinSE_Net.TYPE_DNET_CHECKBOX),
+                        subclass(name, SkinSE_Net.TYPE_SCROLLCTRL),
+                        subclass(label, SkinSE_Net.TYPE_DNET_LABEL),
+                        subclass(combo, SkinSE_Net.TYPE_COMBOBOX),
+                        subclass(form, SkinSE_Net.TYPE_DNET_WINDOW),
+                        "hook removed " + hook.Groups[1].Value,
+                    }, lines.Skip(3));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SKINSE_RECORD", null);
+                File.Delete(record);
+            }
         }
 
         [Fact]
