@@ -828,6 +828,9 @@ internal sealed partial class __Business_EventProvider : __Business_Event, IDisp
     /// </summary>
     public void Dispose()
     {
+        // SuppressFinalize comes after the explicit cleanup, so the runtime does not finalize this
+        // object once Dispose has run.
+        Finalize();
         GC.SuppressFinalize(this);
     }
 }
@@ -1063,6 +1066,9 @@ internal sealed partial class __clsEventManager_EventProvider : __clsEventManage
     /// </summary>
     public void Dispose()
     {
+        // SuppressFinalize comes after the explicit cleanup, so the runtime does not finalize this
+        // object once Dispose has run.
+        Finalize();
         GC.SuppressFinalize(this);
     }
 }

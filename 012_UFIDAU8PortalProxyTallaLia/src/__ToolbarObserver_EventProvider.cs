@@ -65,6 +65,7 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
         }
         
         public void Dispose () {
+            this.Finalize();
             GC.SuppressFinalize(this);
         }
     }
