@@ -257,8 +257,10 @@ namespace UFIDA.U8.HR.Framework.DbAccess
             {
                 SqlCommand cmd = new SqlCommand(sqlStr, _Connection);
                 cmd.CommandTimeout = TIMEOUT;
-                SqlDataReader reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly);
-                return reader.GetSchemaTable();
+                using (SqlDataReader reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                {
+                    return reader.GetSchemaTable();
+                }
             }
             catch (SqlException sqlException)
             {

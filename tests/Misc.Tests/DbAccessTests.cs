@@ -39,6 +39,7 @@ namespace Misc.Tests
         public void QueryReturnsTheRows()
         {
             IDbSession session = Open();
+            Assert.Equal(3, session.GetTableSchemaByName("hr_hi_person").Rows.Count);
             DataTable dt = session.GetDataTable("select cPsn_Num, cPsn_Name from hr_hi_person where iSalary >= 6000 order by cPsn_Num");
             Assert.Equal(2, dt.Rows.Count);
             Assert.Equal("员工7", dt.Rows[1]["cPsn_Name"]);
