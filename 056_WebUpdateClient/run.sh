@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Start WebUpdateClient under Mono: sets the install path that it reads from the registry
 # (HKLM\SOFTWARE\DSDDServer\CurrentInstPath and HKLM\SOFTWARE\DSDD\CurrentInstPath) in a Mono
-# registry kept in ./bin/registry (or $MONO_REGISTRY_PATH), then runs the program with a display.
+# registry kept in ./bin/registry (or $MONO_REGISTRY_PATH), then runs the program on $DISPLAY when
+# one is set (the user's desktop), else on a virtual display (xvfb-run).
 # usage: INSTALL_PATH=/path/to/install ./run.sh [menu]
 set -euo pipefail
 here="$(cd "$(dirname "$0")" && pwd)"
@@ -13,4 +14,7 @@ for key in dsddserver dsdd; do
     > "$MONO_REGISTRY_PATH/LocalMachine/software/$key/currentinstpath/values.xml"
 done
 export MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then
+  exec mono "$here/bin/Debug/WebUpdateClient.exe" "$@"
+fi
 exec xvfb-run -a mono "$here/bin/Debug/WebUpdateClient.exe" "$@"

@@ -28,6 +28,7 @@ namespace WebUpdateClient
         {
             int current = 0;
             int count = 0;
+            bool failed = false;
             UpdateWebServiceClient webService = new UpdateWebServiceClient();
             foreach (UpdateInfos info in updates)
             {
@@ -48,6 +49,7 @@ namespace WebUpdateClient
                     }
                     catch (Exception e)
                     {
+                        failed = true;
                         output("失败：" + e.Message + " \r\n");
                         LogManager.WriteLogFile(" 升级文件 " + info.filepath + " 失败：" + e.Message);
                     }
@@ -56,7 +58,36 @@ namespace WebUpdateClient
             }
             output("升级完成，共升级 " + count + " 个文件。 \r\n");
             LogManager.WriteLogFile(" 升级完成，共升级 " + count + " 个文件 ");
+            if (!failed)
+            {
+                SaveVersion(webService);
+            }
             RunProcess();
+        }
+
+        //全部文件升级后，把服务器的版本记入 EBSpusConfig.xml 的 version
+        private void SaveVersion(UpdateWebServiceClient webService)
+        {
+            string requesttype = CommonFunction.GetRequesType();
+            string section = "EBServerCSS";
+            if (requesttype == "EBServerCSC")
+            {
+                section = "EBServerCSC";
+            }
+            try
+            {
+                string updateversion = webService.GetUpdateVersion(requesttype);
+                XmlDocument EBSpusConfig = new XmlDocument();
+                EBSpusConfig.XmlResolver = null;
+                EBSpusConfig.Load(startupPath + @"\EBSpusConfig.xml");
+                EBSpusConfig.DocumentElement.SelectSingleNode("/configuration/" + section + "/version").InnerText = updateversion;
+                EBSpusConfig.Save(startupPath + @"\EBSpusConfig.xml");
+            }
+            catch (Exception e)
+            {
+                output("记录版本失败：" + e.Message + " \r\n");
+                LogManager.WriteLogFile(" 记录版本失败：" + e.Message);
+            }
         }
 
         private static byte[] Decompress(byte[] compressed)

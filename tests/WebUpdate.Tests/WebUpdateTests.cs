@@ -127,6 +127,24 @@ namespace WebUpdate.Tests
         }
 
         [Fact]
+        public void The_servers_version_is_recorded_only_once_every_file_is_updated()
+        {
+            File.WriteAllText(Path.Combine(served, "EBServerCSC.version"), "5");
+            Serve("a.txt", "new a");
+            Serve("b.txt", "new b");
+            Directory.CreateDirectory(Path.Combine(install, "b.txt"));   // b.txt can't be written
+
+            Assert.Contains("升级完成，共升级 1 个文件", RunWindow(out _));
+            Assert.Equal("3", CommonFunction.GetRequestVersion("EBServerCSC"));
+            Assert.True(frmUpdate.GetIsHasNewVersion());
+
+            Directory.Delete(Path.Combine(install, "b.txt"));
+            Assert.Contains("升级完成，共升级 1 个文件", RunWindow(out _));
+            Assert.Equal("5", CommonFunction.GetRequestVersion("EBServerCSC"));
+            Assert.False(frmUpdate.GetIsHasNewVersion());
+        }
+
+        [Fact]
         public void The_configured_program_is_started_after_the_update()
         {
             Serve("c.txt", "server c");
