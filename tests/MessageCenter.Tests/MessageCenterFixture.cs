@@ -114,14 +114,46 @@ namespace MessageCenter.Tests
     /// <summary>Runs part code in a fresh application domain (fresh statics).</summary>
     public class InDomain : MarshalByRefObject
     {
-        public static string Run(Func<InDomain, string> job)
+        public static string Run(Func<InDomain, string> job, string applicationBase = null)
         {
             AppDomainSetup setup = new AppDomainSetup();
-            setup.ApplicationBase = AppDomain.CurrentDomain.BaseDirectory;
+            setup.ApplicationBase = applicationBase ?? AppDomain.CurrentDomain.BaseDirectory;
             setup.ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
             // Not unloaded: Mono 6.8 aborts when a domain that used the native mail library is unloaded.
             AppDomain domain = AppDomain.CreateDomain("msgcenter-" + Guid.NewGuid().ToString("N"), null, setup);
             return job((InDomain)domain.CreateInstanceAndUnwrap(typeof(InDomain).Assembly.FullName, typeof(InDomain).FullName));
+        }
+
+        /// <summary>
+        /// Runs part code as a host whose folder holds 019's build output and nothing else of the
+        /// message centre (this test assembly is added only to host the domain's entry object).
+        /// </summary>
+        public static string RunAsHost(string root, Func<InDomain, string> job)
+        {
+            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "019_UFIDA", "bin", "Debug");
+            string host = Path.Combine(root, "host-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(host);
+            foreach (string file in Directory.GetFiles(built))
+                File.Copy(file, Path.Combine(host, Path.GetFileName(file)));
+            File.Copy(typeof(InDomain).Assembly.Location, Path.Combine(host, Path.GetFileName(typeof(InDomain).Assembly.Location)));
+            return Run(job, host);
+        }
+
+        /// <summary>Signs in and posts a message, as the host does; the exception's type and text, if one comes.</summary>
+        public string Post(int typeId, string header, string content)
+        {
+            clsLogin login = new clsLogin();
+            if (!login.login("DP", "demo", "demo", "", "2015-06-01", "(default)@999", null))
+                return login.ErrDescript;
+            try
+            {
+                new MessageClient().PostMessage(typeId, header, content);
+                return "posted";
+            }
+            catch (Exception ex)
+            {
+                return ex.GetType().FullName + ": " + ex.Message;
+            }
         }
 
         /// <summary>Sends a mail; the type name of the exception, if one comes.</summary>

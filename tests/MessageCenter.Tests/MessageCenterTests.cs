@@ -45,7 +45,7 @@ namespace MessageCenter.Tests
         }
 
         // Job 4 (SMS) through the same path; a message whose sender fails is still stored, leaves a
-        // line in the log, and the sender's exception reaches the host.
+        // line in the log, and the sender's exception reaches a host that holds 019's output.
         [Fact]
         public void AnSmsTypeGoesToTheDeviceAndAFailedSendIsLoggedAndReported()
         {
@@ -53,7 +53,8 @@ namespace MessageCenter.Tests
             client.PostMessage(MessageCenterFixture.MobileType, "Stock", "Stock of A01 is low");
             Assert.Contains("900|13800138000|Stock of A01 is low", smsByMobileClass.Sent);
 
-            Assert.Throws<MobileSendException>(() => client.PostMessage(MessageCenterFixture.BadMobileType, "Broken", "never sent"));
+            Assert.StartsWith("UFIDA.U8.Pub.MessageCenter.MobileSendException: Mobile message to call-me send failed",
+                InDomain.RunAsHost(fx.Root, d => d.Post(MessageCenterFixture.BadMobileType, "Broken", "never sent")));
             MsgEntity stored = Stored("Broken");
             Assert.Contains(new HibernateDAOFactory().GetMessageDAO().GetAllLog().Cast<LogEntity>(),
                 e => e.Message.StartsWith("Message " + stored.Id + " not sent") && e.Message.Contains("call-me"));

@@ -79,7 +79,8 @@ namespace UFIDA.U8.Pub.MessageCenter
                 log.Debug(ex.Source);
                 log.Debug(ex.StackTrace);
                 log.Error(ex.Message);
-                // The error is logged and then rethrown, so COM callers still get the failure.
+                // The error is logged and then rethrown: the caller gets the server's own exception
+                // (021's types, whose assembly ships beside this one).
                 throw;
             }
             log.Info("End calling PostMessage");
