@@ -25,7 +25,7 @@ namespace PlatformStandIns
             {
                 { "taobao", new TaobaoServer() }, { "dangdang", new DangDangServer() }, { "jd", new JingdongServer() }, { "sf", new SfServer() },
                 { "alipay", new AlipayServer() }, { "jumei", new JumeiServer() }, { "suning", new SuningServer() }, { "umall", new UMallServer() },
-                { "mls", new MlsServer() }, { "paipai", new PaipaiServer() }
+                { "mls", new MlsServer() }, { "paipai", new PaipaiServer() }, { "zto", new ZtoServer() }
             };
             Dictionary<string, int> ports = new Dictionary<string, int>();
             string data = null;
@@ -37,6 +37,7 @@ namespace PlatformStandIns
             foreach (KeyValuePair<string, int> port in ports)
             {
                 if (data != null) Load(data, port.Key, servers[port.Key]);
+                if (data != null && port.Key == "zto") ((ZtoServer)servers["zto"]).Load(data);
                 servers[port.Key].Start(port.Value);
                 Console.WriteLine(port.Key.PadRight(9) + servers[port.Key].Url);
             }

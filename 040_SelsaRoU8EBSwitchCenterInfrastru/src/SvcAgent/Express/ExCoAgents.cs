@@ -6,7 +6,7 @@ using SelsaRo.U8.Framework.LoginContext;
 
 // Courier agents that ExCoAgentFactory names for couriers this shipment does not carry (no code of
 // theirs exists): each call ends as the factory does for a courier it has no case for, with
-// NotImplementedException naming the courier. SF is carried (SF/SFAgent.cs).
+// NotImplementedException naming the courier. SF and ZTO are carried (SF/SFAgent.cs, ZTO/ZTOAgent.cs).
 namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent
 {
     public abstract class UnsupportedExCoAgent : IExCoAgent
@@ -35,14 +35,6 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.JD
     public class JDAgent : UnsupportedExCoAgent
     {
         public JDAgent(UserData oUserData, IRepositoryFactory oRepositoryFactory) : base(EnumExCO.JD) { }
-    }
-}
-
-namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
-{
-    public class ZTOAgent : UnsupportedExCoAgent
-    {
-        public ZTOAgent() : base(EnumExCO.ZTO) { }
     }
 }
 
