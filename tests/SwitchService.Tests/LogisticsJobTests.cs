@@ -133,20 +133,62 @@ namespace SwitchService.Tests
             }
         }
 
-        [Fact]
-        public void PrintMarksSfHasNoneOfAreLoggedAsErrors()
+        /// <summary>ZTO's stand-in with the areas of the sender (深圳 南山) and of Beijing, signed in as ZT001.</summary>
+        private static ZtoServer Zto(Shops shops)
         {
-            using (Shops shops = OrderCentre(env, "SF"))
+            ZtoServer zto = new ZtoServer();
+            zto.Shops.Add(new PlatformShop { AppKey = "ZT001", AppSecret = "ztkey" });
+            zto.Areas.Add(new ZtoArea { Province = "广东省", City = "深圳市", District = "南山区", Code = "75501", Mark = "深圳 南山" });
+            zto.Areas.Add(new ZtoArea { Province = "北京", City = "北京市", Code = "01000", Mark = "北京 市区" });
+            zto.Areas.Add(new ZtoArea { Province = "北京", City = "北京市", District = "东城区", Code = "01001", Mark = "北京 东城 010-A" });
+            zto.Start();
+            shops.Insert("EB_Switch_ExCoSetting", "ccompanycode", "ZTO", "bsystem", false, "cUrl", zto.Url, "cusercode", "ZT001", "cpassword", "ztkey",
+                "cprovince", "广东省", "ccity", "深圳市", "ccounty", "南山区", "ccompany", "茶具店", "ccontact", "李四", "caddress", "科技园1号");
+            return zto;
+        }
+
+        [Fact]
+        public void CourierWaybillNumbersComeFromZto()
+        {
+            using (Shops shops = OrderCentre(env, "ZTO"))
+            using (ZtoServer zto = Zto(shops))
             {
-                shops.Insert("EB_Switch_ExCoSetting", "ccompanycode", "SF", "bsystem", false, "cUrl", "http://127.0.0.1:9/", "cusercode", "SZ0001");
-                shops.Insert("DispatchList", "DLID", 7, "cEBTrNumber", "T1", "cEBProvince", "北京", "cEBCity", "北京市", "cEBDistrict", "东城区",
-                    "cShipAddress", "长安街1号", "iEBExpressCoID", 5L);
+                shops.Insert("DispatchLists", "DLID", 7, "iSum", 2);
+                shops.Insert("EB_View_OrderList", "parentid", 1L, "citemname", "茶杯", "num", 2, "ispostfee", 0, "isdiscount", 0);
+
+                Assert.Equal("", client.GetWaybillCodeByCO(shops.Token, "tmpWaybill"));
+
+                Assert.Equal("730000000001", Value(shops, "cexpresscode"));
+                Assert.Equal("75501", Value(shops, "origincode"));
+                Assert.Equal("01001", Value(shops, "destcode"));
+                Assert.Equal("T1", Value(shops, "sforderid"));
+                Assert.Equal(DBNull.Value, Value(shops, "errmsg"));
+
+                // The same order again: ZTO's refusal is written beside it.
+                Assert.Equal("", client.GetWaybillCodeByCO(shops.Token, "tmpWaybill"));
+                Assert.Equal("重复下单", Value(shops, "errmsg"));
+                Assert.Equal("730000000001", Value(shops, "cexpresscode"));
+            }
+        }
+
+        [Fact]
+        public void PrintMarksComeFromZtoAndItsRefusalsAreLogged()
+        {
+            using (Shops shops = OrderCentre(env, "ZTO"))
+            using (ZtoServer zto = Zto(shops))
+            {
+                shops.Insert("tmpWaybill", "dlid", 8);
+                shops.Insert("DispatchList", "DLID", 7, "cEBTrNumber", "T1", "cEBProvince", "北京", "cEBCity", "北京市", "cEBDistrict", "",
+                    "cShipAddress", "东城区长安街1号", "iEBExpressCoID", 5L);
+                shops.Insert("DispatchList", "DLID", 8, "cEBTrNumber", "T2", "cEBProvince", "上海", "cEBCity", "上海市", "cEBDistrict", "浦东新区",
+                    "cShipAddress", "世纪大道1号", "iEBExpressCoID", 5L);
 
                 Assert.Equal("", client.GetWayBillMark(shops.Token, "tmpWaybill"));
 
-                Assert.Equal(DBNull.Value, Value(shops, "mark"));
-                Assert.Equal(new object[] { "T1", "取大头笔信息", "当前快递公司不支持获取大头笔" },
+                Assert.Equal(new object[] { "北京 东城 010-A", DBNull.Value }, shops.Column("select mark from tmpWaybill order by dlid").ToArray());
+                Assert.Equal(new object[] { "T2", "取大头笔信息", "收件地址不在服务范围" },
                     shops.Column("select tid from EB_ErrLog").Concat(shops.Column("select cAction from EB_ErrLog")).Concat(shops.Column("select cErrLog from EB_ErrLog")).ToArray());
+                Assert.Equal(new[] { "MarkService", "MarkService" }, zto.Calls.ToArray());
             }
         }
 
