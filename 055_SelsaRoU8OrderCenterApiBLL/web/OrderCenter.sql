@@ -107,6 +107,7 @@ CREATE TABLE EB_Trade (
     dModifyTime datetime NULL,
     iPackageCnt int NULL,
     cShipLot nvarchar(60) NULL,
+    cShipID int NULL,
     bMainOrder int NULL,
     cDefine1 nvarchar(20) NULL,
     cDefine2 nvarchar(20) NULL,
@@ -335,12 +336,14 @@ CREATE TABLE EB_FeeItemMapping (
     cItemCode nvarchar(60) NULL
 );
 
--- Express companies; cStartExpressCode is the next free waybill number.
+-- Express companies; cStartExpressCode is the next free waybill number; province .. sendername: the
+-- sender (the switch centre's print marks and Cainiao waybills).
 CREATE TABLE EB_ExpressCo (
     OID bigint NOT NULL PRIMARY KEY,
     cCompanyCode nvarchar(50) NULL,
     cExpressCoName nvarchar(100) NULL,
-    cStartExpressCode nvarchar(100) NULL
+    cStartExpressCode nvarchar(100) NULL,
+    province nvarchar(100) NULL, city nvarchar(100) NULL, area nvarchar(100) NULL, address_detail nvarchar(500) NULL, telephone nvarchar(50) NULL, sendername nvarchar(100) NULL
 );
 
 -- Pick-up stores.
