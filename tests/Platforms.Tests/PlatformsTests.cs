@@ -286,7 +286,7 @@ namespace Platforms.Tests
             Assert.Throws<NotImplementedException>(() => payFactory.Create(EnumPayPlatform.None, null, null));
 
             IExCoAgentFactory exFactory = new ExCoAgentFactory();
-            foreach (EnumExCO courier in new[] { EnumExCO.JD, EnumExCO.ZTO, EnumExCO.EMS })
+            foreach (EnumExCO courier in new[] { EnumExCO.JD, EnumExCO.EMS })
             {
                 Assert.Throws<NotImplementedException>(() => exFactory.Create(courier, null, null).GetExCodeInfo(new ExCoSetting(), qry, out err));
             }
