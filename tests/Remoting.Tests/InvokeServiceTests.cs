@@ -114,7 +114,8 @@ namespace Remoting.Tests
         }
 
         // Job 1 and 3: with the default configuration (both sinks mode="true") a call reaches the
-        // stand-in server compressed and encrypted, and the reply comes back readable.
+        // stand-in server compressed and encrypted, and the reply comes back readable, over tcp
+        // and over http.
         [Fact]
         public void ACallThroughBothSinksReachesTheServiceAndTheWireIsNotPlain()
         {
@@ -123,6 +124,7 @@ namespace Remoting.Tests
 
             AppServerSettings s = new AppServerSettings();
             s.Ports["tcp"] = 0;
+            s.Ports["http"] = 0;
             s.Assemblies.Add(typeof(EchoService).Assembly.GetName().Name);
             AppServerHost host = AppServerHost.Start(s);
             Relay relay = new Relay(host.Ports["tcp"]);
@@ -145,6 +147,18 @@ namespace Remoting.Tests
                 Assert.True(Contains(wire, Encoding.ASCII.GetBytes("COMPRESSION")));
                 Assert.False(Contains(wire, Encoding.ASCII.GetBytes("FALSE")));
                 Assert.True(Contains(wire, Encoding.ASCII.GetBytes("USERTOKEN")));
+
+                // Over http each reply frees its connection, so calls after the first two (the
+                // connections a client keeps per server) return instead of waiting for the 100 s
+                // timeout.
+                Hashtable http = new Hashtable();
+                http["http"] = host.Ports["http"];
+                url = UFInvokeService.GetUrl(typeof(EchoService).FullName, "127.0.0.1", http);
+                Assert.StartsWith("http://", url);
+                echo = (IEchoService)UFInvokeService.GetObject(typeof(IEchoService), url, "127.0.0.1", http);
+                Assert.Equal("echo:1", echo.Echo("1"));
+                Assert.Equal("echo:2", echo.Echo("2"));
+                Assert.Equal("echo:3", echo.Echo("3"));
             }
             finally
             {

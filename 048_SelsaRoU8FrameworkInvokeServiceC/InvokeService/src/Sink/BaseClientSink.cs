@@ -47,7 +47,11 @@ namespace SelsaRo.U8.Framework.InvokeService.Sink
         {
             ProcessRequest(msg, requestHeaders, null, ref requestStream);
             _nextSink.ProcessMessage(msg, requestHeaders, requestStream, out responseHeaders, out responseStream);
+            Stream received = responseStream;
             ProcessResponse(msg, requestHeaders, responseHeaders, ref responseStream);
+            // 替换掉的响应流要关闭，http通道关闭它时才释放连接
+            if (responseStream != received)
+                received.Close();
         }
 
         public void AsyncProcessRequest(IClientChannelSinkStack sinkStack, IMessage msg,
