@@ -164,3 +164,223 @@ CREATE TABLE EB_ItemInvContrapose (
     cOutSKUID nvarchar(100) NULL,
     bupdateqtyonline bit NULL
 );
+GO
+
+-- Setup rows the jobs read. Every API method the carried platforms' agents call (each call is
+-- recorded in EB_Switch_TransferDetail under its cApiID; a method missing here ends the call in
+-- KeyNotFoundException).
+-- Taobao (top)
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'top01', N'taobao.trades.sold.get'),
+    (N'top02', N'taobao.trade.fullinfo.get'),
+    (N'top03', N'taobao.topats.trades.fullinfo.get'),
+    (N'top04', N'taobao.topats.result.get'),
+    (N'top05', N'taobao.items.inventory.get'),
+    (N'top06', N'taobao.items.onsale.get'),
+    (N'top07', N'taobao.items.seller.list.get'),
+    (N'top08', N'taobao.item.seller.get'),
+    (N'top09', N'taobao.item.quantity.update'),
+    (N'top10', N'taobao.item.update.listing'),
+    (N'top11', N'taobao.item.update.delisting'),
+    (N'top12', N'taobao.logistics.offline.send'),
+    (N'top13', N'taobao.logistics.online.send'),
+    (N'top14', N'taobao.logistics.trace.search'),
+    (N'top15', N'taobao.refunds.receive.get'),
+    (N'top16', N'taobao.user.seller.get'),
+    (N'top17', N'taobao.wlb.waybill.i.get'),
+    (N'top18', N'cainiao.waybill.ii.get'),
+    (N'top19', N'taobao.fenxiao.orders.get'),
+    (N'top20', N'taobao.fenxiao.dealer.requisitionorder.get'),
+    (N'top21', N'taobao.fenxiao.refund.query'),
+    (N'top22', N'taobao.fenxiao.products.get'),
+    (N'top23', N'taobao.fenxiao.product.quantity.update'),
+    (N'top24', N'taobao.fenxiao.product.update'),
+    (N'top25', N'taobao.fenxiao.cooperation.get'),
+    (N'top26', N'taobao.fenxiao.distributors.get'),
+    (N'top27', N'alipay.user.accountreport.get');
+-- Taobao through the JST interface (AccInformation TaoBaoInterFace)
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'jst01', N'getTradesSold'),
+    (N'jst02', N'getTradeFullInfo'),
+    (N'jst03', N'getTopatsTradesFullinfo'),
+    (N'jst04', N'getTopatsResult'),
+    (N'jst05', N'getItemsInventory'),
+    (N'jst06', N'getOnsaleItems'),
+    (N'jst07', N'getItemsList'),
+    (N'jst08', N'getItem'),
+    (N'jst09', N'updateTaobaoItemQuantity'),
+    (N'jst10', N'itemUpdateListing'),
+    (N'jst11', N'itemUpdateDelisting'),
+    (N'jst12', N'sendTaobaoLogisticsOffline'),
+    (N'jst13', N'sendLogisticsOnline'),
+    (N'jst14', N'searchLogisticsTrace'),
+    (N'jst15', N'getTaobaoRefundsReceive'),
+    (N'jst16', N'getUserSeller'),
+    (N'jst17', N'getTaobaoWlbWaybillI'),
+    (N'jst18', N'cainiaoWaybillIiGet'),
+    (N'jst19', N'getTaobaoFenxiaoOrders'),
+    (N'jst20', N'getRequisitionorder'),
+    (N'jst21', N'queryFenxiaoRefund'),
+    (N'jst22', N'getProducts'),
+    (N'jst23', N'taobaoFenxiaoProductQuantityUpdate'),
+    (N'jst24', N'taobaoFenxiaoProductUpdate'),
+    (N'jst25', N'getCooperation'),
+    (N'jst26', N'getDistributors'),
+    (N'jst27', N'getAlipayUserAccountreport');
+-- JD
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'jd01', N'360buy.order.search'),
+    (N'jd02', N'360buy.order.get'),
+    (N'jd03', N'360buy.order.sop.outstorage'),
+    (N'jd04', N'360buy.wares.search'),
+    (N'jd05', N'360buy.wares.list.get'),
+    (N'jd06', N'360buy.ware.get'),
+    (N'jd07', N'360buy.ware.get.attvalue'),
+    (N'jd08', N'jingdong.stock.write.updateSkuStock'),
+    (N'jd09', N'jingdong.afsservice.alltask.get'),
+    (N'jd10', N'jingdong.afsservice.serviceinfo.get'),
+    (N'jd11', N'jingdong.etms.trace.get');
+-- Suning
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'sn01', N'queryCustomOrder'),
+    (N'sn02', N'getOrderDetail'),
+    (N'sn03', N'customItemQueryString'),
+    (N'sn04', N'sendGoods'),
+    (N'sn05', N'updateStock'),
+    (N'sn06', N'getCustomInventory');
+-- Jumei
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'jm01', N'/Order/GetOrderIds'),
+    (N'jm02', N'/Order/GetOrderById'),
+    (N'jm03', N'/Order/SetOrderStock'),
+    (N'jm04', N'/Order/SetShipping'),
+    (N'jm05', N'/Product/GetProductsByStatus'),
+    (N'jm06', N'/Product/GetProductsByUpccode'),
+    (N'jm07', N'/Stock/StockSync'),
+    (N'jm08', N'/Rma/getRmaBillsBatch');
+-- UMall
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'um01', N'/Orders/getSummaryOrdersByDateNew'),
+    (N'um02', N'/Orders/getOrder'),
+    (N'um03', N'/Orders/deliveryOrder'),
+    (N'um04', N'/Orders/getSummarySaleReturnsByDate'),
+    (N'um05', N'/Orders/getSaleReturns'),
+    (N'um06', N'/productSkus/getSkus'),
+    (N'um07', N'/productSkus/getSkusByIds'),
+    (N'um08', N'/ProductSkus/getSkusByErpCode'),
+    (N'um09', N'/Products/upInventoryCount'),
+    (N'um10', N'/Products/down'),
+    (N'um11', N'/Products/up'),
+    (N'um12', N'/Products/add');
+-- Mogujie (mls)
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'mls01', N'xiaodian.trade.sold.get'),
+    (N'mls02', N'xiaodian.trade.get'),
+    (N'mls03', N'xiaodian.item.onsale.get'),
+    (N'mls04', N'xiaodian.item.get'),
+    (N'mls05', N'xiaodian.logistics.send');
+-- Paipai
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'pp01', N'queryDealListV2'),
+    (N'pp02', N'queryDealDetailV2'),
+    (N'pp03', N'signShipV2'),
+    (N'pp04', N'getSkuList'),
+    (N'pp05', N'getSKUInfo'),
+    (N'pp06', N'getNavigationChildList');
+-- Alipay
+INSERT INTO EB_Switch_Api (cApiID, cApiName) VALUES
+    (N'zfb01', N'account.page.query');
+
+-- Field maps of the platforms whose agents map the platform's own fields onto the common trade and
+-- item layout (cField: common name; cFieldToMap: the platform's field, a path under the order or ware).
+-- JD: 360buy.order.get's orderInfo and its item_info_list lines; 360buy.wares.list.get's wares and skus.
+INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFieldToMap) VALUES
+    (N'trade', N'tid', N'jingdong', N'order_id'),
+    (N'trade', N'created', N'jingdong', N'order_start_time'),
+    (N'trade', N'modified', N'jingdong', N'modified'),
+    (N'trade', N'buyer_nick', N'jingdong', N'pin'),
+    (N'trade', N'status', N'jingdong', N'order_state'),
+    (N'trade', N'type', N'jingdong', N'pay_type'),
+    (N'trade', N'cod_status', N'jingdong', N'cod_status'),
+    (N'trade', N'pay_time', N'jingdong', N'payment_confirm_time'),
+    (N'trade', N'buyer_message', N'jingdong', N'order_remark'),
+    (N'trade', N'seller_memo', N'jingdong', N'vender_remark'),
+    (N'trade', N'trade_memo', N'jingdong', N'vender_remark'),
+    (N'trade', N'invoice_name', N'jingdong', N'invoice_info'),
+    (N'trade', N'receiver_name', N'jingdong', N'consignee_info/fullname'),
+    (N'trade', N'receiver_state', N'jingdong', N'consignee_info/province'),
+    (N'trade', N'receiver_city', N'jingdong', N'consignee_info/city'),
+    (N'trade', N'receiver_district', N'jingdong', N'consignee_info/county'),
+    (N'trade', N'receiver_address', N'jingdong', N'consignee_info/full_address'),
+    (N'trade', N'receiver_mobile', N'jingdong', N'consignee_info/mobile'),
+    (N'trade', N'receiver_phone', N'jingdong', N'consignee_info/telephone'),
+    (N'trade', N'payment', N'jingdong', N'order_payment'),
+    (N'trade', N'post_fee', N'jingdong', N'freight_price'),
+    (N'trade', N'discount_fee', N'jingdong', N'discount_fee'),
+    (N'trade.body', N'oid', N'jingdong', N'oid'),
+    (N'trade.body', N'num_iid', N'jingdong', N'ware_id'),
+    (N'trade.body', N'sku_id', N'jingdong', N'sku_id'),
+    (N'trade.body', N'outer_sku_id', N'jingdong', N'outer_sku_id'),
+    (N'trade.body', N'title', N'jingdong', N'sku_name'),
+    (N'trade.body', N'sku_properties_name', N'jingdong', N'sku_name'),
+    (N'trade.body', N'price', N'jingdong', N'jd_price'),
+    (N'trade.body', N'num', N'jingdong', N'item_total'),
+    (N'trade.body', N'total_fee', N'jingdong', N'total_fee'),
+    (N'commodity', N'num_iid', N'jingdong', N'ware_id'),
+    (N'commodity', N'outer_id', N'jingdong', N'outer_id'),
+    (N'commodity', N'title', N'jingdong', N'title'),
+    (N'commodity', N'desc', N'jingdong', N'desc'),
+    (N'commodity', N'price', N'jingdong', N'jd_price'),
+    (N'commodity', N'approve_status', N'jingdong', N'ware_status'),
+    (N'commodity.body', N'sku_id', N'jingdong', N'sku_id'),
+    (N'commodity.body', N'outer_id', N'jingdong', N'outer_id'),
+    (N'commodity.body', N'price', N'jingdong', N'jd_price'),
+    (N'commodity.body', N'quantity', N'jingdong', N'stock_num'),
+    (N'commodity.body', N'properties_name', N'jingdong', N'attributes_name');
+
+-- Column maps of the statement files (cSourceCol: the sheet's column letter; bDetailOutFee: the
+-- column becomes a fee row of its own, of cFeeType). Layouts, by column:
+--   top_dzd (Alipay account log): 账务流水号, 业务流水号, 商户订单号, 商品名称, 发生时间, 对方账号,
+--     收入金额, 支出金额, 账户余额, 交易渠道, 业务类型, 备注
+--   jd_dzd: 订单号, 完成时间, 货款, 佣金[, 商品名称]; dangdang_dzd: 订单号, 时间, 货款, 运费;
+--   paipai_dzd: 订单号, 时间, 收入, 支出; yhd_dzd: 订单号, 付款时间, 商品金额, 运费, 退款,
+--     1号店入驻商家佣金, CPS, 联盟费, 平台费, 结算金额; standard_dzd (any other platform):
+--     订单号, 交易时间, 收入, 支出; express_statements: 日期, 运单号, 运费
+INSERT INTO EB_Switch_DataMap (cEbPlatform, cItemKey, cSourceCol, cTargetCol, bMustMap, bDetailOutFee, cFeeType) VALUES
+    (N'top', N'top_dzd', N'C', N'tid', 1, 0, N''),
+    (N'top', N'top_dzd', N'D', N'cItemName', 1, 0, N''),
+    (N'top', N'top_dzd', N'E', N'dEndTime', 1, 0, N''),
+    (N'top', N'top_dzd', N'G', N'decReceivedPayment', 1, 0, N''),
+    (N'top', N'top_dzd', N'H', N'decExpendPayment', 1, 0, N''),
+    (N'top', N'top_dzd', N'K', N'cbusinesstypename', 1, 0, N''),
+    (N'top', N'top_dzd', N'L', N'memo', 1, 0, N''),
+    (N'jingdong', N'jd_dzd', N'A', N'tid', 1, 0, N''),
+    (N'jingdong', N'jd_dzd', N'B', N'dEndTime', 1, 0, N''),
+    (N'jingdong', N'jd_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
+    (N'jingdong', N'jd_dzd', N'D', N'decCommission', 1, 1, N'fee_commission'),
+    (N'jingdong', N'jd_dzd', N'E', N'cItemName', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd', N'A', N'tid', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd', N'B', N'dEndTime', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd', N'D', N'decPost', 1, 1, N'fee_post'),
+    (N'paipai', N'paipai_dzd', N'A', N'tid', 1, 0, N''),
+    (N'paipai', N'paipai_dzd', N'B', N'dEndTime', 1, 0, N''),
+    (N'paipai', N'paipai_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
+    (N'paipai', N'paipai_dzd', N'D', N'decExpendPayment', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'A', N'tid', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'B', N'dEndTime', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'C', N'itemMny', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'D', N'post', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'E', N'rtnMny', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'F', N'commission', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'G', N'cps', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'H', N'lby', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'I', N'pl', 1, 0, N''),
+    (N'YHD', N'yhd_dzd', N'J', N'blendMny', 1, 0, N''),
+    (N'Standard', N'standard_dzd', N'A', N'tid', 1, 0, N''),
+    (N'Standard', N'standard_dzd', N'B', N'dEndTime', 1, 0, N''),
+    (N'Standard', N'standard_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
+    (N'Standard', N'standard_dzd', N'D', N'decExpendPayment', 1, 0, N''),
+    (N'express', N'express_statements', N'A', N'dDate', 1, 0, N''),
+    (N'express', N'express_statements', N'B', N'cExpressCode', 1, 0, N''),
+    (N'express', N'express_statements', N'C', N'decFee', 1, 0, N'');

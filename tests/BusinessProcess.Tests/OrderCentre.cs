@@ -64,9 +64,6 @@ namespace BusinessProcess.Tests
             Insert("EB_Shop", "OID", ID, "cEBPlatform", "TOP", "bFenxiao", false, "cShopName", "淘宝店");
             Insert("EB_Switch_ShopSetting", "iShopID", ID, "cSellerNick", "tbseller", "iAuthStatus", 1, "cSessionKey", "tbsession", "cAppKey", "tbkey",
                 "cAppSecret", "tbsecret", "basync", "0");
-            string[] apis = { "taobao.trades.sold.get", "taobao.trade.fullinfo.get", "taobao.logistics.offline.send", "taobao.logistics.online.send",
-                "taobao.item.seller.get", "taobao.refunds.receive.get" };
-            for (int i = 0; i < apis.Length; i++) Insert("EB_Switch_Api", "cApiID", "A" + i, "cApiName", apis[i]);
             Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "top", "cType", "", "cStatus", "WAIT_SELLER_SEND_GOODS", "cCodStatus", "", "cMemo", "等待卖家发货");
             Insert("EB_ExpressCo", "OID", 1L, "cCompanyCode", "SF");
 

@@ -23,16 +23,13 @@ namespace BusinessProcess.Tests
         {
             using (Shop shop = new Shop(env))
             {
-                string[] map = { "A", "dEndTime", "B", "tid", "C", "cItemName", "D", "decReceivedPayment", "E", "decExpendPayment", "F", "cbusinesstypename", "G", "memo" };
-                for (int i = 0; i < map.Length; i += 2)
-                    shop.Insert("EB_Switch_DataMap", "cEbPlatform", "top", "cItemKey", "top_dzd", "cSourceCol", map[i], "cTargetCol", map[i + 1], "bMustMap", true, "bDetailOutFee", false, "cFeeType", "");
                 HSSFWorkbook book = new HSSFWorkbook();
                 ISheet sheet = book.CreateSheet("Sheet1");
                 string[][] rows =
                 {
                     new[] { "#账号：[20880000000000000001]" },
-                    new[] { "发生时间", "商户订单号", "商品名称", "收入", "支出", "业务类型", "备注" },
-                    new[] { "2024-05-01 10:00:00", "T200P1001", "茶杯", "40", "0", "交易付款", "" }
+                    new[] { "账务流水号", "业务流水号", "商户订单号", "商品名称", "发生时间", "对方账号", "收入金额（+元）", "支出金额（-元）", "账户余额（元）", "交易渠道", "业务类型", "备注" },
+                    new[] { "F1", "B1", "T200P1001", "茶杯", "2024-05-01 10:00:00", "buyer", "40", "0", "40", "支付宝", "交易付款", "" }
                 };
                 for (int r = 0; r < rows.Length; r++)
                     for (int c = 0; c < rows[r].Length; c++)

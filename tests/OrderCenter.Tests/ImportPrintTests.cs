@@ -62,8 +62,7 @@ namespace OrderCenter.Tests
         public void ImportsAStatementIntoTheNamedTable()
         {
             site.Exec("insert into EB_Shop (OID, cShopName, cEBPlatform) values (702, 'Shop 702', 'vip')");
-            site.Exec("insert into EB_Switch_DataMap values ('Standard', 'standard_dzd', 'A', 'tid', 1, 0, ''), ('Standard', 'standard_dzd', 'B', 'dEndTime', 1, 0, ''), ('Standard', 'standard_dzd', 'C', 'decReceivedPayment', 1, 0, '')");
-            string file = Workbook(new object[] { "订单号", "交易时间", "收入" }, new object[] { "ST-1", "2024-05-01 10:00:00", 10 }, new object[] { "ST-2", "2024-05-01 11:00:00", 20 });
+            string file = Workbook(new object[] { "订单号", "交易时间", "收入", "支出" }, new object[] { "ST-1", "2024-05-01 10:00:00", 10, 0 }, new object[] { "ST-2", "2024-05-01 11:00:00", 20, 0 });
             string table = "tmpStatement" + Guid.NewGuid().ToString("N");
             Reply r = site.Call("StatementImport", new { filePath = file, ShopID = "702", TempTableName = table });
             Assert.Equal(true, r.Result);

@@ -33,7 +33,6 @@ namespace Platforms.Tests
         public readonly IRepositoryFactory Repositories;
         public readonly UserData User = new UserData { UserName = "demo" };
         private readonly List<PlatformServer> servers = new List<PlatformServer>();
-        private int apiCount;
 
         public Switch(PlatformsEnv env)
         {
@@ -55,9 +54,9 @@ namespace Platforms.Tests
 
         /// <summary>
         /// Starts a platform stand-in holding one shop, and sets the platform and the shop up as
-        /// the switch centre reads them (platform URL, EB_Shop, shop setting, the API methods).
+        /// the switch centre reads them (platform URL, EB_Shop, shop setting).
         /// </summary>
-        public T Platform<T>(string code, long shopId, PlatformShop shop, string[] apis, string url = null) where T : PlatformServer, new()
+        public T Platform<T>(string code, long shopId, PlatformShop shop, string url = null) where T : PlatformServer, new()
         {
             T server = new T();
             server.Shops.Add(shop);
@@ -67,7 +66,6 @@ namespace Platforms.Tests
             Insert("EB_Shop", "OID", shopId, "cEBPlatform", code, "bFenxiao", false);
             Insert("EB_Switch_ShopSetting", "iShopID", shopId, "cSellerNick", shop.SellerNick ?? "seller", "iAuthStatus", 1, "cSessionKey", shop.Session,
                 "cAppKey", shop.AppKey, "cAppSecret", shop.AppSecret, "basync", "0");
-            Apis(apis);
             return server;
         }
 
@@ -79,11 +77,6 @@ namespace Platforms.Tests
             server.Start();
             servers.Add(server);
             return server;
-        }
-
-        public void Apis(params string[] names)
-        {
-            foreach (string name in names) Insert("EB_Switch_Api", "cApiID", "A" + (apiCount++), "cApiName", name);
         }
 
         public T Repository<T>(string key) where T : class

@@ -18,8 +18,6 @@ namespace Platforms.Tests
             this.env = env;
         }
 
-        private static readonly string[] JdApis = { "360buy.order.search", "360buy.order.get", "360buy.order.sop.outstorage" };
-
         private static PlatformTrade NewTrade(string tid, string created, string status)
         {
             DateTime c = DateTime.Parse(created);
@@ -39,19 +37,11 @@ namespace Platforms.Tests
             return doc;
         }
 
-        /// <summary>A JD shop (id 21) with the trade field maps the deployment gives JD.</summary>
+        /// <summary>A JD shop (id 21).</summary>
         private static JingdongServer JdShop(Switch sw)
         {
-            JingdongServer jd = sw.Platform<JingdongServer>("jingdong", 21, new PlatformShop { AppKey = "jdkey", AppSecret = "jdsecret", Session = "jdtoken" }, JdApis);
+            JingdongServer jd = sw.Platform<JingdongServer>("jingdong", 21, new PlatformShop { AppKey = "jdkey", AppSecret = "jdsecret", Session = "jdtoken" });
             sw.Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "jingdong", "cType", "", "cStatus", "WAIT_SELLER_STOCK_OUT", "cCodStatus", "", "cMemo", "等待出库");
-            string[] trade = { "tid", "order_id", "created", "order_start_time", "modified", "modified", "buyer_nick", "pin", "status", "order_state",
-                "type", "pay_type", "cod_status", "cod_status", "buyer_message", "order_remark", "seller_memo", "vender_remark", "invoice_name", "invoice_info",
-                "trade_memo", "vender_remark", "receiver_name", "consignee_info/fullname", "receiver_city", "consignee_info/city",
-                "receiver_address", "consignee_info/full_address", "payment", "order_payment", "post_fee", "freight_price", "discount_fee", "discount_fee" };
-            string[] body = { "oid", "oid", "num_iid", "ware_id", "sku_id", "sku_id", "title", "sku_name", "price", "jd_price", "num", "item_total",
-                "total_fee", "total_fee", "sku_properties_name", "sku_name" };
-            for (int i = 0; i < trade.Length; i += 2) sw.Insert("EB_Switch_PlatformFieldsMap", "cItemKey", "trade", "cField", trade[i], "cEBPlatformToMap", "jingdong", "cFieldToMap", trade[i + 1]);
-            for (int i = 0; i < body.Length; i += 2) sw.Insert("EB_Switch_PlatformFieldsMap", "cItemKey", "trade.body", "cField", body[i], "cEBPlatformToMap", "jingdong", "cFieldToMap", body[i + 1]);
             return jd;
         }
 
@@ -189,7 +179,6 @@ namespace Platforms.Tests
                 sw.Insert("EB_Shop", "OID", 41L, "cEBPlatform", "jingdong", "bFenxiao", false);
                 sw.Insert("EB_Switch_ShopSetting", "iShopID", 41L, "cSellerNick", "seller", "iAuthStatus", 1, "cAppKey", "k", "cAppSecret", "s", "cSessionKey", "t",
                     "cPayPlatform", "zfb", "cPayAccount", "shop@example.com", "cPayPartnerID", "2088000000000001", "cPayPartnerSecret", "alikey", "basync", "0");
-                sw.Apis("account.page.query");
                 sw.Insert("EB_Switch_ErrResponse", "cEbPlatform", "zfb", "cErrCode", "ILLEGAL_SIGN", "cErrMsg", "支付宝签名错误，请检查合作伙伴密钥");
                 Dictionary<string, string> qry = new Dictionary<string, string>
                 {
@@ -229,11 +218,11 @@ namespace Platforms.Tests
             {
                 List<PlatformServer> servers = new List<PlatformServer>
                 {
-                    sw.Platform<JumeiServer>("jumei", 51, new PlatformShop { AppKey = "jmid", AppSecret = "jmsign", Session = "jmclientkey" }, new[] { "/Order/GetOrderIds" }),
-                    sw.Platform<SuningServer>("suning", 52, new PlatformShop { AppKey = "snkey", AppSecret = "snsecret", Session = "sntoken", SellerNick = "snseller" }, new[] { "queryCustomOrder" }),
-                    sw.Platform<UMallServer>("umall", 53, new PlatformShop { AppKey = "umkey", AppSecret = "umsecret", Session = "umtoken" }, new[] { "/Orders/getSummaryOrdersByDateNew" }),
-                    sw.Platform<MlsServer>("mls", 54, new PlatformShop { AppKey = "mgkey", AppSecret = "mgsecret", Session = "mgtoken" }, new[] { "xiaodian.trade.sold.get" }),
-                    sw.Platform<PaipaiServer>("paipai", 55, new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" }, new[] { "queryDealListV2" })
+                    sw.Platform<JumeiServer>("jumei", 51, new PlatformShop { AppKey = "jmid", AppSecret = "jmsign", Session = "jmclientkey" }),
+                    sw.Platform<SuningServer>("suning", 52, new PlatformShop { AppKey = "snkey", AppSecret = "snsecret", Session = "sntoken", SellerNick = "snseller" }),
+                    sw.Platform<UMallServer>("umall", 53, new PlatformShop { AppKey = "umkey", AppSecret = "umsecret", Session = "umtoken" }),
+                    sw.Platform<MlsServer>("mls", 54, new PlatformShop { AppKey = "mgkey", AppSecret = "mgsecret", Session = "mgtoken" }),
+                    sw.Platform<PaipaiServer>("paipai", 55, new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" })
                 };
                 string[] waiting = { "2", "10", "DELIVERGOODS", "ORDER_PAID", "DS_WAIT_SELLER_DELIVERY" };
                 for (int i = 0; i < servers.Count; i++)

@@ -62,7 +62,7 @@ namespace SwitchCenter.Tests
                 Assert.Equal(new DateTime(2024, 5, 1, 10, 5, 0), row["dModified"]);
                 // The list call and the detail call are each logged as a successful download.
                 List<Dictionary<string, object>> transfers = shop.Rows("select cApiID,iDirection,iStatus,cItemDetail from EB_Switch_TransferDetail order by cApiID");
-                Assert.Equal(new[] { "A0", "A1" }, transfers.Select(t => (string)t["cApiID"]).ToArray());
+                Assert.Equal(new[] { "top01", "top02" }, transfers.Select(t => (string)t["cApiID"]).ToArray());
                 Assert.All(transfers, t => Assert.Equal(1, t["iStatus"]));
                 Assert.All(transfers, t => Assert.Equal(1, t["iDirection"]));
 
@@ -79,7 +79,7 @@ namespace SwitchCenter.Tests
             using (Shop shop = new Shop(env))
             {
                 shop.Rows("update EB_Switch_PlatformSetting set bGetTradeByBatch = 1 where cEbPlatform = 'top'");
-                shop.Insert("EB_Switch_AsyncApiSetting", "cStartApiID", "A6", "iBatch1", 0, "iBatch2", 100, "iSleepSecond", 0, "iSleepIncStep", 1, "iTimeoutSecond", 10);
+                shop.Insert("EB_Switch_AsyncApiSetting", "cStartApiID", "top03", "iBatch1", 0, "iBatch2", 100, "iSleepSecond", 0, "iSleepIncStep", 1, "iTimeoutSecond", 10);
                 shop.Taobao.Trades.Add(NewTrade("T1", "2024-05-01 10:00:00", "WAIT_SELLER_SEND_GOODS"));
                 shop.Taobao.Trades.Add(NewTrade("T2", "2024-05-01 11:00:00", "WAIT_SELLER_SEND_GOODS"));
 
@@ -292,7 +292,6 @@ namespace SwitchCenter.Tests
             using (Shop shop = new Shop(env))
             {
                 shop.Insert("EB_Switch_GetPlatValueMap", "cEbPlatform", "top", "cEbTableColName", "receiver_name", "cOnlineName", "receiverName");
-                shop.Insert("EB_Switch_PlatformFieldsMap", "cItemKey", "trade", "cField", "tid", "cEBPlatformToMap", "dangdang", "cFieldToMap", "orderID");
                 shop.Insert("EB_Switch_ErrResponse", "cEbPlatform", "zfb", "cErrCode", "E1", "cErrMsg", "支付宝错误");
                 shop.Insert("EB_ItemInvContrapose", "cShopOID", "11", "cEBItemCode", "501", "cEBSKUID", "5011", "cOutSKUID", "C-5011", "bupdateqtyonline", true);
                 shop.Insert("EB_ItemInvContrapose", "cShopOID", "11", "cEBItemCode", "502", "cEBSKUID", "", "bupdateqtyonline", true);
@@ -311,14 +310,14 @@ namespace SwitchCenter.Tests
                 IErrResponseRepository errors = shop.Repository<IErrResponseRepository>("ErrResponseRepository");
                 Assert.Equal("支付宝错误", errors.GetErrMsg(EnumPayPlatform.ALIPAY, "E1"));
                 Assert.Equal("", errors.GetErrMsg(EnumEBPlatform.top, "E1"));
-                Assert.Equal("A1", shop.Repository<ISrvApiRepository>("SrvApiRepository").GetSrvApis()["taobao.trade.fullinfo.get"].cApiID);
+                Assert.Equal("top02", shop.Repository<ISrvApiRepository>("SrvApiRepository").GetSrvApis()["taobao.trade.fullinfo.get"].cApiID);
                 IItemIDRepository items = shop.Repository<IItemIDRepository>("ItemIDRepository");
                 Assert.Equal(new[] { "501", "502" }, items.GetItemID("11").OrderBy(s => s).ToArray());
                 Assert.Equal(new[] { "501" }, items.GetHasSkuItemID("11").ToArray());
                 Assert.Equal(new[] { "502" }, items.GetNoHasSkuItemID("11").ToArray());
                 Assert.Equal(new[] { "C-5011" }, items.GetjumeiSkuID("11", "501").ToArray());
-                Dictionary<string, PlatformFieldsMap> maps = shop.Repository<IPlatformFieldsMapRepository>("PlatformFieldsMapRepository").GetFieldsMaps(EnumEBPlatform.DangDang, "trade");
-                Assert.Equal("orderID", maps["trade,tid,dangdang"].cFieldToMap);
+                Dictionary<string, PlatformFieldsMap> maps = shop.Repository<IPlatformFieldsMapRepository>("PlatformFieldsMapRepository").GetFieldsMaps(EnumEBPlatform.JD, "trade");
+                Assert.Equal("order_id", maps["trade,tid,jingdong"].cFieldToMap);
 
                 // A Taobao shop takes the interface the account configures for Taobao.
                 shop.Insert("AccInformation", "cSysID", "EB", "cName", "TaoBaoInterFace", "cValue", "JST");

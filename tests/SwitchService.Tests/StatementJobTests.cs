@@ -52,17 +52,6 @@ namespace SwitchService.Tests
             return path;
         }
 
-        /// <summary>EB_Switch_DataMap rows: source column letter, target column; "fee:type" after a target splits it out as a fee.</summary>
-        private static void Map(Shops shops, string platform, string key, params string[] sourceTargets)
-        {
-            for (int i = 0; i < sourceTargets.Length; i += 2)
-            {
-                string[] target = sourceTargets[i + 1].Split(':');
-                shops.Insert("EB_Switch_DataMap", "cEbPlatform", platform, "cItemKey", key, "cSourceCol", sourceTargets[i], "cTargetCol", target[0],
-                    "bMustMap", true, "bDetailOutFee", target.Length > 1, "cFeeType", target.Length > 1 ? target[1] : "");
-            }
-        }
-
         private List<XmlElement> Parse(Shops shops, string shopId, string file)
         {
             string table = "tmpStatement" + Guid.NewGuid().ToString("N");
@@ -89,8 +78,6 @@ namespace SwitchService.Tests
         {
             using (Shops shops = new Shops(env))
             {
-                Map(shops, "top", "top_dzd", "E", "dEndTime", "C", "tid", "D", "cItemName", "K", "cbusinesstypename", "G", "decReceivedPayment",
-                    "H", "decExpendPayment", "L", "memo");
                 string file = Workbook("alipay.xls",
                     new object[] { "#支付宝账务明细查询" },
                     new object[] { "#账号：[20880000000000000001]" },
@@ -115,7 +102,6 @@ namespace SwitchService.Tests
                 shops.Insert("EB_Shop", "OID", 30L, "cEBPlatform", "vip", "bFenxiao", false);
                 // Pages of two rows: the third row is the last, partial page.
                 shops.Insert("AccInformation", "cSysID", "EB", "cName", "PageCount", "cValue", "2");
-                Map(shops, "Standard", "standard_dzd", "A", "tid", "B", "dEndTime", "C", "decReceivedPayment", "D", "decExpendPayment");
                 string file = Workbook("standard.xls",
                     new object[] { "订单号", "交易时间", "收入", "支出" },
                     new object[] { "S1", "2024-05-01 10:00:00", 10, null },
@@ -138,11 +124,6 @@ namespace SwitchService.Tests
                 shops.Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
                 shops.Insert("EB_Shop", "OID", 24L, "cEBPlatform", "YHD", "bFenxiao", false);
                 // JD: the item name column follows the sheet's last one (the parser adds it).
-                Map(shops, "jingdong", "jd_dzd", "A", "tid", "B", "dEndTime", "C", "decReceivedPayment", "D", "decCommission:fee_commission", "E", "cItemName");
-                Map(shops, "dangdang", "dangdang_dzd", "A", "tid", "B", "dEndTime", "C", "decReceivedPayment", "D", "decPost:fee_post");
-                Map(shops, "paipai", "paipai_dzd", "A", "tid", "B", "dEndTime", "C", "decReceivedPayment", "D", "decExpendPayment");
-                Map(shops, "YHD", "yhd_dzd", "A", "tid", "B", "dEndTime", "C", "itemMny", "D", "post", "E", "rtnMny", "F", "commission", "G", "cps",
-                    "H", "lby", "I", "pl", "J", "blendMny");
                 object[] head = { "订单号", "时间", "货款", "费用" };
 
                 List<XmlElement> jd = Parse(shops, "21", Workbook("jd.xls", head, new object[] { "J1", "2024-05-01 10:00:00", 100, 5 }));
@@ -202,7 +183,6 @@ namespace SwitchService.Tests
         {
             using (Shops shops = new Shops(env))
             {
-                Map(shops, "express", "express_statements", "A", "dDate", "B", "cExpressCode", "C", "decFee");
                 string csv = Path.Combine(dir, "sf.csv");
                 File.WriteAllText(csv, "日期,运单号,运费\r\n2024-05-01,*SF100,12\r\n,SF101,8\r\n", new System.Text.UTF8Encoding(true));
                 string cwd = Environment.CurrentDirectory;

@@ -75,14 +75,6 @@ namespace SwitchService.Tests
             Insert("EB_Shop", "OID", 12L, "cEBPlatform", "dangdang", "bFenxiao", false);
             Insert("EB_Switch_ShopSetting", "iShopID", 11L, "cSellerNick", "tbseller", "iAuthStatus", 1, "cSessionKey", "tbsession", "cAppKey", "tbkey", "cAppSecret", "tbsecret", "basync", "0");
             Insert("EB_Switch_ShopSetting", "iShopID", 12L, "cSellerNick", "ddseller", "iAuthStatus", 1, "cSessionKey", "ddsession", "cAppKey", "ddkey", "cAppSecret", "ddsecret", "basync", "0");
-            string[] apis = { "taobao.trades.sold.get", "taobao.trade.fullinfo.get", "taobao.logistics.offline.send", "taobao.logistics.online.send",
-                "taobao.item.seller.get", "taobao.item.quantity.update", "taobao.user.seller.get", "taobao.logistics.trace.search", "taobao.refunds.receive.get",
-                "taobao.item.update.listing", "taobao.item.update.delisting", "taobao.wlb.waybill.i.get", "cainiao.waybill.ii.get",
-                "taobao.fenxiao.cooperation.get", "taobao.fenxiao.distributors.get", "alipay.user.accountreport.get", "account.page.query" };
-            for (int i = 0; i < apis.Length; i++)
-            {
-                Insert("EB_Switch_Api", "cApiID", "A" + i, "cApiName", apis[i]);
-            }
             Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "top", "cType", "", "cStatus", "WAIT_SELLER_SEND_GOODS", "cCodStatus", "", "cMemo", "等待卖家发货");
             Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "dangdang", "cType", "", "cStatus", "101", "cCodStatus", "", "cMemo", "等待发货");
             Token = env.SignIn(ConnectionString);
