@@ -58,6 +58,13 @@ namespace PlatformStandIns
         public decimal AdjustFee;
         public DateTime? PayTime;
         public List<PlatformOrderLine> Lines = new List<PlatformOrderLine>();
+        /// <summary>
+        /// Empty for the shop's own trades; on a supplier's Taobao shop AGENT for a distributor's
+        /// purchase order (taobao.fenxiao.orders.get, trade statuses) and DEALER for a dealer's
+        /// requisition order (taobao.fenxiao.dealer.requisitionorder.get, statuses such as
+        /// WAIT_FOR_SUPPLIER_DELIVER).
+        /// </summary>
+        public string Fenxiao = "";
         /// <summary>Set when the seller confirms shipment.</summary>
         public string ShippedCompany;
         public string ShippedWaybill;

@@ -1,6 +1,6 @@
 // Stands in for Taobao's open platform (TOP) REST endpoint: form-posted calls signed with MD5 over
-// the sorted parameters and the app secret, answered in XML from the trades, items, refunds,
-// distributors, waybill services and Alipay account records held here.
+// the sorted parameters and the app secret, answered in XML from the trades (a supplier's fenxiao
+// orders too), items, refunds, distributors, waybill services and Alipay account records held here.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -61,6 +61,8 @@ namespace PlatformStandIns
                     case "cainiao.waybill.ii.get": return CainiaoWaybillGet(p);
                     case "taobao.fenxiao.cooperation.get": return CooperationGet(p);
                     case "taobao.fenxiao.distributors.get": return DistributorsGet(p);
+                    case "taobao.fenxiao.orders.get": return FenxiaoOrdersGet(p);
+                    case "taobao.fenxiao.dealer.requisitionorder.get": return RequisitionOrdersGet(p);
                     case "alipay.user.accountreport.get": return AccountReportGet(p);
                     default: return Error("22", "Invalid method", "", "");
                 }
@@ -120,7 +122,7 @@ namespace PlatformStandIns
             List<PlatformTrade> found = new List<PlatformTrade>();
             foreach (PlatformTrade trade in Trades)
             {
-                if (trade.Created >= start && trade.Created <= end && (status == "" || trade.Status == status)) found.Add(trade);
+                if (trade.Fenxiao == "" && trade.Created >= start && trade.Created <= end && (status == "" || trade.Status == status)) found.Add(trade);
             }
             found.Sort((a, b) => b.Created.CompareTo(a.Created));
             HashSet<string> fields = Fields(p);
@@ -588,6 +590,143 @@ namespace PlatformStandIns
                 sb.Append("</distributor>");
             }
             return sb.Append("</distributors><total_results>").Append(found.Count).Append("</total_results></fenxiao_distributors_get_response>").ToString();
+        }
+
+        /// <summary>The receiver of an order, as the fenxiao calls give it.</summary>
+        private static void AppendReceiver(StringBuilder sb, PlatformTrade t)
+        {
+            sb.Append("<receiver>");
+            Append(sb, "name", t.ReceiverName);
+            Append(sb, "state", t.ReceiverState);
+            Append(sb, "city", t.ReceiverCity);
+            Append(sb, "district", t.ReceiverDistrict);
+            Append(sb, "address", t.ReceiverAddress);
+            Append(sb, "zip", t.ReceiverZip);
+            Append(sb, "mobile_phone", t.ReceiverMobile);
+            Append(sb, "phone", t.ReceiverPhone);
+            sb.Append("</receiver>");
+        }
+
+        /// <summary>
+        /// The distributors' purchase orders of the supplier: the one named by purchase_order_id, else
+        /// those created in the range in the status (when given), one page.
+        /// </summary>
+        private string FenxiaoOrdersGet(NameValueCollection p)
+        {
+            string id = p["purchase_order_id"] ?? "";
+            DateTime start = DateTime.MinValue, end = DateTime.MaxValue;
+            if (id == "" && !TryTime(p["start_created"], out start)) return Missing("start_created");
+            if (id == "" && !TryTime(p["end_created"], out end)) return Missing("end_created");
+            string status = p["status"] ?? "";
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 50);
+            List<PlatformTrade> found = Trades.FindAll(t => t.Fenxiao == "AGENT" && (id != "" ? t.Tid == id
+                : t.Created >= start && t.Created <= end && (status == "" || t.Status == status)));
+            found.Sort((a, b) => a.Created.CompareTo(b.Created));
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><fenxiao_orders_get_response><purchase_orders list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                PlatformTrade t = found[i];
+                sb.Append("<purchase_order>");
+                Append(sb, "fenxiao_id", t.Tid);
+                Append(sb, "id", t.Tid);
+                Append(sb, "created", Time(t.Created));
+                Append(sb, "modified", Time(t.Modified));
+                Append(sb, "pay_time", t.PayTime.HasValue ? Time(t.PayTime.Value) : "");
+                Append(sb, "status", t.Status);
+                Append(sb, "pay_type", t.Type);
+                Append(sb, "distributor_username", t.BuyerNick);
+                Append(sb, "buyer_nick", t.BuyerNick);
+                Append(sb, "memo", t.BuyerMessage);
+                Append(sb, "supplier_memo", t.SellerMemo);
+                Append(sb, "post_fee", Money(t.PostFee));
+                Append(sb, "buyer_payment", Money(t.Payment));
+                Append(sb, "shipping", "express");
+                AppendReceiver(sb, t);
+                sb.Append("<sub_purchase_orders list=\"true\">");
+                foreach (PlatformOrderLine line in t.Lines)
+                {
+                    sb.Append("<sub_purchase_order>");
+                    Append(sb, "fenxiao_id", line.Oid);
+                    Append(sb, "item_id", line.NumIid);
+                    Append(sb, "item_outer_id", line.OuterIid);
+                    Append(sb, "sku_id", line.SkuId);
+                    Append(sb, "sku_outer_id", line.OuterSkuId);
+                    Append(sb, "sku_properties", line.SkuPropertiesName);
+                    Append(sb, "title", line.Title);
+                    Append(sb, "num", line.Num.ToString());
+                    Append(sb, "price", Money(line.Price));
+                    Append(sb, "auction_price", Money(line.MarketPrice));
+                    Append(sb, "total_fee", Money(line.Price * line.Num));
+                    Append(sb, "distributor_payment", Money(line.Price * line.Num));
+                    Append(sb, "buyer_payment", Money(line.Price * line.Num));
+                    Append(sb, "discount_fee", Money(0));
+                    Append(sb, "bill_fee", Money(0));
+                    Append(sb, "status", t.Status);
+                    sb.Append("</sub_purchase_order>");
+                }
+                sb.Append("</sub_purchase_orders></purchase_order>");
+            }
+            sb.Append("</purchase_orders><total_results>").Append(found.Count).Append("</total_results>");
+            return sb.Append("</fenxiao_orders_get_response>").ToString();
+        }
+
+        /// <summary>
+        /// The dealers' requisition orders applied for in the range, one page; order_status 7, 8 or 9
+        /// asks for those waiting for the supplier's delivery, waiting for the dealer's storage, or
+        /// finished.
+        /// </summary>
+        private string RequisitionOrdersGet(NameValueCollection p)
+        {
+            DateTime start, end;
+            if (!TryTime(p["start_date"], out start)) return Missing("start_date");
+            if (!TryTime(p["end_date"], out end)) return Missing("end_date");
+            Dictionary<string, string> statuses = new Dictionary<string, string>
+            {
+                { "7", "WAIT_FOR_SUPPLIER_DELIVER" }, { "8", "WAIT_FOR_APPLIER_STORAGE" }, { "9", "TRADE_FINISHED" }
+            };
+            string status = p["order_status"] ?? "";
+            if (status != "" && !statuses.ContainsKey(status)) return Error("41", "Invalid arguments:order_status", "", "");
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 50);
+            List<PlatformTrade> found = Trades.FindAll(t => t.Fenxiao == "DEALER" && t.Created >= start && t.Created <= end
+                && (status == "" || t.Status == statuses[status]));
+            found.Sort((a, b) => a.Created.CompareTo(b.Created));
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><fenxiao_dealer_requisitionorder_get_response><dealer_orders list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                PlatformTrade t = found[i];
+                sb.Append("<dealer_order>");
+                Append(sb, "dealer_order_id", t.Tid);
+                Append(sb, "applied_time", Time(t.Created));
+                Append(sb, "modified_time", Time(t.Modified));
+                Append(sb, "pay_time", t.PayTime.HasValue ? Time(t.PayTime.Value) : "");
+                Append(sb, "order_status", t.Status);
+                Append(sb, "pay_type", t.Type);
+                Append(sb, "applier_nick", t.BuyerNick);
+                Append(sb, "supplier_memo", t.SellerMemo);
+                Append(sb, "logistics_fee", Money(t.PostFee));
+                Append(sb, "logistics_type", "express");
+                AppendReceiver(sb, t);
+                sb.Append("<dealer_order_details list=\"true\">");
+                foreach (PlatformOrderLine line in t.Lines)
+                {
+                    sb.Append("<dealer_order_detail>");
+                    Append(sb, "dealer_detail_id", line.Oid);
+                    Append(sb, "product_id", line.NumIid);
+                    Append(sb, "sku_id", line.SkuId);
+                    Append(sb, "sku_number", line.SkuId == "" ? line.OuterIid : line.OuterSkuId);
+                    Append(sb, "product_title", line.Title);
+                    Append(sb, "sku_spec", line.SkuPropertiesName);
+                    Append(sb, "quantity", line.Num.ToString());
+                    Append(sb, "final_price", Money(line.Price));
+                    Append(sb, "original_price", Money(line.MarketPrice));
+                    Append(sb, "price_count", Money(line.Price * line.Num));
+                    Append(sb, "is_deleted", "false");
+                    sb.Append("</dealer_order_detail>");
+                }
+                sb.Append("</dealer_order_details></dealer_order>");
+            }
+            sb.Append("</dealer_orders><total_results>").Append(found.Count).Append("</total_results>");
+            return sb.Append("</fenxiao_dealer_requisitionorder_get_response>").ToString();
         }
 
         /// <summary>The seller's Alipay records created in the range (at most 7 days), of the type when given, one page.</summary>

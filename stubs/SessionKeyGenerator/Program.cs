@@ -55,7 +55,7 @@ namespace SessionKeyGeneratorStandIn
             name = name.Substring(name.LastIndexOf('/') + 1).ToLowerInvariant();
             string[][] names =
             {
-                new[] { "topsessionkey", "taobao" }, new[] { "jdsessionkey", "jingdong" }, new[] { "paipaikey", "paipai" },
+                new[] { "topsessionkey", "taobao" }, new[] { "jdsessionkey", "jd" }, new[] { "paipaikey", "paipai" },
                 new[] { "dangdangkey", "dangdang" }, new[] { "yiliansessionkey", "yilian" }, new[] { "umallsessionkey", "umall" },
                 new[] { "bopsessionkey", "bop" }, new[] { "alibabasessionkey", "alibaba" },
             };

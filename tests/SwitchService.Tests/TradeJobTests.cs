@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Xml;
+using PlatformStandIns;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
 using Xunit;
 
@@ -38,6 +40,39 @@ namespace SwitchService.Tests
                 Assert.Equal("Demo", shops.Column("select cHandler from EB_Switch_Trade where cTradeID = 'T1'").Single());
             }
         }
+        [Fact]
+        public void SupplierShopDownloadsItsRequisitionAndPurchaseOrders()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Execute("update EB_Shop set bFenxiao = 1 where OID = 11");
+                Func<string, string, string, string, PlatformTrade> order = (tid, created, status, kind) =>
+                {
+                    PlatformTrade t = Shops.NewTrade(tid, created, status);
+                    t.Fenxiao = kind;
+                    return t;
+                };
+                shops.Taobao.Trades.Add(order("R1", "2024-05-01 09:00:00", "WAIT_FOR_SUPPLIER_DELIVER", "DEALER"));
+                shops.Taobao.Trades.Add(order("R2", "2024-05-01 09:30:00", "TRADE_FINISHED", "DEALER"));
+                shops.Taobao.Trades.Add(order("P1", "2024-05-01 10:00:00", "WAIT_SELLER_SEND_GOODS", "AGENT"));
+                shops.Taobao.Trades.Add(order("P2", "2024-05-01 11:00:00", "WAIT_BUYER_CONFIRM_GOODS", "AGENT"));
+                shops.Taobao.Trades.Add(Shops.NewTrade("T1", "2024-05-01 12:00:00", "WAIT_SELLER_SEND_GOODS"));
+
+                XmlDocument trades = new XmlDocument();
+                trades.LoadXml(client.GetTrades(shops.Token, Query("11"), "manual"));
+
+                // The orders waiting for the supplier's delivery, of both kinds, not the shop's own trades.
+                Assert.Equal(new[] { "taobao.fenxiao.dealer.requisitionorder.get", "taobao.fenxiao.orders.get" }, shops.Taobao.Calls.ToArray());
+                XmlNode r1 = trades.SelectSingleNode("/trades/trade[tid='R1']"), p1 = trades.SelectSingleNode("/trades/trade[tid='P1']");
+                Assert.Equal(2, trades.SelectNodes("/trades/trade").Count);
+                Assert.Equal("WAIT_SELLER_SEND_GOODS", r1.SelectSingleNode("status").InnerText);
+                Assert.Equal("DEALER", r1.SelectSingleNode("cFenxiaoType").InnerText);
+                Assert.Equal("AGENT", p1.SelectSingleNode("cFenxiaoType").InnerText);
+                Assert.Equal("40.00", p1.SelectSingleNode("orders/order/total_fee").InnerText);
+                Assert.Equal("Demo", shops.Column("select cHandler from EB_Switch_Trade where cTradeID = 'P1'").Single());
+            }
+        }
+
             [Fact]
         public void AsyncGetTradesSavesTheDetailsInThreadsAndReturnsTheirIds()
         {
