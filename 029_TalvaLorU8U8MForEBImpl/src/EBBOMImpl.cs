@@ -329,19 +329,35 @@ namespace TalvaLor.U8.U8M.ForEBImpl
         }
 
         /// <summary>
-        /// 生产订单的 BOM：生产订单表不在本组件读取的 BOM 表之中。
+        /// 生产订单行（订单号 cMOID、行号 iMOSubSN）的物料Id、BOM 类型与版本；无此订单行时返回 false。
         /// </summary>
         public bool GetBOMbyMO(string cMOID, Int32 iMOSubSN, ref Int32 iPartId, ref Int32 iBomType, ref Int32 cBOMVer)
         {
-            throw new NotSupportedException("GetBOMbyMO: manufacturing order data is not read by TalvaLor.U8.U8M.ForEBImpl.");
+            DataRow line = MyEBDAC.GetMOLineBom(cMOID, iMOSubSN);
+            if (line == null)
+                return false;
+            iPartId = Convert.ToInt32(line["PartId"]);
+            iBomType = line["BomType"] == DBNull.Value ? 0 : Convert.ToInt32(line["BomType"]);
+            cBOMVer = line["Version"] == DBNull.Value ? 0 : Convert.ToInt32(line["Version"]);
+            return true;
         }
 
         /// <summary>
-        /// 生产订单子件的倒冲数据：生产订单表不在本组件读取的 BOM 表之中。
+        /// 生产订单子件的倒冲数据：订单行 moDId 的 BOM 按变动数量 netChgQty 展开的子项（ADO XML），需求日按订单行开工日；
+        /// 无此订单行或展开失败时返回 false。
         /// </summary>
         public bool GetBFRds(Int32 moDId, object netChgQty, bool bCheck, ref string billListRsXML)
         {
-            throw new NotSupportedException("GetBFRds: manufacturing order data is not read by TalvaLor.U8.U8M.ForEBImpl.");
+            DataRow line = MyEBDAC.GetMODetail(moDId);
+            if (line == null)
+                return false;
+            DateTime startDate = line["StartDate"] == DBNull.Value ? DateTime.Today : Convert.ToDateTime(line["StartDate"]);
+            int bomId = line["BomId"] == DBNull.Value ? 0 : Convert.ToInt32(line["BomId"]);
+            BomDs ds = __ExpandBom(Convert.ToInt32(line["PartId"]), bomId, startDate, Convert.ToDouble(netChgQty));
+            if (ds == null)
+                return false;
+            billListRsXML = __ToRsXml(ds.BOM);
+            return true;
         }
 
         /// <summary>
@@ -353,16 +369,16 @@ namespace TalvaLor.U8.U8M.ForEBImpl
         }
 
         /// <summary>
-        /// 按 BOM Id 展开子项（数量 1，不拆零）；BOM 不存在或展开失败时返回 null。
+        /// 按 BOM Id 展开子项（数量 qty，默认 1，不拆零）；BOM 不存在或展开失败时返回 null。
         /// </summary>
-        private BomDs __ExpandBom(int partId, int bomId, DateTime date)
+        private BomDs __ExpandBom(int partId, int bomId, DateTime date, double qty = 1)
         {
             if (partId <= 0 || bomId <= 0)
                 return null;
 
             DataSet rs;
             string errMsg;
-            if (!_GetBomComponent(partId, false, out rs, out errMsg, 1, bomId, date, false, false, false, date,
+            if (!_GetBomComponent(partId, false, out rs, out errMsg, qty, bomId, date, false, false, false, date,
                     false, false, null, 0, 0, false, string.Empty, false, string.Empty))
             {
                 Logger(errMsg);

@@ -1,8 +1,9 @@
 // Stands in for the host ERP's VB COM class HY_KU_Inventory.clsDotNetInteface (030 creates it by
-// name and calls it late-bound, or names it as the price plug-in in accinformation). It reads the
+// name and calls it late-bound, or names it as the price and stock plug-in in accinformation). It reads the
 // signed-in account's database through the login: prices from KU_InvPrice (cInvCode, cCusCode,
 // fPrice; the customer's row, else the row with an empty cCusCode) and available stock from
-// KU_Stock (cWhCode, cInvCode, iQuantity), both stand-in tables.
+// KU_Stock (cWhCode, cInvCode, iQuantity), both in the host database stand-in (stubs/HostDatabase):
+// one item's quantity for the stock plug-in (PARAM_KU_GetValidQuantity_DLL), or a recordset per item.
 using System;
 using System.Data.SqlClient;
 
@@ -23,6 +24,19 @@ namespace HY_KU_Inventory
                 cmd.Parameters.AddWithValue("@cus", ccuscode ?? "");
                 object price = cmd.ExecuteScalar();
                 return price == null || price == DBNull.Value ? 0 : Convert.ToDouble(price);
+            }
+        }
+
+        /// <summary>The available stock of the item (its KU_Stock quantities summed over the warehouses); 0 when none.</summary>
+        public double GetValidQuantity(U8Login.clsLogin login, string codycode)
+        {
+            using (SqlConnection connection = new SqlConnection(login.UFDataConnstringForNet))
+            {
+                connection.Open();
+                SqlCommand cmd = new SqlCommand("select sum(iQuantity) from KU_Stock where cInvCode = @inv", connection);
+                cmd.Parameters.AddWithValue("@inv", codycode ?? "");
+                object quantity = cmd.ExecuteScalar();
+                return quantity == null || quantity == DBNull.Value ? 0 : Convert.ToDouble(quantity);
             }
         }
 

@@ -684,7 +684,7 @@ namespace SqlServerStandIn
                 acc[0].Sp = t[s].Sp;
                 t.RemoveRange(s, e - s);
                 t.InsertRange(s, acc);
-                i = s + acc.Count - 1;
+                i = s;   // go on inside the terms: a '+' in a CASE or in parentheses is a chain of its own
             }
         }
 

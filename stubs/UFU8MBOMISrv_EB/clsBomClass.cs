@@ -94,7 +94,7 @@ namespace Interop.UFU8MBOMISrv_EB
         {
             DataSet ds = new DataSet();
             ds.Tables.Add(table.Copy());
-            ADODB.Recordset rs = (ADODB.Recordset)new ConvertDataSet().ToRecordset(ds).Item(0);
+            ADODB.Recordset rs = (ADODB.Recordset)new ConvertDataSet().ToRecordset(ds).Item(1);
             if (rs.RecordCount > 0)
                 rs.MoveFirst();
             return rs;

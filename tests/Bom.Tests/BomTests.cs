@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
 using SelsaRo.U8.Framework.Login.UI;
 using SqlServerStandIn;
 using TalvaLor.U8.U8M.ForEBImpl;
@@ -18,27 +19,23 @@ namespace Bom.Tests
         public BomDatabase()
         {
             const string db = "UFDATA_999_2024";
-            string frees = "Free1 nvarchar(20) default '',Free2 nvarchar(20) default '',Free3 nvarchar(20) default '',Free4 nvarchar(20) default '',Free5 nvarchar(20) default '',"
-                + "Free6 nvarchar(20) default '',Free7 nvarchar(20) default '',Free8 nvarchar(20) default '',Free9 nvarchar(20) default '',Free10 nvarchar(20) default ''";
-            Server.Execute(db, "create table bas_part (PartId int not null, InvCode nvarchar(60)," + frees + ", LLC int)");
-            Server.Execute(db, "create table bom_bom (BomId int not null, BomType int, Version int, IdentCode nvarchar(30), VersionEffDate datetime, VersionEndDate datetime, Status int)");
-            Server.Execute(db, "create table bom_parent (BomId int not null, ParentId int not null, ParentScrap decimal(28,6))");
-            Server.Execute(db, "create table bom_opcomponent (OpComponentId int not null, BomId int, OpSeq nvarchar(4), ComponentId int, BaseQtyN decimal(28,6), BaseQtyD decimal(28,6),"
-                + " CompScrap decimal(28,6), FVFlag int," + frees + ", ByproductFlag bit, AuxUnitCode nvarchar(35), ChangeRate decimal(28,6), AuxBaseQtyN decimal(28,6),"
-                + " Define22 nvarchar(60), Remark nvarchar(255), ProductType int, EffBegDate datetime)");
-            Server.Execute(db, "create table bom_opcomponentopt (OptionsId int not null, Offset int, WIPType int, Whcode nvarchar(10), DrawDeptCode nvarchar(12), AccuCostFlag bit)");
-            // Parts: 10 = PC (any colour), 11 = PC in red only, 20 = a component.
-            Server.Execute(db, "insert into bas_part (PartId, InvCode, LLC) values (10, 'PC', 0)");
+            Server.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase", "HostDatabase.sql"));
+            // Parts: 10 = PC (any colour), 11 = DESK in red only, 20 = a board (its own BOM 200), 21 = a case, 30 = a chip, 31 = a fan.
+            Server.Execute(db, "insert into bas_part (PartId, InvCode, LLC) values (10, 'PC', 0), (20, 'BOARD', 1), (21, 'CASE', 1), (30, 'CHIP', 2), (31, 'FAN', 1)");
             Server.Execute(db, "insert into bas_part (PartId, InvCode, Free1, LLC) values (11, 'DESK', 'red', 0)");
-            Server.Execute(db, "insert into bas_part (PartId, InvCode, LLC) values (20, 'BOARD', 1)");
-            // BOMs of PC: 100 version 1 (2023), 101 version 2 (2024 on), 102 identity 'ID-7', 103 and 104 configured.
-            Server.Execute(db, "insert into bom_bom values (100, 1, 1, null, '2023-01-01', '2024-01-01', 3)");
-            Server.Execute(db, "insert into bom_bom values (101, 1, 2, null, '2024-01-01', '2099-12-31', 1)");
-            Server.Execute(db, "insert into bom_bom values (102, 2, 1, 'ID-7', '2023-01-01', '2099-12-31', 3)");
-            Server.Execute(db, "insert into bom_bom values (103, 4, 1, 'CB-1', '2023-01-01', '2099-12-31', 3)");
-            Server.Execute(db, "insert into bom_bom values (104, 4, 2, 'CB-2', '2023-01-01', '2099-12-31', 3)");
-            foreach (int bom in new[] { 100, 101, 102, 103, 104 })
-                Server.Execute(db, "insert into bom_parent values (" + bom + ", 10, 0)");
+            // BOMs of PC: 100 version 1 (2023), 101 version 2 (2024 on), 102 identity 'ID-7', 103 and 104 configured; 200 of BOARD.
+            Server.Execute(db, "insert into bom_bom (BomId, BomType, Version, IdentCode, VersionEffDate, VersionEndDate, Status) values (100, 1, 1, null, '2023-01-01', '2024-01-01', 3),"
+                + " (101, 1, 2, null, '2024-01-01', '2099-12-31', 1), (102, 2, 1, 'ID-7', '2023-01-01', '2099-12-31', 3), (103, 4, 1, 'CB-1', '2023-01-01', '2099-12-31', 3),"
+                + " (104, 4, 2, 'CB-2', '2023-01-01', '2099-12-31', 3), (110, 1, 1, null, '2023-01-01', '2099-12-31', 3), (200, 1, 1, null, '2023-01-01', '2099-12-31', 3)");
+            Server.Execute(db, "insert into bom_parent (BomId, ParentId, ParentScrap) values (100, 10, 0), (101, 10, 0), (102, 10, 0), (103, 10, 0), (104, 10, 0), (110, 11, 0), (200, 20, 0)");
+            // BOM 101: 2 boards (10 % scrap) and 1 case; a fan from 2024-07-01 on. BOM 200: 3 chips per 2 boards. BOM 110: 4 cases.
+            Server.Execute(db, "insert into bom_opcomponent (OpComponentId, BomId, OpSeq, ComponentId, BaseQtyN, BaseQtyD, CompScrap, FVFlag, Free1, ByproductFlag, EffBegDate, OptionsId) values"
+                + " (1, 101, '0010', 20, 2, 1, 10, 1, '', 0, '2024-01-01', 1), (2, 101, '0020', 21, 1, 1, 0, 1, 'grey', 0, '2024-01-01', 2),"
+                + " (3, 101, '0030', 31, 1, 1, 0, 1, '', 0, '2024-07-01', 3), (4, 200, '0010', 30, 3, 2, 0, 1, '', 0, '2023-01-01', 4), (5, 110, '0010', 21, 4, 1, 0, 1, 'white', 0, '2023-01-01', 5)");
+            Server.Execute(db, "insert into bom_opcomponentopt (OptionsId, Offset, WIPType, Whcode) values (1, -2, 3, 'W1'), (2, 0, 3, 'W1'), (3, 0, 3, 'W1'), (4, -5, 3, 'W2'), (5, -1, 3, 'W1')");
+            // Manufacturing order MO-1: line 1 makes PC by BOM 101, line 2 makes DESK by BOM 110.
+            Server.Execute(db, "insert into mom_order (MoId, MoCode) values (1, 'MO-1')");
+            Server.Execute(db, "insert into mom_orderdetail (MoDId, MoId, SortSeq, PartId, BomId, StartDate) values (11, 1, 1, 10, 101, '2024-06-01'), (12, 1, 2, 11, 110, '2024-06-03')");
 
             string settings = Path.Combine(Path.GetTempPath(), "bom-tests-login.config");
             File.WriteAllText(settings, "<configuration><loginsettings dataSource=\"(default)\">"
@@ -138,19 +135,65 @@ namespace Bom.Tests
             Assert.Equal(6, bom.GetScale());
         }
 
-        // The expansion runs the host's procedure Usp_BO_ExpandCompQty, which is not here: the
-        // path up to it works and the missing procedure comes back as the SQL error.
+        // The host's Usp_BO_ExpandCompQty expands on the same connection: the board (2 per PC, 10 % scrap) has its own
+        // BOM, so its chips (3 per 2 boards) are listed in its place; the fan is not used yet at that date.
         [Fact]
-        public void ExpandingComponentsReachesTheHostProcedure()
+        public void ExpandsComponentsDownTheLevelsForTheDate()
         {
             DataSet rs;
             string err;
-            SqlException e = Assert.Throws<SqlException>(() => bom.GetBomComponent("PC", "", "", "", "", "", "", "", "", "", "", false, out rs, out err,
-                2, 101, new DateTime(2024, 6, 1), false, false, false, new DateTime(2024, 6, 10), false, false, null, 0, 0, false, "", false, ""));
-            Assert.Contains("Usp_BO_ExpandCompQty", e.Message);
+            Assert.True(bom.GetBomComponent("PC", "", "", "", "", "", "", "", "", "", "", false, out rs, out err,
+                2, 101, new DateTime(2024, 6, 1), false, false, false, new DateTime(2024, 6, 10), false, false, null, 0, 0, false, "", false, ""), err);
+            DataTable t = rs.Tables[0];
+            Assert.Equal("CASE 2 grey 1 2024-06-01|CHIP 6.6  2 2024-05-27", Rows(t));
+
+            // The desk's BOM (found by its date) for one desk; by the BOM id, as the recordset XML.
+            Assert.True(bom.GetBomComponent("DESK", "red", "", "", "", "", "", "", "", "", "", false, out rs, out err,
+                1, 0, new DateTime(2024, 6, 1), false, false, false, new DateTime(2024, 6, 1), false, false, null, 0, 0, false, "", false, ""), err);
+            Assert.Equal("CASE 4 white 1 2024-05-31", Rows(rs.Tables[0]));
+            string xml = null;
+            Assert.Equal(1, bom.GetComponentDsInterface(110, ref xml));
+            Assert.Contains("white", xml);
+            Assert.Equal(-1, bom.GetComponentDsInterface(999, ref xml));
+
+            // The merged form (#tmp_bomresult) has the BOM and parent each component comes from.
+            Assert.True(bom.GetBomComponent("PC", "", "", "", "", "", "", "", "", "", "", false, out rs, out err,
+                1, 101, new DateTime(2024, 6, 1), false, false, false, new DateTime(2024, 6, 1), true, false, null, 0, 0, false, "", false, ""), err);
+            Assert.Equal("101/10 CASE|200/20 CHIP", string.Join("|", rs.Tables[0].Select().Select(r => r["BomId"] + "/" + r["ParentId"] + " " + r["InvCode"])));
+        }
+
+        static string Rows(DataTable t)
+        {
+            return string.Join("|", t.Select().Select(r => r["InvCode"] + " " + Convert.ToDecimal(r["UseQty"]).ToString("0.####", System.Globalization.CultureInfo.InvariantCulture)
+                + " " + r["Free1"] + " " + r["iGrade"] + " " + ((DateTime)r["DemDate"]).ToString("yyyy-MM-dd")));
+        }
+
+        // A manufacturing order line gives its part and BOM; its backflush records are that BOM's components for the
+        // net change quantity, as recordset XML.
+        [Fact]
+        public void ReadsTheBomOfAManufacturingOrderLineAndItsBackflush()
+        {
+            int partId = 0, bomType = 0, version = 0;
+            Assert.True(bom.GetBOMbyMO("MO-1", 1, ref partId, ref bomType, ref version));
+            Assert.Equal("10 1 2", partId + " " + bomType + " " + version);
+            Assert.True(bom.GetBOMbyMO("MO-1", 2, ref partId, ref bomType, ref version));
+            Assert.Equal("11 1 1", partId + " " + bomType + " " + version);
+            Assert.False(bom.GetBOMbyMO("MO-9", 1, ref partId, ref bomType, ref version));
 
             string xml = null;
-            Assert.Throws<SqlException>(() => bom.GetComponentDsInterface(101, ref xml));
+            Assert.True(bom.GetBFRds(11, 3m, false, ref xml));
+            DataTable t = Recordset(xml);
+            Assert.Equal("CASE 3|CHIP 9.9", string.Join("|", t.Select().Select(r => r["InvCode"] + " " + Convert.ToDecimal(r["UseQty"]).ToString("0.####", System.Globalization.CultureInfo.InvariantCulture))));
+            Assert.True(bom.GetBFRds(12, 2, false, ref xml));
+            Assert.Equal("CASE 8", string.Join("|", Recordset(xml).Select().Select(r => r["InvCode"] + " " + Convert.ToDecimal(r["UseQty"]).ToString("0.####", System.Globalization.CultureInfo.InvariantCulture))));
+            Assert.False(bom.GetBFRds(99, 1, false, ref xml));
+        }
+
+        static DataTable Recordset(string xml)
+        {
+            SelsaRo.U8.AppSvr.DAC.DODataTypeConvert.DOCollection rs = new SelsaRo.U8.AppSvr.DAC.DODataTypeConvert.DOCollection();
+            rs.Add(xml, "BOM");
+            return new SelsaRo.U8.AppSvr.DAC.DODataTypeConvert.ConvertXMLCollection().ToDataSet(rs).Tables[0];
         }
 
         // The server error log: no cacls under Mono, the file EB\EBLog.txt beside the assembly.
@@ -173,6 +216,10 @@ namespace Bom.Tests
             var unreleased = Assert.Throws<SelsaRo.U8.Framework.Exceptions.UFBusinessException>(() => bom.GetBomComponent("PC", null, null, null, null, null, null, null, null, null, null, false, out rs, out err,
                 1, 0, new DateTime(2020, 6, 1), false, false, false, new DateTime(2020, 6, 1), false, false, null, 0, 0, false, "", false, ""));
             Assert.Equal("物料未发布", unreleased.Message);
+            // A BOM id that is not the item's: the host procedure answers 1020119.
+            var notItsBom = Assert.Throws<SelsaRo.U8.Framework.Exceptions.UFBusinessException>(() => bom.GetBomComponent("PC", null, null, null, null, null, null, null, null, null, null, false, out rs, out err,
+                1, 110, new DateTime(2024, 6, 1), false, false, false, new DateTime(2024, 6, 1), false, false, null, 0, 0, false, "", false, ""));
+            Assert.Equal("拆零错误", notItsBom.Message);
         }
     }
 }

@@ -20,10 +20,14 @@ namespace FileManager.Tests
         public FileManagerFixture()
         {
             Directory.CreateDirectory(Dir);
-            Sql.Execute("ufsystem", "CREATE TABLE ua_account (cAcc_Id nvarchar(3), iYear smallint); INSERT INTO ua_account VALUES ('998', 2016)");
-            Sql.Execute("UFDATA_999_2016", "CREATE TABLE AccReference (cFileID nvarchar(100)); INSERT INTO AccReference VALUES ('keep')");
-            Sql.Execute("UFDATA_999_2015", "CREATE TABLE AccReference (cFileID nvarchar(100))");
-            Sql.Execute("UFDATA_998_2016", "CREATE TABLE AccReference (cFileID nvarchar(100)); INSERT INTO AccReference VALUES ('kept')");
+            // The host database stand-in: the system database and the accounts' databases.
+            string host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase");
+            Sql.ExecuteScript("ufsystem", Path.Combine(host, "UFSystem.sql"));
+            foreach (string db in new[] { "UFDATA_999_2016", "UFDATA_999_2015", "UFDATA_998_2016" })
+                Sql.ExecuteScript(db, Path.Combine(host, "HostDatabase.sql"));
+            Sql.Execute("ufsystem", "INSERT INTO ua_account (cAcc_Id, iYear) VALUES ('998', 2016)");
+            Sql.Execute("UFDATA_999_2016", "INSERT INTO AccReference (cFileID) VALUES ('keep')");
+            Sql.Execute("UFDATA_998_2016", "INSERT INTO AccReference (cFileID) VALUES ('kept')");
             Environment.SetEnvironmentVariable("U8LOGIN_SETTINGS", Settings("YOUR_AS_PASSWORD"));
         }
 

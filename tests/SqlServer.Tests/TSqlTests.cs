@@ -87,6 +87,7 @@ namespace SqlServer.Tests
                 Assert.Equal(2, new SqlCommand("update t set t.num = o.num from eb_trade t inner join eb_order o on t.autoid = o.parentid", cn).ExecuteNonQuery());
                 Assert.Equal(1, new SqlCommand("delete a from eb_trade a join eb_order o on a.autoid = o.parentid where o.num = 20", cn).ExecuteNonQuery());
                 Assert.Equal("T1-10|T3-3", Scalar(cn, "select stuff((select '|' + tid + '-' + convert(nvarchar, num) from eb_trade order by autoid for xml path('')), 1, 1, '')"));
+                Assert.Equal("T1 where x = 1", Scalar(cn, "select tid + case when num > 0 then ' where ' + 'x = ' + convert(nvarchar, num / 10) else '' end from eb_trade where autoid = 1"));
                 var cmd = new SqlCommand("insert into eb_trade (tid, num) values (@tid, 5); set @id = scope_identity()", cn);
                 cmd.Parameters.AddWithValue("@tid", "T4");
                 var id = cmd.Parameters.Add("@id", SqlDbType.Int);

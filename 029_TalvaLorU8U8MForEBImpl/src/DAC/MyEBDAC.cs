@@ -209,5 +209,28 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
                 SimpleDACObject.DisposeDataReader(reader);
             }
         }
+
+        /// <summary>
+        /// 生产订单行（订单号、行号）的物料Id及其 BOM 的类型、版本；无此订单行时返回 null
+        /// </summary>
+        internal static DataRow GetMOLineBom(string moCode, int sortSeq)
+        {
+            DataTable dt = new DataTable();
+            SimpleDACObject.ExecuteFill(dt,
+                "select d.PartId, b.BomType, b.Version from mom_order m inner join mom_orderdetail d on d.MoId = m.MoId left join bom_bom b on b.BomId = d.BomId where m.MoCode = @MoCode and d.SortSeq = @SortSeq",
+                new SqlParameter("@MoCode", moCode ?? string.Empty), new SqlParameter("@SortSeq", sortSeq));
+            return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+        }
+
+        /// <summary>
+        /// 生产订单行的物料Id、BOM Id 与开工日；无此订单行时返回 null
+        /// </summary>
+        internal static DataRow GetMODetail(int moDId)
+        {
+            DataTable dt = new DataTable();
+            SimpleDACObject.ExecuteFill(dt, "select PartId, BomId, StartDate from mom_orderdetail where MoDId = @MoDId",
+                new SqlParameter("@MoDId", moDId));
+            return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+        }
     }
 }

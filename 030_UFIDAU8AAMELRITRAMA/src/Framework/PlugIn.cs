@@ -60,8 +60,9 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
             
             double thedblValidQuantity = 0;
 
-            MethodInfo methODobj = TypeObj.GetMethod("GetValidQuantity");
             object[] args = new object[] { ExtLogin, CodyCode };
+            // The form taking these two arguments: a plug-in may also have other GetValidQuantity forms.
+            MethodInfo methODobj = TypeObj.GetMethod("GetValidQuantity", new Type[] { ExtLogin.GetType(), typeof(string) });
 
             thedblValidQuantity = (double)methODobj.Invoke(ExtObj, args);
 
