@@ -169,7 +169,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 U8Loginstr += "update eb_trade set num = o.num from eb_trade t "
                             + " inner join  (select sum(num) as num,parentid "
                             + "  from eb_order order1 inner join " + orderlistTmp + " tmp on tmp.autoid = order1.parentid "
-                            + "  group by  parentid )as o on t.autoID =  o.parentID";
+                            + "  group by  parentid )as o on t.autoID =  o.parentID;";
                 // The operation log is given a query over the order temp table rather than a list
                 // of ids. The table must still exist when this batch runs, which is why it is
                 // dropped only in the finally block.

@@ -155,6 +155,13 @@ namespace Bom.Tests
             Assert.Equal(1, bom.GetComponentDsInterface(110, ref xml));
             Assert.Contains("white", xml);
             Assert.Equal(-1, bom.GetComponentDsInterface(999, ref xml));
+            Assert.Equal(1, bom.GetExpandATOInterface(11, 110, new DateTime(2024, 6, 1), 0, ref xml));
+            // Today the fan is used too: three operations.
+            Assert.True(bom.GetProcListByBomID(101, null, ref xml));
+            Assert.Equal(3, Recordset(xml).Rows.Count);
+            Assert.Equal(0, bom.LoadComponentSubByBomId(101, ref xml));
+            Assert.True(bom.GetBomDsByBomIdInterface(110, ref xml));
+            Assert.Contains("<InvCode>CASE</InvCode>", xml);
 
             // The merged form (#tmp_bomresult) has the BOM and parent each component comes from.
             Assert.True(bom.GetBomComponent("PC", "", "", "", "", "", "", "", "", "", "", false, out rs, out err,

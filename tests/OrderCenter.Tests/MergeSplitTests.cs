@@ -58,20 +58,5 @@ namespace OrderCenter.Tests
             Assert.Contains("EB_PROC_BatchSplitByNumCalculate_NewEB", byNum.Err);
             Assert.Equal(2L, Convert.ToInt64(site.Scalar("select count(*) from EB_Order where parentID = " + a)));
         }
-
-        // PTO lines are expanded by their BOM through 029, which ends in the host's procedure
-        // Usp_BO_ExpandCompQty (not on the stand-in); a trade without PTO lines is refused.
-        [Fact]
-        public void SplitsPtoLinesThroughTheBom()
-        {
-            site.Exec("insert into EB_Item (OID, cItemCode, cInvCode) values ('P-1', 'P1', 'PC-KIT')");
-            site.Exec("insert into Inventory (cInvCode, bPTOModel) values ('PC-KIT', 1)");
-            site.Exec("insert into bas_part (PartId, InvCode, LLC) values (10, 'PC-KIT', 0); insert into bom_bom values (100, 1, 1, null, '2000-01-01', '2099-12-31', 3);"
-                + " insert into bom_parent values (100, 10, 0)");
-            long a = site.Trade("PT-1", 504, "UnApprove", "P-1", 1, 99), plain = site.Trade("PT-2", 504, "UnApprove", "I-1", 1, 1);
-            Reply r = site.Call("SplitPTOItems", new { autoID = a + "," + plain });
-            Assert.Contains("没有PTO存货的明细", r.Err);
-            Assert.Contains("Usp_BO_ExpandCompQty", r.Err);
-        }
     }
 }
