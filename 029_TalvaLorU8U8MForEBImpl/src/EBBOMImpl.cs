@@ -344,7 +344,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
 
         /// <summary>
         /// 生产订单子件的倒冲数据：订单行 moDId 的 BOM 按变动数量 netChgQty 展开的子项（ADO XML），需求日按订单行开工日；
-        /// 无此订单行或展开失败时返回 false。
+        /// 无此订单行或展开失败时返回 false（bCheck 不改变所取的记录）。
         /// </summary>
         public bool GetBFRds(Int32 moDId, object netChgQty, bool bCheck, ref string billListRsXML)
         {
