@@ -337,6 +337,41 @@ INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFi
     (N'commodity.body', N'price', N'jingdong', N'jd_price'),
     (N'commodity.body', N'quantity', N'jingdong', N'stock_num'),
     (N'commodity.body', N'properties_name', N'jingdong', N'attributes_name');
+-- Paipai: queryDealDetailV2's dealInfo and its tradeList/tradeInfo lines (tradeFavorFee: the line's
+-- favours, which the agent adds up and puts back onto totalFee).
+INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFieldToMap) VALUES
+    (N'trade', N'tid', N'paipai', N'dealId'),
+    (N'trade', N'created', N'paipai', N'dealGenTime'),
+    (N'trade', N'modified', N'paipai', N'lastUpdateTime'),
+    (N'trade', N'buyer_nick', N'paipai', N'buyerName'),
+    (N'trade', N'status', N'paipai', N'dealState'),
+    (N'trade', N'type', N'paipai', N'dealPayType'),
+    (N'trade', N'cod_status', N'paipai', N'codStatus'),
+    (N'trade', N'pay_time', N'paipai', N'payTime'),
+    (N'trade', N'buyer_message', N'paipai', N'buyerRemark'),
+    (N'trade', N'seller_memo', N'paipai', N'sellerRemark'),
+    (N'trade', N'receiver_name', N'paipai', N'receiverName'),
+    (N'trade', N'receiver_state', N'paipai', N'receiverProvince'),
+    (N'trade', N'receiver_city', N'paipai', N'receiverCity'),
+    (N'trade', N'receiver_district', N'paipai', N'receiverDistrict'),
+    (N'trade', N'receiver_address', N'paipai', N'receiverAddress'),
+    (N'trade', N'receiver_zip', N'paipai', N'receiverPostcode'),
+    (N'trade', N'receiver_mobile', N'paipai', N'receiverMobile'),
+    (N'trade', N'receiver_phone', N'paipai', N'receiverPhone'),
+    (N'trade', N'payment', N'paipai', N'dealPayFeeTotal'),
+    (N'trade', N'post_fee', N'paipai', N'freight'),
+    (N'trade', N'discount_fee', N'paipai', N'couponFee'),
+    (N'trade.body', N'oid', N'paipai', N'tradeId'),
+    (N'trade.body', N'num_iid', N'paipai', N'itemCode'),
+    (N'trade.body', N'sku_id', N'paipai', N'skuId'),
+    (N'trade.body', N'outer_iid', N'paipai', N'itemLocalCode'),
+    (N'trade.body', N'outer_sku_id', N'paipai', N'skuLocalCode'),
+    (N'trade.body', N'title', N'paipai', N'itemName'),
+    (N'trade.body', N'sku_properties_name', N'paipai', N'stockAttr'),
+    (N'trade.body', N'price', N'paipai', N'itemDealPrice'),
+    (N'trade.body', N'num', N'paipai', N'itemDealCount'),
+    (N'trade.body', N'total_fee', N'paipai', N'totalFee'),
+    (N'trade.body', N'discount_fee', N'paipai', N'tradeFavorFee');
 
 -- Column maps of the statement files (cSourceCol: the sheet's column letter; bDetailOutFee: the
 -- column becomes a fee row of its own, of cFeeType). Layouts, by column:

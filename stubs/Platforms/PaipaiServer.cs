@@ -1,7 +1,8 @@
 // Stands in for Paipai's open API (/deal/<method>.xhtml): form posts carrying appOAuthID, uin,
 // accessToken, timeStamp, randomValue and sign, the Base64 HMAC-SHA1 (key: app key + '&') of
 // "POST&" + encoded path + "&" + encoded sorted name=value pairs joined by '&' (RFC 3986 encoding);
-// answered in XML with errorCode/errorMessage from the trades held here.
+// answered in XML with errorCode/errorMessage from the trades held here (the deal list and a deal's
+// detail, whose field names are the ones 040's sql/SwitchCenter.sql maps for paipai).
 // Shops: AppKey is the appOAuthID, AppSecret the app key, Session the access token, SellerNick the uin.
 using System;
 using System.Collections.Generic;
@@ -32,6 +33,7 @@ namespace PlatformStandIns
                 switch (method)
                 {
                     case "queryDealListV2": return DealList(method, p);
+                    case "queryDealDetailV2": return DealDetail(method, p);
                     default: return Error(method, "1004", "接口不存在");
                 }
             }
@@ -77,6 +79,39 @@ namespace PlatformStandIns
                   .Append(Escape(t.Status)).Append("</dealState><buyerName>").Append(Escape(t.BuyerNick)).Append("</buyerName></dealInfo>");
             }
             return sb.Append("</dealList></").Append(method).Append('>').ToString();
+        }
+
+        /// <summary>One deal with its receiver, fees and lines (tradeList/tradeInfo).</summary>
+        private string DealDetail(string method, NameValueCollection p)
+        {
+            if (p["cooperatorId"] != p["uin"]) return Error(method, "1005", "cooperatorId错误");
+            PlatformTrade t = FindTrade(p["dealId"]);
+            if (t == null) return Error(method, "1007", "订单不存在");
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><" + method + "><errorCode>0</errorCode><errorMessage></errorMessage><dealInfo>");
+            Fields(sb, "dealId", t.Tid, "dealGenTime", Time(t.Created), "lastUpdateTime", Time(t.Modified), "dealPayType", t.Type, "dealState", t.Status,
+                "codStatus", t.CodStatus, "buyerName", t.BuyerNick, "payTime", t.PayTime.HasValue ? Time(t.PayTime.Value) : "", "buyerRemark", t.BuyerMessage,
+                "sellerRemark", t.SellerMemo, "receiverName", t.ReceiverName, "receiverProvince", t.ReceiverState, "receiverCity", t.ReceiverCity,
+                "receiverDistrict", t.ReceiverDistrict, "receiverAddress", t.ReceiverAddress, "receiverPostcode", t.ReceiverZip, "receiverMobile", t.ReceiverMobile,
+                "receiverPhone", t.ReceiverPhone, "dealPayFeeTotal", Money(t.Payment), "freight", Money(t.PostFee), "couponFee", Money(t.DiscountFee));
+            sb.Append("<tradeList>");
+            foreach (PlatformOrderLine line in t.Lines)
+            {
+                sb.Append("<tradeInfo>");
+                Fields(sb, "tradeId", line.Oid, "itemCode", line.NumIid, "skuId", line.SkuId, "itemLocalCode", line.OuterIid, "skuLocalCode", line.OuterSkuId,
+                    "itemName", line.Title, "stockAttr", line.SkuPropertiesName, "itemDealPrice", Money(line.Price), "itemDealCount", line.Num.ToString(),
+                    "totalFee", Money(line.Price * line.Num));
+                sb.Append("</tradeInfo>");
+            }
+            return sb.Append("</tradeList></dealInfo></").Append(method).Append('>').ToString();
+        }
+
+        /// <summary>Appends one element per name and value pair.</summary>
+        private static void Fields(StringBuilder sb, params string[] nameValues)
+        {
+            for (int i = 0; i + 1 < nameValues.Length; i += 2)
+            {
+                sb.Append('<').Append(nameValues[i]).Append('>').Append(Escape(nameValues[i + 1])).Append("</").Append(nameValues[i]).Append('>');
+            }
         }
     }
 }

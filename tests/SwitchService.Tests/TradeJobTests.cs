@@ -73,6 +73,36 @@ namespace SwitchService.Tests
             }
         }
 
+        [Fact]
+        public void PaipaiTradesAreDownloadedThroughTheShippedFieldMaps()
+        {
+            using (Shops shops = new Shops(env))
+            using (PaipaiServer paipai = new PaipaiServer())
+            {
+                paipai.Shops.Add(new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" });
+                paipai.Start();
+                shops.Insert("EB_Switch_PlatformSetting", "cEbPlatform", "paipai", "cUrl", paipai.Url, "bGetTradeByBatch", false, "bPayPlat", false);
+                shops.Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
+                shops.Insert("EB_Switch_ShopSetting", "iShopID", 23L, "cSellerNick", "123456", "iAuthStatus", 1, "cSessionKey", "pptoken", "cAppKey", "ppid", "cAppSecret", "ppkey", "basync", "0");
+                shops.Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "paipai", "cType", "", "cStatus", "DS_WAIT_SELLER_DELIVERY", "cCodStatus", "", "cMemo", "等待卖家发货");
+                paipai.Trades.Add(Shops.NewTrade("P1", "2024-05-01 10:00:00", "DS_WAIT_SELLER_DELIVERY"));
+                paipai.Trades.Add(Shops.NewTrade("P2", "2024-05-01 11:00:00", "DS_WAIT_SELLER_DELIVERY"));
+                paipai.Trades.Add(Shops.NewTrade("P3", "2024-05-01 12:00:00", "DS_DEAL_END_NORMAL"));
+
+                XmlDocument trades = new XmlDocument();
+                trades.LoadXml(client.GetTrades(shops.Token, Query("23"), "manual"));
+
+                // The waiting deals' details, mapped onto the common layout (a detail that fails to map is skipped without a word).
+                Assert.Equal(new[] { "queryDealListV2", "queryDealDetailV2", "queryDealDetailV2" }, paipai.Calls.ToArray());
+                Assert.Equal(new[] { "P1", "P2" }, trades.SelectNodes("/trades/trade/tid").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+                XmlNode p1 = trades.SelectSingleNode("/trades/trade[tid='P1']");
+                Assert.Equal("buyerP1", p1.SelectSingleNode("buyer_nick").InnerText);
+                Assert.Equal("北京市", p1.SelectSingleNode("receiver_city").InnerText);
+                Assert.Equal("501", p1.SelectSingleNode("orders/order/num_iid").InnerText);
+                Assert.Equal("40", p1.SelectSingleNode("orders/order/total_fee").InnerText);
+            }
+        }
+
             [Fact]
         public void AsyncGetTradesSavesTheDetailsInThreadsAndReturnsTheirIds()
         {
