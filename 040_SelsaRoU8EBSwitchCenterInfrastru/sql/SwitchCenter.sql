@@ -377,7 +377,10 @@ INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFi
 -- column becomes a fee row of its own, of cFeeType). Layouts, by column:
 --   top_dzd (Alipay account log): 账务流水号, 业务流水号, 商户订单号, 商品名称, 发生时间, 对方账号,
 --     收入金额, 支出金额, 账户余额, 交易渠道, 业务类型, 备注
---   jd_dzd: 订单号, 完成时间, 货款, 佣金[, 商品名称]; dangdang_dzd: 订单号, 时间, 货款, 运费;
+--   jd_dzd: 订单号, 完成时间, 货款, 佣金[, 商品名称]; jd_dzd_return (a sheet with a 退货时间 column):
+--     订单号, 退货时间 (blank: the row above's), 商品名称, 退款金额[, 代收配送费, 手续费];
+--   dangdang_dzd: 订单号, 时间, 货款, 运费; dangdang_dzd_return (a sheet with a column headed
+--     自发线上结款报表--应收退款): 订单号, 时间, 应收退款 (made negative)[, 代收配送费, 手续费];
 --   paipai_dzd: 订单号, 时间, 收入, 支出; yhd_dzd: 订单号, 付款时间, 商品金额, 运费, 退款,
 --     1号店入驻商家佣金, CPS, 联盟费, 平台费, 结算金额; standard_dzd (any other platform):
 --     订单号, 交易时间, 收入, 支出; express_statements: 日期, 运单号, 运费
@@ -394,10 +397,21 @@ INSERT INTO EB_Switch_DataMap (cEbPlatform, cItemKey, cSourceCol, cTargetCol, bM
     (N'jingdong', N'jd_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
     (N'jingdong', N'jd_dzd', N'D', N'decCommission', 1, 1, N'fee_commission'),
     (N'jingdong', N'jd_dzd', N'E', N'cItemName', 1, 0, N''),
+    (N'jingdong', N'jd_dzd_return', N'A', N'tid', 1, 0, N''),
+    (N'jingdong', N'jd_dzd_return', N'B', N'dEndTime', 1, 0, N''),
+    (N'jingdong', N'jd_dzd_return', N'C', N'cItemName', 1, 0, N''),
+    (N'jingdong', N'jd_dzd_return', N'D', N'decReceivedPayment', 1, 0, N''),
+    (N'jingdong', N'jd_dzd_return', N'E', N'decDistrCost', 1, 1, N'fee_post'),
+    (N'jingdong', N'jd_dzd_return', N'F', N'decSrvCharge', 1, 1, N'fee_service'),
     (N'dangdang', N'dangdang_dzd', N'A', N'tid', 1, 0, N''),
     (N'dangdang', N'dangdang_dzd', N'B', N'dEndTime', 1, 0, N''),
     (N'dangdang', N'dangdang_dzd', N'C', N'decReceivedPayment', 1, 0, N''),
     (N'dangdang', N'dangdang_dzd', N'D', N'decPost', 1, 1, N'fee_post'),
+    (N'dangdang', N'dangdang_dzd_return', N'A', N'tid', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd_return', N'B', N'dEndTime', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd_return', N'C', N'decReceivedPayment', 1, 0, N''),
+    (N'dangdang', N'dangdang_dzd_return', N'D', N'decDistrCost', 1, 1, N'fee_post'),
+    (N'dangdang', N'dangdang_dzd_return', N'E', N'decSrvCharge', 1, 1, N'fee_service'),
     (N'paipai', N'paipai_dzd', N'A', N'tid', 1, 0, N''),
     (N'paipai', N'paipai_dzd', N'B', N'dEndTime', 1, 0, N''),
     (N'paipai', N'paipai_dzd', N'C', N'decReceivedPayment', 1, 0, N''),

@@ -150,6 +150,35 @@ namespace SwitchService.Tests
         }
 
         [Fact]
+        public void ReturnStatementsAreMappedByTheirOwnMaps()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Insert("EB_Shop", "OID", 21L, "cEBPlatform", "jingdong", "bFenxiao", false);
+
+                // JD's return sheet (it has 退货时间): only rows with an item name, a blank time is the row above's.
+                List<XmlElement> jd = Parse(shops, "21", Workbook("jdreturn.xls",
+                    new object[] { "订单号", "退货时间", "商品名称", "退款金额", "代收配送费", "手续费" },
+                    new object[] { "R1", "2024-05-02 10:00:00", "茶杯", -40, 6, 1 },
+                    new object[] { "R2", null, "茶壶", -50, 0, 0 },
+                    new object[] { "R3", "2024-05-02 11:00:00", null, -10, 0, 0 }));
+                // DangDang's return sheet: the refund is made negative, its fees kept as they are.
+                List<XmlElement> dd = Parse(shops, "12", Workbook("ddreturn.xls",
+                    new object[] { "订单号", "时间", "自发线上结款报表--应收退款", "代收配送费", "手续费" },
+                    new object[] { "D9", "2024-05-02 10:00:00", 30, 5, 0 }));
+
+                Assert.Equal(new[] { "R1", "R1", "R1", "R2" }, Values(jd, "tid"));
+                Assert.Equal(new[] { "-40", "", "", "-50" }, Values(jd, "decReceivedPayment"));
+                Assert.Equal(new[] { "", "6", "1", "" }, Values(jd, "decExpendPayment"));
+                Assert.Equal(new[] { "", "fee_post", "fee_service", "" }, Values(jd, "cFeeItem"));
+                Assert.Equal("2024-05-02 10:00:00", Values(jd, "dEndTime").Last());
+                Assert.Equal(new[] { "-30", "" }, Values(dd, "decReceivedPayment"));
+                Assert.Equal(new[] { "", "5" }, Values(dd, "decExpendPayment"));
+                Assert.Equal(new[] { "", "fee_post" }, Values(dd, "cFeeItem"));
+            }
+        }
+
+        [Fact]
         public void AccountStatementComesFromTheShopsPlatformOrItsPaymentPlatform()
         {
             using (Shops shops = new Shops(env))
