@@ -6,7 +6,7 @@
 
 -- == Account settings, inventory, warehouses, voucher templates ==
 CREATE TABLE AccInformation (cSysID nvarchar(20), cName nvarchar(100), cValue nvarchar(200), cDefault nvarchar(200))
-CREATE TABLE Inventory (cInvCode nvarchar(60) NOT NULL, cInvName nvarchar(255), cInvCCode nvarchar(12), bPTOModel bit, cBarCode nvarchar(30))
+CREATE TABLE Inventory (cInvCode nvarchar(60) NOT NULL, cInvName nvarchar(255), cInvCCode nvarchar(12), bPTOModel bit, cBarCode nvarchar(30), iInvWeight decimal(28,6))
 CREATE TABLE WareHouse (cWhCode nvarchar(10) NOT NULL, cWhName nvarchar(50), bShop bit)
 CREATE TABLE VoucherTemplates (VT_ID int, VT_Name nvarchar(100), VT_CardNumber nvarchar(30), VT_TemplateMode int)
 CREATE TABLE Customer (cCusCode nvarchar(20), cCusName nvarchar(98))
@@ -49,6 +49,11 @@ CREATE TABLE KU_Stock (cWhCode nvarchar(10), cInvCode nvarchar(20), iQuantity fl
 GO
 
 -- == Stock by batch and by position (order centre) ==
+-- On-hand stock per warehouse, item and batch (cBatch '' for an item without batches), and per position of a warehouse
+-- (and batch): the order centre's batch and position procedures allocate shipping details from them.
+CREATE TABLE CurrentStock (cWhCode nvarchar(10) NOT NULL, cInvCode nvarchar(60) NOT NULL, cBatch nvarchar(60), iQuantity decimal(28,6))
+CREATE TABLE InvPositionSum (cWhCode nvarchar(10) NOT NULL, cPosCode nvarchar(20) NOT NULL, cInvCode nvarchar(60) NOT NULL, cBatch nvarchar(60),
+  iQuantity decimal(28,6))
 GO
 
 -- == Dispatch lists (switch centre's waybills and print marks) ==
