@@ -524,7 +524,8 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 try
                 {
                     string UserToken = ObjCommon.LoginInfo.ConnectionStringForNet;
-                    string IsUpdate = ObjCommon.IsUpdate;
+                    // 未给出时为否(@bBatch为bit)
+                    string IsUpdate = ObjCommon.IsUpdate == "" ? "false" : ObjCommon.IsUpdate;
                     string errMsg = ObjCommon.errMsg;
                     string cAction = ObjCommon.cAction;
                     string WhereStr = ObjCommon.WhereStr;

@@ -16,7 +16,7 @@ namespace SelsaRo.U8.OrderCenter.Api.Web
     /// <summary>
     /// 订单中心接口(Api/OrderCenter/OrderCenter.ashx)：
     /// 表单字段 action 为 Trade_BLL / Common_BLL 的方法名(参数为 ObjParam 或 ObjCommon 与 ref string err)，
-    /// 其余表单字段按名称填入参数对象(User_Token 为用户Token，表为行对象的JSON数组，字典为JSON对象，列表为JSON数组)，
+    /// 其余表单字段按名称填入参数对象(User_Token 为用户Token，表为行对象的JSON数组，字典为JSON对象，列表为JSON数组；未给出的列表、字典为空)，
     /// 返回 JSON：{"result":方法返回值,"err":错误信息,"refs":其余ref参数}
     /// </summary>
     public class OrderCenterHandler : IHttpHandler
@@ -108,7 +108,14 @@ namespace SelsaRo.U8.OrderCenter.Api.Web
             {
                 string value = request.GetRequsetForm(field.Name, request.GetRequsetQueryString(field.Name, null));
                 if (value == null)
+                {
+                    // 请求未给出的列表、字典字段为空集合(代码按集合的个数检查)
+                    if (field.FieldType == typeof(string[]))
+                        field.SetValue(param, new string[0]);
+                    else if (field.FieldType == typeof(List<string>) || field.FieldType == typeof(Dictionary<string, string>))
+                        field.SetValue(param, Activator.CreateInstance(field.FieldType));
                     continue;
+                }
                 field.SetValue(param, ConvertValue(field.FieldType, value, serializer));
             }
             ObjParam objParam = param as ObjParam;
