@@ -215,7 +215,8 @@ namespace SelsaRo.U8.OrderCenter.Api.DBUtility
         }
 
         /// <summary>
-        /// 执行查询语句，返回只含结构(列及其类型、主键)不含数据的DataSet
+        /// 执行查询语句，返回其结构(不含数据)：DataSet的表ds每列一行(ColumnName列名、DataType类型、AllowDBNull可空、
+        /// MaxLength长度、IsKey主键、AutoIncrement自增)
         /// </summary>
         /// <param name="SQLString">查询语句</param>
         /// <param name="token">连接串</param>
@@ -227,9 +228,20 @@ namespace SelsaRo.U8.OrderCenter.Api.DBUtility
             SqlConnection connection = Open(token, out trans, out owned);
             try
             {
-                DataSet ds = new DataSet();
+                DataTable schema = new DataTable();
                 SqlDataAdapter command = new SqlDataAdapter(new SqlCommand(SQLString, connection, trans));
-                command.FillSchema(ds, SchemaType.Source, "ds");
+                command.FillSchema(schema, SchemaType.Source);
+                DataSet ds = new DataSet();
+                DataTable meta = ds.Tables.Add("ds");
+                meta.Columns.Add("ColumnName", typeof(string));
+                meta.Columns.Add("DataType", typeof(string));
+                meta.Columns.Add("AllowDBNull", typeof(bool));
+                meta.Columns.Add("MaxLength", typeof(int));
+                meta.Columns.Add("IsKey", typeof(bool));
+                meta.Columns.Add("AutoIncrement", typeof(bool));
+                foreach (DataColumn column in schema.Columns)
+                    meta.Rows.Add(column.ColumnName, column.DataType.Name, column.AllowDBNull, column.MaxLength,
+                        Array.IndexOf(schema.PrimaryKey, column) >= 0, column.AutoIncrement);
                 return ds;
             }
             finally
