@@ -577,9 +577,9 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     err = err + strGroup;
                     return false;
                 }
-                // The export component is created late-bound by ProgID through COM, so it must be
-                // registered on the machine running this code.
-                object objMTE = Interaction.CreateObject("UFEBGoldTaxExport.BatchInvoiceOutput", "");
+                // The export component is created by its type name from its assembly beside this one
+                // (there is no COM to create it by ProgID here) and called late-bound.
+                object objMTE = Activator.CreateInstance(Type.GetType("UFEBGoldTaxExport.BatchInvoiceOutputClass, UFEBGoldTaxExport", true));
                 object[] objValue = new object[] { autoIDList, true };
                 // Any string it returns is appended to err, and a non-empty result makes the
                 // method return false.
