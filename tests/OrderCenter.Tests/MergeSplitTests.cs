@@ -46,17 +46,27 @@ namespace OrderCenter.Tests
             Assert.Equal(line, Convert.ToInt64(site.Scalar("select o.autoID from EB_Order o inner join EB_Trade t on t.autoID = o.parentID where t.cTradeCode = 'SP-1-1'")));
         }
 
-        // The batch split is the suite's procedures EB_PROC_BatchSplit*_NewEB, not on the stand-in: by
-        // item the code reports its fixed text, by quantity the procedure's error.
+        // The batch split moves each trade's lines of the chosen items to a new trade (tid-n), whole or by
+        // quantity; a trade without the items is left out, and refused trades stop the split with their codes.
         [Fact]
-        public void BatchSplitEndsInTheSplitProcedures()
+        public void BatchSplitMovesTheItemsLinesToNewTrades()
         {
-            long a = site.Trade("BS-1", 503, "UnApprove", "I-1", 2, 10, "I-2", 1, 5);
-            Reply byItem = site.Call("BatchSplitOrder", new { cAction = "0", AutoidUtfsDic = site.Stamps(a), ItemIDStr = "I-2" });
-            Assert.Contains("获取计算失败", byItem.Err);
-            Reply byNum = site.Call("BatchSplitOrder", new { cAction = "1", AutoidUtfsDic = site.Stamps(a), ItemIDStr = "I-1", splitNumDic = new Dictionary<string, string> { { "I-1", "1" } } });
-            Assert.Contains("EB_PROC_BatchSplitByNumCalculate_NewEB", byNum.Err);
-            Assert.Equal(2L, Convert.ToInt64(site.Scalar("select count(*) from EB_Order where parentID = " + a)));
+            long a = site.Trade("BS-1", 503, "UnApprove", "I-1", 2, 10, "I-2", 1, 5), b = site.Trade("BS-2", 503, "UnApprove", "I-1", 3, 10);
+            Func<string, long> lines = tid => Convert.ToInt64(site.Scalar("select count(*) from EB_Order o inner join EB_Trade t on t.autoID = o.parentID where t.cTradeCode = '" + tid + "'"));
+            Reply byItem = site.Call("BatchSplitOrder", new { cAction = "0", AutoidUtfsDic = site.Stamps(a, b), ItemIDStr = "I-2" });
+            Assert.Equal("", byItem.Err);
+            Assert.Equal("I-2", site.Scalar("select o.cItemID from EB_Order o inner join EB_Trade t on t.autoID = o.parentID where t.cTradeCode = 'BS-1-1'"));
+            Assert.Equal(20m, Convert.ToDecimal(site.Scalar("select total_fee from EB_Trade where autoID = " + a)));
+            Assert.Equal(0L, lines("BS-2-1"));
+            Reply tooMany = site.Call("BatchSplitOrder", new { cAction = "1", AutoidUtfsDic = site.Stamps(a, b), ItemIDStr = "I-1", splitNumDic = new Dictionary<string, string> { { "I-1", "3" } } });
+            Assert.Contains("订单[BS-1]明细拆分数量不正确，不能拆分", tooMany.Err);
+            Assert.Contains("订单[BS-2]拆分后没有非赠品的商品行，不能拆分", tooMany.Err);
+            Reply byNum = site.Call("BatchSplitOrder", new { cAction = "1", AutoidUtfsDic = site.Stamps(a, b), ItemIDStr = "I-1", splitNumDic = new Dictionary<string, string> { { "I-1", "1" } } });
+            Assert.Equal("", byNum.Err);
+            Assert.Equal(1m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where cTradeCode = 'BS-1-2'")));
+            Assert.Equal(1m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
+            Assert.Equal(2m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + b)));
+            Assert.Equal(1L, lines("BS-2-1"));
         }
 
         // PTO lines are expanded by their BOM through 029, which ends in the host's procedure

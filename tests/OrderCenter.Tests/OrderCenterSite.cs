@@ -97,6 +97,21 @@ namespace OrderCenter.Tests
             Sql.Execute(Db, sql);
         }
 
+        /// <summary>Sets the account setting AccInformation (cSysID 'EB', cName) to value.</summary>
+        public void Setting(string name, string value)
+        {
+            Exec("delete from AccInformation where cSysID = 'EB' and cName = '" + name + "'; insert into AccInformation (cSysID, cName, cValue) values ('EB', '" + name + "', '" + value + "')");
+        }
+
+        /// <summary>A trade's shipping details as "position/batch:quantity", in that order.</summary>
+        public string[] Details(long trade)
+        {
+            List<string> rows = new List<string>();
+            foreach (DataRow r in Rows("select isnull(cPosCode, '') as p, isnull(cBatch, '') as b, iQuantity from EB_ShipDetail where parentid = " + trade + " order by isnull(cPosCode, ''), isnull(cBatch, '')").Rows)
+                rows.Add(r["p"] + "/" + r["b"] + ":" + Convert.ToDecimal(r["iQuantity"]).ToString("0.##"));
+            return rows.ToArray();
+        }
+
         /// <summary>A trade of the shop with order lines (item id, quantity, price); returns its autoID.</summary>
         public long Trade(string tid, long shop, string sysStatus = "UnApprove", params object[] lines)
         {

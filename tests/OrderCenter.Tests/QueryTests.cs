@@ -29,6 +29,40 @@ namespace OrderCenter.Tests
             Assert.Equal("3", count.Dic["n"]);
         }
 
+        // The metadata calls answer the query's columns, one row each.
+        [Fact]
+        public void MetadataCallsAnswerTheColumns()
+        {
+            Reply meta = site.Call("GetMetaData", new { Field = "tid, payment", TableName = "EB_Trade", WhereStr = "1 = 2" });
+            Assert.Equal("", meta.Err);
+            Assert.Equal(new[] { "tid:String:100", "payment:Decimal:-1" }, meta.Table("ds").Cast<object>().Select((c, i) => meta.Cell(i, "ColumnName") + ":" + meta.Cell(i, "DataType") + ":" + meta.Cell(i, "MaxLength")).ToArray());
+            Reply bySql = site.Call("GetMetaBySQL", new { SqlStr = "select cItemID, num from EB_Order" });
+            Assert.Equal(new[] { "cItemID", "num" }, bySql.Table("ds").Cast<object>().Select((c, i) => bySql.Cell(i, "ColumnName")).ToArray());
+        }
+
+        // EB_PROC_WritingErrLog: a row for the trade given, or (IsUpdate) one per trade the condition selects.
+        [Fact]
+        public void WritesTheErrorLogForATradeOrForEachTradeSelected()
+        {
+            long a = site.Trade("EL-1", 103), b = site.Trade("EL-2", 103);
+            Reply one = site.Call("WriteEBErrLog", new { tid = "EL-1", errMsg = "printer offline", cAction = "print" });
+            Assert.Equal("", one.Err);
+            Reply each = site.Call("WriteEBErrLog", new { IsUpdate = "true", WhereStr = "autoid in (" + a + "," + b + ")", errMsg = "courier down", cAction = "waybill" });
+            Assert.Equal(true, each.Result);
+            Assert.Equal(new[] { "EL-1:print", "EL-1:waybill", "EL-2:waybill" }, site.Rows("select tid, cAction from EB_ErrLog where tid like 'EL-%' order by tid, cAction").Rows
+                .Cast<System.Data.DataRow>().Select(r => r["tid"] + ":" + r["cAction"]).ToArray());
+        }
+
+        // Lists and dictionaries a request leaves out arrive empty, so the code's own checks answer.
+        [Fact]
+        public void ListsLeftOutOfARequestArriveEmpty()
+        {
+            Assert.Equal("传入的店铺不存在", site.Call("DownloadTrade", new { StartTime = "2024-05-01 00:00:00", EndTime = "2024-05-02 00:00:00" }).Err);
+            Reply inspect = site.Call("UpdateShipdetail4Inspect", new { });
+            Assert.Equal(false, inspect.Result);
+            Assert.Equal("", inspect.Err);
+        }
+
         [Fact]
         public void HomePageCountsOpenTradesAndShowsNews()
         {

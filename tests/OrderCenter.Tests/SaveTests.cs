@@ -25,36 +25,50 @@ namespace OrderCenter.Tests
             Assert.Equal(3m, Convert.ToDecimal(site.Scalar("select num from EB_Order where tid = 'AD-1'")));
         }
 
-        // The save runs in one transaction closed by the suite's check procedure EB_PROC_SaveCheck,
-        // which is not on the stand-in: the save reports it and is rolled back.
+        // The save runs in one transaction closed by EB_PROC_SaveCheck: a trade no longer open to editing
+        // (here held) is refused with its code and the save rolled back.
         [Fact]
-        public void SaveTradeChecksPackagesAndEndsInTheSaveCheckProcedure()
+        public void SaveTradeChecksPackagesAndTheTradesState()
         {
-            long a = site.Trade("ST-1", 202, "UnApprove", "I-1", 1, 10);
-            var head = new { autoID = a.ToString(), seller_memo = "fragile", ipackagecnt = "0", cexpresscode = "SF1", cexpresscoid = "" };
-            Reply bad = site.Call("SaveTrade", new { Head = new[] { head }, AutoidUtfsDic = site.Stamps(a) });
+            long a = site.Trade("ST-1", 202, "UnApprove", "I-1", 1, 10), b = site.Trade("ST-2", 202, "UnApprove", "I-1", 1, 10);
+            site.Exec("update EB_Trade set isHold = 1 where autoID = " + b);
+            Func<long, string, object> head = (id, packages) => new[] { new { autoID = id.ToString(), seller_memo = "fragile", ipackagecnt = packages, cexpresscode = "SF1", cexpresscoid = "" } };
+            Reply bad = site.Call("SaveTrade", new { Head = head(a, "0"), AutoidUtfsDic = site.Stamps(a) });
             Assert.Equal(false, bad.Result);
             Assert.Contains("包裹数必须为大于0整数", bad.Err);
-            Reply r = site.Call("SaveTrade", new { Head = new[] { new { autoID = a.ToString(), seller_memo = "fragile", ipackagecnt = "2", cexpresscode = "SF1", cexpresscoid = "" } }, AutoidUtfsDic = site.Stamps(a) });
-            Assert.Equal(false, r.Result);
-            Assert.Contains("EB_PROC_SaveCheck", r.Err);
-            Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + a));
+            Reply r = site.Call("SaveTrade", new { Head = head(a, "2"), AutoidUtfsDic = site.Stamps(a) });
+            Assert.Equal("", r.Err);
+            Assert.Equal(true, r.Result);
+            Assert.Equal("fragile", site.Scalar("select seller_memo from EB_Trade where autoID = " + a));
+            Assert.Equal("SF1", site.Scalar("select cExpressCode from EB_ExpressList where ismain = 1 and parentid = " + a));
+            Reply held = site.Call("SaveTrade", new { Head = head(b, "2"), AutoidUtfsDic = site.Stamps(b) });
+            Assert.Equal(false, held.Result);
+            Assert.Contains("订单[ST-2]已挂起，不能修改", held.Err);
+            Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + b));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ExpressList where parentid = " + b)));
         }
 
-        // The details' stock before and after the change is taken (EB_StockForModify) and booked as out
-        // quantities; the position check that follows is the suite's usp_ebsaveinposition, not on the
-        // stand-in: the save reports it and everything is rolled back.
+        // The details' stock before and after the change is booked as out quantities; with the account's check
+        // on (bPassOrderAuditCheckAvaQty 0) usp_ebsaveinposition finds a position short of stock (other open
+        // trades' details count) and everything is rolled back.
         [Fact]
-        public void ShipDetailEndsInThePositionProcedureAndRollsBack()
+        public void ShipDetailChecksThePositionsStockAndBooksTheOutQuantity()
         {
-            long a = site.Trade("SD-1", 203, "UnApprove", "I-1", 1, 10);
-            site.Exec("insert into AccInformation (cSysID, cName, cValue) values ('EB', 'bPassOrderAuditCheckAvaQty', '1')");
-            Reply r = site.Call("SaveShipDetail", new { Added = new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-1", cWhCode = "W1", iQuantity = "1" } } });
+            site.Setting("bPassOrderAuditCheckAvaQty", "0");
+            site.Exec("insert into InvPositionSum values ('W21', 'P1', 'INV-21', '', 3)");
+            long a = site.Trade("SD-1", 203, "UnApprove", "I-1", 1, 10), b = site.Trade("SD-2", 203, "UnApprove", "I-1", 1, 10);
+            site.Exec("insert into EB_ShipDetail (parentid, bodyid, cInvCode, cWhCode, cPosCode, iQuantity) values (" + b + ", 0, 'INV-21', 'W21', 'P1', 2)");
+            Func<string, object> added = quantity => new[] { new { parentid = a.ToString(), bodyid = "1", cInvCode = "INV-21", cWhCode = "W21", cPosCode = "P1", iQuantity = quantity } };
+            Reply r = site.Call("SaveShipDetail", new { Added = added("2") });
             Assert.Equal(false, r.Result);
-            Assert.Contains("usp_ebsaveinposition", r.Err);
+            Assert.Contains("货位存量不足", r.Err);
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ShipDetail where parentid = " + a)));
-            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_OutQuantity where cInvCode = 'INV-1'")));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_OutQuantity where cInvCode = 'INV-21'")));
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_StockForModifyTmp")));
+            Reply ok = site.Call("SaveShipDetail", new { Added = added("1") });
+            Assert.Equal(true, ok.Result);
+            Assert.Equal(new[] { "P1/:1" }, site.Details(a));
+            Assert.Equal(1m, Convert.ToDecimal(site.Scalar("select iOutQuantity from EB_OutQuantity where cInvCode = 'INV-21'")));
         }
 
         [Fact]
