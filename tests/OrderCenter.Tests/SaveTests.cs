@@ -112,8 +112,7 @@ namespace OrderCenter.Tests
         }
 
         // The swap writes the lines and logs them (EB_PROC_Operationlog).
-        // (A swap to a PTO kit expands its BOM through 029 first; the stand-in's SELECT .. INTO gives
-        // the kit flag as 1 instead of a bit, so that path is not reached here.)
+        // (A swap to a PTO kit expands its BOM through 029 first: PtoSplitTests.)
         [Fact]
         public void AdjustsItemsRescalingQuantityAndPrice()
         {
