@@ -33,8 +33,8 @@ namespace SqlServerStandIn
 
     internal static class Tds
     {
-        // SQL_Latin1_General_CP1_CI_AS
-        public static readonly byte[] DefaultCollation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+        // Chinese_PRC_CI_AS (code page 936), the host database's collation
+        public static readonly byte[] DefaultCollation = { 0x04, 0x08, 0xD0, 0x00, 0x00 };
         public static readonly DateTime Epoch1900 = new DateTime(1900, 1, 1);
 
         /// <summary>Reads one whole message (all packets up to EOM). Returns null at end of stream.</summary>

@@ -45,12 +45,12 @@ namespace OrderCenter.Tests
         public void WritesTheErrorLogForATradeOrForEachTradeSelected()
         {
             long a = site.Trade("EL-1", 103), b = site.Trade("EL-2", 103);
-            Reply one = site.Call("WriteEBErrLog", new { tid = "EL-1", errMsg = "printer offline", cAction = "print" });
+            Reply one = site.Call("WriteEBErrLog", new { tid = "EL-1", errMsg = "打印机离线", cAction = "打印" });
             Assert.Equal("", one.Err);
             Reply each = site.Call("WriteEBErrLog", new { IsUpdate = "true", WhereStr = "autoid in (" + a + "," + b + ")", errMsg = "courier down", cAction = "waybill" });
             Assert.Equal(true, each.Result);
-            Assert.Equal(new[] { "EL-1:print", "EL-1:waybill", "EL-2:waybill" }, site.Rows("select tid, cAction from EB_ErrLog where tid like 'EL-%' order by tid, cAction").Rows
-                .Cast<System.Data.DataRow>().Select(r => r["tid"] + ":" + r["cAction"]).ToArray());
+            Assert.Equal(new[] { "EL-1:打印机离线", "EL-1:courier down", "EL-2:courier down" }, site.Rows("select tid, cErrLog from EB_ErrLog where tid like 'EL-%' order by tid, cAction desc").Rows
+                .Cast<System.Data.DataRow>().Select(r => r["tid"] + ":" + r["cErrLog"]).ToArray());
         }
 
         // Lists and dictionaries a request leaves out arrive empty, so the code's own checks answer.
