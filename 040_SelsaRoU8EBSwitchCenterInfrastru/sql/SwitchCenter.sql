@@ -372,6 +372,19 @@ INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFi
     (N'trade.body', N'num', N'paipai', N'itemDealCount'),
     (N'trade.body', N'total_fee', N'paipai', N'totalFee'),
     (N'trade.body', N'discount_fee', N'paipai', N'tradeFavorFee');
+-- Paipai: getSkuList's skuList/sku stock units, grouped into items by itemCode (skuLocalCode: the
+-- seller's code of the unit, which the agent fetches with getSKUInfo and adds to each sku).
+INSERT INTO EB_Switch_PlatformFieldsMap (cItemKey, cField, cEBPlatformToMap, cFieldToMap) VALUES
+    (N'commodity', N'num_iid', N'paipai', N'itemCode'),
+    (N'commodity', N'outer_id', N'paipai', N'itemLocalCode'),
+    (N'commodity', N'title', N'paipai', N'itemName'),
+    (N'commodity', N'price', N'paipai', N'itemPrice'),
+    (N'commodity', N'approve_status', N'paipai', N'itemState'),
+    (N'commodity.body', N'sku_id', N'paipai', N'skuId'),
+    (N'commodity.body', N'outer_id', N'paipai', N'skuLocalCode'),
+    (N'commodity.body', N'price', N'paipai', N'skuPrice'),
+    (N'commodity.body', N'quantity', N'paipai', N'stockCount'),
+    (N'commodity.body', N'properties_name', N'paipai', N'stockAttr');
 
 -- Column maps of the statement files (cSourceCol: the sheet's column letter; bDetailOutFee: the
 -- column becomes a fee row of its own, of cFeeType). Layouts, by column:

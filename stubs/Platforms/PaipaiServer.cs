@@ -1,8 +1,10 @@
-// Stands in for Paipai's open API (/deal/<method>.xhtml): form posts carrying appOAuthID, uin,
+// Stands in for Paipai's open API (/deal/, /item/<method>.xhtml): form posts carrying appOAuthID, uin,
 // accessToken, timeStamp, randomValue and sign, the Base64 HMAC-SHA1 (key: app key + '&') of
 // "POST&" + encoded path + "&" + encoded sorted name=value pairs joined by '&' (RFC 3986 encoding);
-// answered in XML with errorCode/errorMessage from the trades held here (the deal list and a deal's
-// detail, whose field names are the ones 040's sql/SwitchCenter.sql maps for paipai).
+// answered in XML with errorCode/errorMessage from the trades and items held here (the deal list, a
+// deal's detail, the seller's stock units and one unit's codes; the field names are the ones 040's
+// sql/SwitchCenter.sql maps for paipai). Items are listed by their stock units (<sku>s): an item
+// held without any lists nothing.
 // Shops: AppKey is the appOAuthID, AppSecret the app key, Session the access token, SellerNick the uin.
 using System;
 using System.Collections.Generic;
@@ -34,6 +36,8 @@ namespace PlatformStandIns
                 {
                     case "queryDealListV2": return DealList(method, p);
                     case "queryDealDetailV2": return DealDetail(method, p);
+                    case "getSkuList": return SkuList(method, p);
+                    case "getSKUInfo": return SkuInfo(method, p);
                     default: return Error(method, "1004", "接口不存在");
                 }
             }
@@ -103,6 +107,54 @@ namespace PlatformStandIns
                 sb.Append("</tradeInfo>");
             }
             return sb.Append("</tradeList></dealInfo></").Append(method).Append('>').ToString();
+        }
+
+        /// <summary>
+        /// The stock units of the items changed since startTime, one page, each with its item's
+        /// code, name, price and state. No shop category is held here, so only the whole shop
+        /// (an empty categoryId) is listed.
+        /// </summary>
+        private string SkuList(string method, NameValueCollection p)
+        {
+            if (p["cooperatorId"] != p["uin"]) return Error(method, "1005", "cooperatorId错误");
+            if (!string.IsNullOrEmpty(p["categoryId"])) return Error(method, "1008", "店铺分类不存在：" + p["categoryId"]);
+            DateTime start = DateTime.MinValue;
+            if (!string.IsNullOrEmpty(p["startTime"]) && !TryTime(p["startTime"], out start)) return Error(method, "1006", "startTime格式错误");
+            int pageIndex = string.IsNullOrEmpty(p["pageIndex"]) ? 1 : int.Parse(p["pageIndex"]);
+            int pageSize = string.IsNullOrEmpty(p["pageSize"]) ? 20 : int.Parse(p["pageSize"]);
+            List<KeyValuePair<PlatformItem, PlatformSku>> found = new List<KeyValuePair<PlatformItem, PlatformSku>>();
+            foreach (PlatformItem item in Items)
+            {
+                if (item.Modified < start) continue;
+                foreach (PlatformSku sku in item.Skus) found.Add(new KeyValuePair<PlatformItem, PlatformSku>(item, sku));
+            }
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><" + method + "><errorCode>0</errorCode><errorMessage></errorMessage>");
+            sb.Append("<totalNum>").Append(found.Count).Append("</totalNum><skuList>");
+            for (int i = (pageIndex - 1) * pageSize; i < found.Count && i < pageIndex * pageSize; i++)
+            {
+                PlatformItem item = found[i].Key;
+                PlatformSku sku = found[i].Value;
+                sb.Append("<sku>");
+                Fields(sb, "skuId", sku.SkuId, "itemCode", item.NumIid, "itemLocalCode", item.OuterId, "itemName", item.Title, "itemPrice", Money(item.Price),
+                    "itemState", item.ApproveStatus, "skuPrice", Money(sku.Price), "stockCount", sku.Quantity.ToString(), "stockAttr", sku.PropertiesName);
+                sb.Append("</sku>");
+            }
+            return sb.Append("</skuList></").Append(method).Append('>').ToString();
+        }
+
+        /// <summary>One stock unit: its item and the seller's own code for it (skuLocalCode).</summary>
+        private string SkuInfo(string method, NameValueCollection p)
+        {
+            if (p["cooperatorId"] != p["uin"]) return Error(method, "1005", "cooperatorId错误");
+            foreach (PlatformItem item in Items)
+            {
+                PlatformSku sku = item.Skus.Find(s => s.SkuId == p["skuId"]);
+                if (sku == null) continue;
+                StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\"?><" + method + "><errorCode>0</errorCode><errorMessage></errorMessage>");
+                Fields(sb, "skuId", sku.SkuId, "itemCode", item.NumIid, "skuLocalCode", sku.OuterId, "stockCount", sku.Quantity.ToString());
+                return sb.Append("</").Append(method).Append('>').ToString();
+            }
+            return Error(method, "1009", "库存单元不存在");
         }
 
         /// <summary>Appends one element per name and value pair.</summary>

@@ -38,6 +38,38 @@ namespace SwitchService.Tests
                 Assert.Equal(7, shops.Taobao.Items[0].Num);
             }
         }
+
+        [Fact]
+        public void PaipaiItemsAreDownloadedThroughTheShippedFieldMaps()
+        {
+            using (Shops shops = new Shops(env))
+            using (PaipaiServer paipai = new PaipaiServer())
+            {
+                paipai.Shops.Add(new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" });
+                paipai.Start();
+                shops.Insert("EB_Switch_PlatformSetting", "cEbPlatform", "paipai", "cUrl", paipai.Url, "bGetTradeByBatch", false, "bPayPlat", false);
+                shops.Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
+                shops.Insert("EB_Switch_ShopSetting", "iShopID", 23L, "cSellerNick", "123456", "iAuthStatus", 1, "cSessionKey", "pptoken", "cAppKey", "ppid", "cAppSecret", "ppkey", "basync", "0");
+                PlatformItem cup = new PlatformItem { NumIid = "701", Title = "茶杯", OuterId = "C-701", Price = 20 };
+                cup.Skus.Add(new PlatformSku { SkuId = "7011", OuterId = "C-701-R", Price = 21, Quantity = 3, PropertiesName = "颜色:红" });
+                cup.Skus.Add(new PlatformSku { SkuId = "7012", OuterId = "C-701-B", Price = 22, Quantity = 4, PropertiesName = "颜色:蓝" });
+                paipai.Items.Add(cup);
+
+                XmlDocument items = Xml(client.GetCommItems(shops.Token, "<QryParas><shop_id>23</shop_id><shop_name>店23</shop_name></QryParas>"));
+
+                // The stock units, grouped under their item, each with the seller's code read one unit at a time.
+                Assert.Equal(new[] { "getSkuList", "getSKUInfo", "getSKUInfo" }, paipai.Calls.ToArray());
+                XmlNode item = items.SelectSingleNode("/items/item[num_iid='701']");
+                Assert.Equal("茶杯", item.SelectSingleNode("title").InnerText);
+                Assert.Equal("C-701", item.SelectSingleNode("outer_id").InnerText);
+                Assert.Equal(new[] { "7011", "7012" }, item.SelectNodes("skus/sku/sku_id").Cast<XmlNode>().Select(n => n.InnerText).ToArray());
+                XmlNode blue = item.SelectSingleNode("skus/sku[sku_id='7012']");
+                Assert.Equal("C-701-B", blue.SelectSingleNode("outer_id").InnerText);
+                Assert.Equal("4", blue.SelectSingleNode("quantity").InnerText);
+                Assert.Equal("22.00", blue.SelectSingleNode("price").InnerText);
+                Assert.Equal("颜色:蓝", blue.SelectSingleNode("properties_name").InnerText);
+            }
+        }
             [Fact]
         public void ShipmentIsConfirmedOnEachPlatform()
         {
