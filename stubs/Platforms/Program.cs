@@ -10,7 +10,7 @@
 //     <step time=".." desc=".."/></trade>   (fenxiao: a supplier's purchase or requisition order;
 //     company and waybill: shipped, with its tracking steps)
 //   <item platform="dangdang" numIid=".." title=".." outerId=".." price=".." quantity="..">
-//     <sku skuId=".." outerId=".." quantity=".."/></item>
+//     <sku skuId=".." outerId=".." quantity=".." [price=".."]/></item>
 //   <city platform="sf" name="深圳市" code="755"/>
 //   <record platform="alipay" logId=".." date=".." type=".." tradeNo=".." orderNo=".." income=".." outcome=".." balance=".." memo=".."/>
 //     (platform="taobao": the seller's Alipay log of alipay.user.accountreport.get, with businessType="..")
@@ -109,7 +109,8 @@ namespace PlatformStandIns
                 };
                 foreach (XmlElement s in e.SelectNodes("sku"))
                 {
-                    item.Skus.Add(new PlatformSku { SkuId = s.GetAttribute("skuId"), OuterId = s.GetAttribute("outerId"), Quantity = int.Parse(s.GetAttribute("quantity")) });
+                    item.Skus.Add(new PlatformSku { SkuId = s.GetAttribute("skuId"), OuterId = s.GetAttribute("outerId"), Quantity = int.Parse(s.GetAttribute("quantity")),
+                        Price = s.HasAttribute("price") ? decimal.Parse(s.GetAttribute("price"), CultureInfo.InvariantCulture) : 0 });
                 }
                 server.Items.Add(item);
             }
