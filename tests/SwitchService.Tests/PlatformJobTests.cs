@@ -43,13 +43,8 @@ namespace SwitchService.Tests
         public void PaipaiItemsAreDownloadedThroughTheShippedFieldMaps()
         {
             using (Shops shops = new Shops(env))
-            using (PaipaiServer paipai = new PaipaiServer())
+            using (PaipaiServer paipai = shops.Paipai())
             {
-                paipai.Shops.Add(new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" });
-                paipai.Start();
-                shops.Insert("EB_Switch_PlatformSetting", "cEbPlatform", "paipai", "cUrl", paipai.Url, "bGetTradeByBatch", false, "bPayPlat", false);
-                shops.Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
-                shops.Insert("EB_Switch_ShopSetting", "iShopID", 23L, "cSellerNick", "123456", "iAuthStatus", 1, "cSessionKey", "pptoken", "cAppKey", "ppid", "cAppSecret", "ppkey", "basync", "0");
                 PlatformItem cup = new PlatformItem { NumIid = "701", Title = "茶杯", OuterId = "C-701", Price = 20 };
                 cup.Skus.Add(new PlatformSku { SkuId = "7011", OuterId = "C-701-R", Price = 21, Quantity = 3, PropertiesName = "颜色:红" });
                 cup.Skus.Add(new PlatformSku { SkuId = "7012", OuterId = "C-701-B", Price = 22, Quantity = 4, PropertiesName = "颜色:蓝" });

@@ -86,6 +86,18 @@ namespace SwitchService.Tests
             DangDang.Stop();
         }
 
+        /// <summary>Starts the Paipai stand-in with shop 23 (seller 123456) and sets the shop up.</summary>
+        public PaipaiServer Paipai()
+        {
+            PaipaiServer paipai = new PaipaiServer();
+            paipai.Shops.Add(new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" });
+            paipai.Start();
+            Insert("EB_Switch_PlatformSetting", "cEbPlatform", "paipai", "cUrl", paipai.Url, "bGetTradeByBatch", false, "bPayPlat", false);
+            Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
+            Insert("EB_Switch_ShopSetting", "iShopID", 23L, "cSellerNick", "123456", "iAuthStatus", 1, "cSessionKey", "pptoken", "cAppKey", "ppid", "cAppSecret", "ppkey", "basync", "0");
+            return paipai;
+        }
+
         public static PlatformTrade NewTrade(string tid, string created, string status)
         {
             DateTime c = DateTime.Parse(created);

@@ -77,13 +77,8 @@ namespace SwitchService.Tests
         public void PaipaiTradesAreDownloadedThroughTheShippedFieldMaps()
         {
             using (Shops shops = new Shops(env))
-            using (PaipaiServer paipai = new PaipaiServer())
+            using (PaipaiServer paipai = shops.Paipai())
             {
-                paipai.Shops.Add(new PlatformShop { AppKey = "ppid", AppSecret = "ppkey", Session = "pptoken", SellerNick = "123456" });
-                paipai.Start();
-                shops.Insert("EB_Switch_PlatformSetting", "cEbPlatform", "paipai", "cUrl", paipai.Url, "bGetTradeByBatch", false, "bPayPlat", false);
-                shops.Insert("EB_Shop", "OID", 23L, "cEBPlatform", "paipai", "bFenxiao", false);
-                shops.Insert("EB_Switch_ShopSetting", "iShopID", 23L, "cSellerNick", "123456", "iAuthStatus", 1, "cSessionKey", "pptoken", "cAppKey", "ppid", "cAppSecret", "ppkey", "basync", "0");
                 shops.Insert("EB_Switch_TradeDownCondition", "cEbPlatform", "paipai", "cType", "", "cStatus", "DS_WAIT_SELLER_DELIVERY", "cCodStatus", "", "cMemo", "等待卖家发货");
                 paipai.Trades.Add(Shops.NewTrade("P1", "2024-05-01 10:00:00", "DS_WAIT_SELLER_DELIVERY"));
                 paipai.Trades.Add(Shops.NewTrade("P2", "2024-05-01 11:00:00", "DS_WAIT_SELLER_DELIVERY"));
