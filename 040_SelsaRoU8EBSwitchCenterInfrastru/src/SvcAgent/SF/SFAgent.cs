@@ -24,15 +24,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.SF
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
             err = "";
-            ExpressCodeInfo info = new ExpressCodeInfo();
-            info.itradeid = Param(qryParas, "itradeid");
-            info.tid = Param(qryParas, "tid");
-            info.ctradecode = Param(qryParas, "ctradecode");
-            info.cshipid = Param(qryParas, "cshipid");
-            info.cexpresscoid = Param(qryParas, "cexpresscoid");
-            info.isn = Param(qryParas, "isn");
-            info.ddate = DateTime.Now;
-            info.sforderid = Param(qryParas, "orderid") != "" ? Param(qryParas, "orderid") : info.tid;
+            ExpressCodeInfo info = NewCodeInfo(qryParas);
 
             XmlDocument request = new XmlDocument();
             request.LoadXml("<Request service=\"OrderService\" lang=\"zh-CN\"><Head/><Body/></Request>");
@@ -118,7 +110,22 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.SF
             }
         }
 
-        private static string Param(Dictionary<string, string> qryParas, string name)
+        /// <summary>面单信息：订单的各键（itradeid、tid、ctradecode、cshipid、cexpresscoid、isn），下单号orderid（为空时用tid）。</summary>
+        internal static ExpressCodeInfo NewCodeInfo(Dictionary<string, string> qryParas)
+        {
+            ExpressCodeInfo info = new ExpressCodeInfo();
+            info.itradeid = Param(qryParas, "itradeid");
+            info.tid = Param(qryParas, "tid");
+            info.ctradecode = Param(qryParas, "ctradecode");
+            info.cshipid = Param(qryParas, "cshipid");
+            info.cexpresscoid = Param(qryParas, "cexpresscoid");
+            info.isn = Param(qryParas, "isn");
+            info.ddate = DateTime.Now;
+            info.sforderid = Param(qryParas, "orderid") != "" ? Param(qryParas, "orderid") : info.tid;
+            return info;
+        }
+
+        internal static string Param(Dictionary<string, string> qryParas, string name)
         {
             return qryParas.ContainsKey(name) ? qryParas[name] ?? "" : "";
         }

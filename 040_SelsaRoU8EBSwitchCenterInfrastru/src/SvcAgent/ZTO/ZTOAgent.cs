@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 using Newtonsoft.Json.Linq;
@@ -25,15 +24,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
         /// </summary>
         ExpressCodeInfo IExCoAgent.GetExCodeInfo(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            ExpressCodeInfo info = new ExpressCodeInfo();
-            info.itradeid = Param(qryParas, "itradeid");
-            info.tid = Param(qryParas, "tid");
-            info.ctradecode = Param(qryParas, "ctradecode");
-            info.cshipid = Param(qryParas, "cshipid");
-            info.cexpresscoid = Param(qryParas, "cexpresscoid");
-            info.isn = Param(qryParas, "isn");
-            info.ddate = DateTime.Now;
-            info.sforderid = Param(qryParas, "orderid") != "" ? Param(qryParas, "orderid") : info.tid;
+            ExpressCodeInfo info = SFAgent.NewCodeInfo(qryParas);
 
             JObject order = new JObject();
             order["orderid"] = info.sforderid;
@@ -44,18 +35,18 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
                 new JProperty("province", exCoSetting.cProvince), new JProperty("city", exCoSetting.cCity),
                 new JProperty("district", exCoSetting.cCounty), new JProperty("address", exCoSetting.cAddress));
             order["receiver"] = new JObject(
-                new JProperty("name", Param(qryParas, "receiver_name")), new JProperty("tel", Param(qryParas, "receiver_phone")),
-                new JProperty("mobile", Param(qryParas, "receiver_mobile")), new JProperty("province", Param(qryParas, "receiver_province")),
-                new JProperty("city", Param(qryParas, "receiver_city")), new JProperty("district", Param(qryParas, "receiver_district")),
-                new JProperty("address", Param(qryParas, "receiver_address")));
-            if (Param(qryParas, "citemname") != "")
+                new JProperty("name", SFAgent.Param(qryParas, "receiver_name")), new JProperty("tel", SFAgent.Param(qryParas, "receiver_phone")),
+                new JProperty("mobile", SFAgent.Param(qryParas, "receiver_mobile")), new JProperty("province", SFAgent.Param(qryParas, "receiver_province")),
+                new JProperty("city", SFAgent.Param(qryParas, "receiver_city")), new JProperty("district", SFAgent.Param(qryParas, "receiver_district")),
+                new JProperty("address", SFAgent.Param(qryParas, "receiver_address")));
+            if (SFAgent.Param(qryParas, "citemname") != "")
             {
-                order["cargo"] = new JArray(new JObject(new JProperty("name", Param(qryParas, "citemname")), new JProperty("count", Param(qryParas, "num"))));
+                order["cargo"] = new JArray(new JObject(new JProperty("name", SFAgent.Param(qryParas, "citemname")), new JProperty("count", SFAgent.Param(qryParas, "num"))));
             }
             // 保价：店铺设置了保价且调用方算出了保价金额
-            if (exCoSetting.bInsure && Param(qryParas, "insure") != "")
+            if (exCoSetting.bInsure && SFAgent.Param(qryParas, "insure") != "")
             {
-                order["insure"] = Param(qryParas, "insure");
+                order["insure"] = SFAgent.Param(qryParas, "insure");
             }
 
             JObject data = Send(exCoSetting, "OrderService", order.ToString(Newtonsoft.Json.Formatting.None), out err);
@@ -75,7 +66,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
         /// </summary>
         string IExCoAgent.GetExMark(ExCoSetting exCoSetting, Dictionary<string, string> qryParas, out string err)
         {
-            JObject data = Send(exCoSetting, "MarkService", Param(qryParas, "address"), out err);
+            JObject data = Send(exCoSetting, "MarkService", SFAgent.Param(qryParas, "address"), out err);
             return data == null ? "" : (string)data["mark"];
         }
 
@@ -99,11 +90,6 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.ZTO
                 return null;
             }
             return (JObject)response["data"];
-        }
-
-        private static string Param(Dictionary<string, string> qryParas, string name)
-        {
-            return qryParas.ContainsKey(name) ? qryParas[name] ?? "" : "";
         }
     }
 }
