@@ -69,11 +69,7 @@ namespace WebUpdateClient
         private void SaveVersion(UpdateWebServiceClient webService)
         {
             string requesttype = CommonFunction.GetRequesType();
-            string section = "EBServerCSS";
-            if (requesttype == "EBServerCSC")
-            {
-                section = "EBServerCSC";
-            }
+            string section = Section(requesttype);
             try
             {
                 string updateversion = webService.GetUpdateVersion(requesttype);
@@ -90,6 +86,12 @@ namespace WebUpdateClient
             }
         }
 
+        //EBSpusConfig.xml 中请求类型的节：EBServerCSC，否则 EBServerCSS
+        private static string Section(string requesttype)
+        {
+            return requesttype == "EBServerCSC" ? "EBServerCSC" : "EBServerCSS";
+        }
+
         private static byte[] Decompress(byte[] compressed)
         {
             using (GZipStream zip = new GZipStream(new MemoryStream(compressed), CompressionMode.Decompress))
@@ -103,12 +105,7 @@ namespace WebUpdateClient
         //升级后启动 EBSpusConfig.xml 中配置的程序 runprocess/processname/exename
         private void RunProcess()
         {
-            string requesttype = CommonFunction.GetRequesType();
-            string section = "EBServerCSS";
-            if (requesttype == "EBServerCSC")
-            {
-                section = "EBServerCSC";
-            }
+            string section = Section(CommonFunction.GetRequesType());
             try
             {
                 XmlDocument EBSpusConfig = new XmlDocument();
