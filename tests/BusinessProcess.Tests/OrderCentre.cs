@@ -52,13 +52,7 @@ namespace BusinessProcess.Tests
             Taobao.Shops.Add(new PlatformShop { AppKey = "tbkey", AppSecret = "tbsecret", Session = "tbsession" });
             Taobao.Start();
 
-            string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            // The host's tables (the host database stand-in), then the parts' own scripts.
-            env.Sql.ExecuteScript(db, Path.Combine(dir, "HostDatabase", "HostDatabase.sql"));
-            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "SwitchCenter.sql"));
-            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "OrderCenter.sql"));
-            ConnectionString = env.Sql.ConnectionString(db);
+            CreateDatabase(env.Sql, Path.Combine("sql", "SwitchCenter.sql"), Path.Combine("sql", "OrderCenter.sql"));
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);
             Insert("EB_Shop", "OID", ID, "cEBPlatform", "TOP", "bFenxiao", false, "cShopName", "淘宝店");

@@ -36,11 +36,7 @@ namespace Platforms.Tests
 
         public Switch(PlatformsEnv env)
         {
-            string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            // The host's tables (the host database stand-in), then the switch centre's own script.
-            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase", "HostDatabase.sql"));
-            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql"));
-            ConnectionString = env.Sql.ConnectionString(db);
+            CreateDatabase(env.Sql, Path.Combine("sql", "SwitchCenter.sql"));
             Context = new DBContext { Connection = new SqlConnection(ConnectionString) };
             Context.Open();
             Repositories = new RepositoryFactory(Context, User);

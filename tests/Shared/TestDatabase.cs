@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 
 namespace Tests.Shared
@@ -12,6 +13,20 @@ namespace Tests.Shared
     public abstract class TestDatabase
     {
         public string ConnectionString { get; protected set; }
+
+        /// <summary>
+        /// Makes the test's database on the SQL Server stand-in: the host's tables (the host database
+        /// stand-in), then the parts' own scripts (paths beside the test assembly).
+        /// </summary>
+        protected void CreateDatabase(SqlServerStandIn.Server sql, params string[] scripts)
+        {
+            string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            sql.ExecuteScript(db, Path.Combine(dir, "HostDatabase", "HostDatabase.sql"));
+            foreach (string script in scripts)
+                sql.ExecuteScript(db, Path.Combine(dir, script));
+            ConnectionString = sql.ConnectionString(db);
+        }
 
         /// <summary>Inserts one row: name, value, name, value...</summary>
         public void Insert(string table, params object[] nameValues)

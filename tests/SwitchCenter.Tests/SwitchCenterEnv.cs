@@ -41,12 +41,7 @@ namespace SwitchCenter.Tests
             Taobao.Start();
             DangDang.Start();
 
-            string db = "UFDATA_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            // The host's tables (the host database stand-in), then the switch centre's own script.
-            env.Sql.ExecuteScript(db, Path.Combine(dir, "HostDatabase", "HostDatabase.sql"));
-            env.Sql.ExecuteScript(db, Path.Combine(dir, "sql", "SwitchCenter.sql"));
-            ConnectionString = env.Sql.ConnectionString(db);
+            CreateDatabase(env.Sql, Path.Combine("sql", "SwitchCenter.sql"));
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "dangdang", "cUrl", DangDang.Url, "bGetTradeByBatch", false, "bPayPlat", false);

@@ -62,11 +62,7 @@ namespace SwitchService.Tests
             Taobao.Start();
             DangDang.Start();
 
-            string db = "SW_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            // The host's tables (the host database stand-in), then the switch centre's own script.
-            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HostDatabase", "HostDatabase.sql"));
-            env.Sql.ExecuteScript(db, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "sql", "SwitchCenter.sql"));
-            ConnectionString = env.Sql.ConnectionString(db);
+            CreateDatabase(env.Sql, Path.Combine("sql", "SwitchCenter.sql"));
             OleConnectionString = "Provider=SQLOLEDB;" + ConnectionString;
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);
