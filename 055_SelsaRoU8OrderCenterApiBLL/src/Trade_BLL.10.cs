@@ -352,7 +352,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             string TableName = ObjParam.TableName;
             string tid = ObjParam.tid;
 
-            return dal.DeleteList(UserToken, TableName, tid);
+            return dal.DeleteList(UserToken, tid, TableName);
 
         }
     }

@@ -159,6 +159,7 @@ CREATE TABLE EB_Order (
     isGift int NULL,
     isDiscount int NULL,
     isPostFee int NULL,
+    IsService int NULL,
     isEBPlatDiscount int NULL,
     cWhCode nvarchar(10) NULL,
     cFree1 nvarchar(20) NULL,

@@ -55,6 +55,8 @@ namespace SelsaRo.U8.OrderCenter.Api.Web
                     args[0] = BuildParam(pars[0].ParameterType.GetElementType() ?? pars[0].ParameterType, request, serializer);
                     for (int i = 1; i < pars.Length; i++)
                         args[i] = "";
+                    // 方法抛出异常时，bool 操作答复 false
+                    result = method.ReturnType == typeof(bool) ? (object)false : null;
                     result = method.Invoke(bll, args);
                     err = (string)args[1];
                     for (int i = 2; i < pars.Length; i++)

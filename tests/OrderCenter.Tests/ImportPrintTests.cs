@@ -69,6 +69,10 @@ namespace OrderCenter.Tests
             string xml = string.Join("", site.Rows("select DataXml from tempdb..[" + table + "] order by id").Rows.Cast<System.Data.DataRow>().Select(d => (string)d[0]));
             Assert.Contains("ST-1", xml);
             Assert.Contains("ST-2", xml);
+            // The switch centre refuses a .csv file; its answer is the reply's error.
+            Reply csv = site.Call("StatementImport", new { filePath = Path.ChangeExtension(file, ".csv"), ShopID = "702", TempTableName = table });
+            Assert.Equal(false, csv.Result);
+            Assert.Equal("不支持csv格式文件，请手动转换为Excel格式文件!", csv.Err);
         }
 
         [Fact]

@@ -146,6 +146,17 @@ namespace OrderCenter.Tests
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_TradePromotion where iTradeID = " + a)));
         }
 
+        // Delete removes the rows of the named table that the condition (tid) selects.
+        [Fact]
+        public void DeleteRemovesTheSelectedRowsOfTheNamedTable()
+        {
+            site.Exec("insert into EB_OrderSub (iTradeID, cInvCode) values (209, 'NEW1'), (209, 'NEW2')");
+            Reply r = site.Call("Delete", new { TableName = "EB_OrderSub", tid = "iTradeID = 209 and cInvCode = 'NEW1'" });
+            Assert.Equal(true, r.Result);
+            Assert.Equal("NEW2", site.Scalar("select cInvCode from EB_OrderSub where iTradeID = 209"));
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_OrderSub where iTradeID = 209")));
+        }
+
         [Fact]
         public void BatchModifiesTradesAndLines()
         {

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using PlatformStandIns;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
@@ -22,24 +23,13 @@ namespace SwitchService.Tests
         }
 
         /// <summary>
-        /// The order centre's and the host's tables these jobs read (the columns they use), trade 1
-        /// of shop 11 (Taobao) sent with courier 5, and the host's table of trades to number.
+        /// The shipped order centre schema, trade 1 of shop 11 (Taobao) sent with courier 5, and the
+        /// host's table of trades to number.
         /// </summary>
         private static Shops OrderCentre(SwitchServiceEnv env, string courier)
         {
-            Shops shops = new Shops(env);
-            shops.Execute("CREATE TABLE EB_Trade (autoid bigint IDENTITY(1,1) NOT NULL, tid nvarchar(100), cShopID bigint, cTradeCode nvarchar(60), type nvarchar(60),"
-                + " num decimal(28,6), cExpressCoID bigint, cShipID int, cShipLot nvarchar(60), iBizType int, receiver_name nvarchar(100), receiver_state nvarchar(100),"
-                + " receiver_city nvarchar(100), receiver_district nvarchar(100), receiver_address nvarchar(500), receiver_mobile nvarchar(50), receiver_phone nvarchar(50));"
-                + "CREATE TABLE EB_ExpressCo (OID bigint NOT NULL, cCompanyCode nvarchar(50), province nvarchar(100), city nvarchar(100), area nvarchar(100),"
-                + " address_detail nvarchar(500), telephone nvarchar(50), sendername nvarchar(100));"
-                + "CREATE TABLE EB_Order (parentID bigint, title nvarchar(255), num decimal(28,6), cItemID nvarchar(60), isGift int, isDiscount int, isPostFee int,"
-                + " IsService int, isEBPlatDiscount int);"
-                + "CREATE TABLE EB_Item (OID nvarchar(60) NOT NULL, cItemName nvarchar(255));"
-                + "CREATE TABLE EB_View_OrderList (parentid bigint, citemname nvarchar(255), num decimal(28,6), ispostfee int, isdiscount int);"
-                + "CREATE TABLE EB_TradeWaybillFromCO (isn int, ddate datetime);"
-                + "CREATE TABLE EB_ErrLog (tid nvarchar(100), cErrLog nvarchar(max), cAction nvarchar(100), time datetime);"
-                + "CREATE TABLE tmpWaybill (autoid bigint, tid nvarchar(100), tidforwlb nvarchar(100), channels nvarchar(50), cshipid int, cshiplot nvarchar(60),"
+            Shops shops = new Shops(env, Path.Combine("sql", "OrderCenter.sql"));
+            shops.Execute("CREATE TABLE tmpWaybill (autoid bigint, tid nvarchar(100), tidforwlb nvarchar(100), channels nvarchar(50), cshipid int, cshiplot nvarchar(60),"
                 + " cexpresscoid bigint, dlid int, OnlyBatchPrint int, cexpresscode nvarchar(100), short_address nvarchar(200), package_center_code nvarchar(100),"
                 + " package_center_name nvarchar(100), shipping_branch_code nvarchar(100), shipping_branch_name nvarchar(100), consignee_branch_code nvarchar(100),"
                 + " consignee_branch_name nvarchar(100), errmsg nvarchar(500), ddate datetime, isn int, sforderid nvarchar(100), origincode nvarchar(20),"
@@ -121,7 +111,6 @@ namespace SwitchService.Tests
                 shops.Insert("EB_Switch_ExCoSetting", "ccompanycode", "SF", "bsystem", false, "cUrl", sf.Url, "cusercode", "SZ0001", "cpassword", "checkword",
                     "ccustid", "7550000001", "ccity", "深圳市", "ccompany", "茶具店", "ccontact", "李四", "caddress", "科技园1号");
                 shops.Insert("DispatchLists", "DLID", 7, "iSum", 2);
-                shops.Insert("EB_View_OrderList", "parentid", 1L, "citemname", "茶杯", "num", 2, "ispostfee", 0, "isdiscount", 0);
 
                 Assert.Equal("", client.GetWaybillCodeByCO(shops.Token, "tmpWaybill"));
 
@@ -154,7 +143,6 @@ namespace SwitchService.Tests
             using (ZtoServer zto = Zto(shops))
             {
                 shops.Insert("DispatchLists", "DLID", 7, "iSum", 2);
-                shops.Insert("EB_View_OrderList", "parentid", 1L, "citemname", "茶杯", "num", 2, "ispostfee", 0, "isdiscount", 0);
 
                 Assert.Equal("", client.GetWaybillCodeByCO(shops.Token, "tmpWaybill"));
 

@@ -55,14 +55,15 @@ namespace SwitchService.Tests
         public readonly string OleConnectionString;
         public readonly string Token;
 
-        public Shops(SwitchServiceEnv env)
+        /// <param name="scripts">Further parts' scripts for the database, after the switch centre's.</param>
+        public Shops(SwitchServiceEnv env, params string[] scripts)
         {
             Taobao.Shops.Add(new PlatformShop { AppKey = "tbkey", AppSecret = "tbsecret", Session = "tbsession", SellerNick = "tbseller" });
             DangDang.Shops.Add(new PlatformShop { AppKey = "ddkey", AppSecret = "ddsecret", Session = "ddsession", SellerNick = "ddseller" });
             Taobao.Start();
             DangDang.Start();
 
-            CreateDatabase(env.Sql, Path.Combine("sql", "SwitchCenter.sql"));
+            CreateDatabase(env.Sql, new[] { Path.Combine("sql", "SwitchCenter.sql") }.Concat(scripts).ToArray());
             OleConnectionString = "Provider=SQLOLEDB;" + ConnectionString;
 
             Insert("EB_Switch_PlatformSetting", "cEbPlatform", "top", "cUrl", Taobao.Url, "bGetTradeByBatch", false, "bPayPlat", false);

@@ -1,5 +1,7 @@
+using System;
 using System.Security;
 using SelsaRo.U8.EB.SwitchCenter.ServiceClient;
+using SelsaRo.U8.EB.SwitchCenter.ServiceClient.newStatementParse;
 
 namespace SelsaRo.U8.OrderCenter.BusinessProcess
 {
@@ -15,13 +17,17 @@ namespace SelsaRo.U8.OrderCenter.BusinessProcess
         public ObjParam ObjParam;
 
         /// <summary>
-        /// 导入店铺ShopID的平台对账单文件(filePath)：交给交换中心的对账单解析，返回解析结果
+        /// 导入店铺ShopID的平台对账单文件(filePath)：交给交换中心的对账单解析，返回解析结果；
+        /// 交换中心拒绝的文件(如csv)以其答复抛出
         /// </summary>
         public string Import()
         {
             string xmlFileInfo = "<root><file_path>" + SecurityElement.Escape(ObjParam.filePath ?? "") + "</file_path><shop_id>" + ObjParam.ShopID +
                                  "</shop_id><TemperTable>" + SecurityElement.Escape(ObjParam.TempTableName ?? "") + "</TemperTable></root>";
-            return new SwitchServiceClient().ParseAccountStatement(ObjParam.LoginInfo.ConnectionStringForCom, xmlFileInfo);
+            string answer = new SwitchServiceClient().ParseAccountStatement(ObjParam.LoginInfo.ConnectionStringForCom, xmlFileInfo);
+            if (answer != DealSate.Sucess)
+                throw new InvalidOperationException(answer);
+            return answer;
         }
     }
 }
