@@ -1,38 +1,39 @@
 using System;
+using System.Collections;
 using System.Runtime.InteropServices;
-using System.Threading;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace UFIDA.U8.Portal.Proxy.TallaLia
 {
-// The cleanup that each event provider's Dispose runs: unadvises every sink still connected and
-// releases the connection point. A failing Unadvise or release (the object already gone) is
-// ignored, as nothing is left to undo.
-
-internal sealed partial class __Business_EventProvider
+// The cleanup that each event provider's Dispose runs, under the provider's lock: unadvises every
+// sink still connected and releases the connection point. A failing Unadvise or release (the object
+// already gone) is ignored, as nothing is left to undo.
+internal static class EventProviderCleanup
 {
-    public void Finalize()
+    public static void Release(IConnectionPoint connectionPoint, ArrayList sinkHelpers, Func<object, int> cookie)
     {
-        Monitor.Enter(this);
         try
         {
-            if (m_ConnectionPoint != null)
+            if (connectionPoint != null)
             {
-                int cnt = m_aEventSinkHelpers.Count;
+                int cnt = sinkHelpers.Count;
                 for (int index = 0; index < cnt; index++)
-                {
-                    var eventSinkHelper = (__Business_SinkHelper)m_aEventSinkHelpers[index];
-                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                }
-                Marshal.ReleaseComObject(m_ConnectionPoint);
+                    connectionPoint.Unadvise(cookie(sinkHelpers[index]));
+                Marshal.ReleaseComObject(connectionPoint);
             }
         }
         catch (Exception)
         {
         }
-        finally
-        {
-            Monitor.Exit(this);
-        }
+    }
+}
+
+internal sealed partial class __Business_EventProvider
+{
+    public void Finalize()
+    {
+        lock (this)
+            EventProviderCleanup.Release(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((__Business_SinkHelper)sink).m_dwCookie);
     }
 }
 
@@ -40,27 +41,8 @@ internal sealed partial class __clsEventManager_EventProvider
 {
     public void Finalize()
     {
-        Monitor.Enter(this);
-        try
-        {
-            if (m_ConnectionPoint != null)
-            {
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < cnt; index++)
-                {
-                    var eventSinkHelper = (__clsEventManager_SinkHelper)m_aEventSinkHelpers[index];
-                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                }
-                Marshal.ReleaseComObject(m_ConnectionPoint);
-            }
-        }
-        catch (Exception)
-        {
-        }
-        finally
-        {
-            Monitor.Exit(this);
-        }
+        lock (this)
+            EventProviderCleanup.Release(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((__clsEventManager_SinkHelper)sink).m_dwCookie);
     }
 }
 
@@ -68,27 +50,8 @@ internal sealed partial class __ToolbarObserver_EventProvider
 {
     public void Finalize()
     {
-        Monitor.Enter(this);
-        try
-        {
-            if (m_ConnectionPoint != null)
-            {
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < cnt; index++)
-                {
-                    var eventSinkHelper = (__ToolbarObserver_SinkHelper)m_aEventSinkHelpers[index];
-                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                }
-                Marshal.ReleaseComObject(m_ConnectionPoint);
-            }
-        }
-        catch (Exception)
-        {
-        }
-        finally
-        {
-            Monitor.Exit(this);
-        }
+        lock (this)
+            EventProviderCleanup.Release(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((__ToolbarObserver_SinkHelper)sink).m_dwCookie);
     }
 }
 
@@ -96,27 +59,8 @@ internal sealed partial class __WindowManager_EventProvider
 {
     public void Finalize()
     {
-        Monitor.Enter(this);
-        try
-        {
-            if (m_ConnectionPoint != null)
-            {
-                int cnt = m_aEventSinkHelpers.Count;
-                for (int index = 0; index < cnt; index++)
-                {
-                    var eventSinkHelper = (__WindowManager_SinkHelper)m_aEventSinkHelpers[index];
-                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
-                }
-                Marshal.ReleaseComObject(m_ConnectionPoint);
-            }
-        }
-        catch (Exception)
-        {
-        }
-        finally
-        {
-            Monitor.Exit(this);
-        }
+        lock (this)
+            EventProviderCleanup.Release(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((__WindowManager_SinkHelper)sink).m_dwCookie);
     }
 }
 }
