@@ -144,21 +144,25 @@ namespace SelsaRo.U8.Framework.Error
 			m_targetSite = targetSite;
 		}
 
-		/// <summary>
-		/// Only the state that the base exception serializes is restored here. Level, layer, type,
-		/// number and resource fields keep their field initializer values.
-		/// </summary>
 		public Error(SerializationInfo info, StreamingContext context) : base (info, context)
 		{
+			m_errLevel = (ERROR_LEVEL)info.GetValue("m_errLevel", typeof(ERROR_LEVEL));
+			m_errLayer = (ERROR_LAYER)info.GetValue("m_errLayer", typeof(ERROR_LAYER));
+			m_errType = (ERROR_TYPE)info.GetValue("m_errType", typeof(ERROR_TYPE));
+			m_message = info.GetString("m_message");
+			m_resourceId = info.GetString("m_resourceId");
+			m_properties = (object[])info.GetValue("m_properties", typeof(object[]));
 		}
 	
-		/// <summary>
-		/// Adds nothing beyond the base data, so the fields this class declares are not written to
-		/// the stream.
-		/// </summary>
 		public override void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			base.GetObjectData (info, context);
+			info.AddValue("m_errLevel", m_errLevel);
+			info.AddValue("m_errLayer", m_errLayer);
+			info.AddValue("m_errType", m_errType);
+			info.AddValue("m_message", m_message);
+			info.AddValue("m_resourceId", m_resourceId);
+			info.AddValue("m_properties", m_properties);
 		}
 
 		/// <summary>
@@ -174,6 +178,11 @@ namespace SelsaRo.U8.Framework.Error
 			m_message = e.Message;
 			m_stackTrace = e.StackTrace;
 			m_targetSite = e.TargetSite;
+		}
+
+		public override string Message
+		{
+			get { return m_message; }
 		}
 
 		public ERROR_LEVEL ExceptionLevel
@@ -202,7 +211,9 @@ namespace SelsaRo.U8.Framework.Error
 		
 		public void AddProperty(object property)
 		{
-			
+			ArrayList properties = m_properties == null ? new ArrayList() : new ArrayList(m_properties);
+			properties.Add(property);
+			m_properties = properties.ToArray();
 		}
 	}
 

@@ -84,9 +84,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             string updateSql = "";
             string insertSql = "";
             bool optTrade = false;
-            // This starts as the checked id list, but each head row with an autoid column replaces
-            // it. After the loop it holds the last head row's id, and that is what
-            // EB_PROC_SaveCheck receives.
+            // The checked id list: EB_PROC_SaveCheck receives every trade of the save.
             string utfs = hasUtfs;
             try
             {
@@ -111,7 +109,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                                 if (node.Attributes["name"].InnerText.ToLower() == "autoid")
                                 {
                                     tradeAutoid = ToSqlId(head.Rows[i][node.Attributes["name"].InnerText].ToString());
-                                    utfs = tradeAutoid;
                                 }
                                 else
                                 {

@@ -51,5 +51,30 @@ namespace Framework.Tests
             back.Remove("acc");
             Assert.Null(back["acc"]);
         }
+
+        // An Error keeps the caller's message (or the wrapped exception's), and its classification, resource
+        // and replacement values cross a remoting boundary.
+        [Fact]
+        public void ErrorsKeepTheirMessageAndClassificationThroughSerialization()
+        {
+            Assert.Equal("credit limit exceeded for C01", new Error(5002, "credit limit exceeded for C01").Message);
+            var format = new FormatException("bad quantity");
+            Assert.Equal("bad quantity", new Error(format, ERROR_LEVEL.FATAL, ERROR_LAYER.SS_BLL_BO, ERROR_TYPE.DATA_INPUT, 4001).Message);
+
+            var error = new Error(ERROR_LEVEL.WARNING, ERROR_LAYER.SS_BLL_BF, ERROR_TYPE.BUSINESS_CONSTRATION, 5002, "SA", "", null, "credit limit exceeded", "", null);
+            error.resourceId = "U8.SA.credit";
+            error.AddProperty("C01");
+            error.AddProperty(1500m);
+            var ms = new MemoryStream();
+            new BinaryFormatter().Serialize(ms, error);
+            ms.Position = 0;
+            var back = (Error)new BinaryFormatter().Deserialize(ms);
+            Assert.Equal("credit limit exceeded", back.Message);
+            Assert.Equal(ERROR_LEVEL.WARNING, back.ExceptionLevel);
+            Assert.Equal(ERROR_LAYER.SS_BLL_BF, back.ExceptionLayer);
+            Assert.Equal(ERROR_TYPE.BUSINESS_CONSTRATION, back.ExceptionType);
+            Assert.Equal("U8.SA.credit", back.resourceId);
+            Assert.Equal(new object[] { "C01", 1500m }, back.m_properties);
+        }
     }
 }

@@ -26,26 +26,33 @@ namespace OrderCenter.Tests
         }
 
         // The save runs in one transaction closed by EB_PROC_SaveCheck: a trade no longer open to editing
-        // (here held) is refused with its code and the save rolled back.
+        // (here held, or approved ahead of an open one) is refused with its code and the save rolled back.
         [Fact]
         public void SaveTradeChecksPackagesAndTheTradesState()
         {
             long a = site.Trade("ST-1", 202, "UnApprove", "I-1", 1, 10), b = site.Trade("ST-2", 202, "UnApprove", "I-1", 1, 10);
             site.Exec("update EB_Trade set isHold = 1 where autoID = " + b);
-            Func<long, string, object> head = (id, packages) => new[] { new { autoID = id.ToString(), seller_memo = "fragile", ipackagecnt = packages, cexpresscode = "SF1", cexpresscoid = "" } };
-            Reply bad = site.Call("SaveTrade", new { Head = head(a, "0"), AutoidUtfsDic = site.Stamps(a) });
+            Func<long, string, object> row = (id, packages) => new { autoID = id.ToString(), seller_memo = "fragile", ipackagecnt = packages, cexpresscode = "SF1", cexpresscoid = "" };
+            Reply bad = site.Call("SaveTrade", new { Head = new[] { row(a, "0") }, AutoidUtfsDic = site.Stamps(a) });
             Assert.Equal(false, bad.Result);
             Assert.Contains("包裹数必须为大于0整数", bad.Err);
-            Reply r = site.Call("SaveTrade", new { Head = head(a, "2"), AutoidUtfsDic = site.Stamps(a) });
+            Reply r = site.Call("SaveTrade", new { Head = new[] { row(a, "2") }, AutoidUtfsDic = site.Stamps(a) });
             Assert.Equal("", r.Err);
             Assert.Equal(true, r.Result);
             Assert.Equal("fragile", site.Scalar("select seller_memo from EB_Trade where autoID = " + a));
             Assert.Equal("SF1", site.Scalar("select cExpressCode from EB_ExpressList where ismain = 1 and parentid = " + a));
-            Reply held = site.Call("SaveTrade", new { Head = head(b, "2"), AutoidUtfsDic = site.Stamps(b) });
+            Reply held = site.Call("SaveTrade", new { Head = new[] { row(b, "2") }, AutoidUtfsDic = site.Stamps(b) });
             Assert.Equal(false, held.Result);
             Assert.Contains("订单[ST-2]已挂起，不能修改", held.Err);
             Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + b));
             Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ExpressList where parentid = " + b)));
+            long c = site.Trade("ST-3", 202, "Effective", "I-1", 1, 10);
+            Reply approved = site.Call("SaveTrade", new { Head = new[] { row(c, "2"), row(a, "3") }, AutoidUtfsDic = site.Stamps(c, a) });
+            Assert.Equal(false, approved.Result);
+            Assert.Contains("订单[ST-3]已审核，不能修改", approved.Err);
+            Assert.Equal(DBNull.Value, site.Scalar("select seller_memo from EB_Trade where autoID = " + c));
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_ExpressList where parentid = " + c)));
+            Assert.Equal(2, Convert.ToInt32(site.Scalar("select iPackageCnt from EB_Trade where autoID = " + a)));
         }
 
         // The details' stock before and after the change is booked as out quantities; with the account's check
