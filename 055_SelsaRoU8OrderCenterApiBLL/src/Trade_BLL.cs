@@ -84,8 +84,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             string updateSql = "";
             string insertSql = "";
             bool optTrade = false;
-            // The checked id list: EB_PROC_SaveCheck receives every trade of the save.
-            string utfs = hasUtfs;
             try
             {
 
@@ -296,7 +294,8 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 // Head updates run before the line inserts, updates and deletes, all in one batch.
                 string rSql = updateSql + insertSql;
                 #region 调用数据库保存
-                string AutoidUtfsDicIds =utfs;
+                // The checked id list: EB_PROC_SaveCheck receives every trade of the save.
+                string AutoidUtfsDicIds = hasUtfs;
                 string functionName = "EB_PROC_SaveCheck";
                 string flag = "";
                 string orders = "";
