@@ -4,6 +4,7 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
     using System.Collections;
     using System.Data;
     using System.Data.OleDb;
+    using System.Globalization;
     using System.Runtime.InteropServices;
     using System.Xml;
 
@@ -183,7 +184,7 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
                         }
                         else
                         {
-                            attribute.Value = obj2.ToString();
+                            attribute.Value = (obj2 is DateTime) ? ((DateTime) obj2).ToString("s", CultureInfo.InvariantCulture) : Convert.ToString(obj2, CultureInfo.InvariantCulture);
                         }
                         node2.Attributes.Append(attribute);
                     }

@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Globalization;
+using System.Threading;
 using System.Xml;
 using SelsaRo.U8.AppSvr.DAC.DODataTypeConvert;
 using Xunit;
@@ -69,6 +71,23 @@ namespace Bom.Tests
             DOCollection xml = new ConvertDataSet().ToXMLCollection(ds);
             Assert.Contains("z:row", (string)xml.Item(1));
             AssertSame(ds, new ConvertXMLCollection().ToDataSet(xml));
+        }
+
+        // The XML holds ADO's invariant text, so a culture with decimal commas and dotted dates reads back the same.
+        [Fact]
+        public void DataSetToXmlStringsAndBackUnderAnotherCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                DataSet ds = Sample();
+                AssertSame(ds, new ConvertXMLCollection().ToDataSet(new ConvertDataSet().ToXMLCollection(ds)));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]
