@@ -9,7 +9,7 @@ namespace Log4NetHelper
     public class LogException
     {
         private static int nSleep = 1000;
-       public static Queue queue = new Queue();
+       public static Queue queue = Queue.Synchronized(new Queue());
         public static void SartWrite()
         {
             Thread thread = new Thread(new ThreadStart(delegate()
@@ -19,13 +19,19 @@ namespace Log4NetHelper
                         try
                         {
                            
-                            if (queue.Count == 0)
+                            object item = null;
+                            bool bGot = false;
+                            lock (queue.SyncRoot)
+                            {
+                                if (queue.Count > 0) { item = queue.Dequeue(); bGot = true; }
+                            }
+                            if (!bGot)
                             {
                                 // Empty queue: wait one second before polling again.
                                 Thread.Sleep(nSleep);
                                 continue;
                             }
-                            Log4netException expEx = queue.Dequeue() as Log4netException;
+                            Log4netException expEx = item as Log4netException;
                             if (expEx != null && expEx.DeclaringType != null && expEx.exception != null)
                             {
                                 bool bWirte = false;
@@ -52,6 +58,7 @@ namespace Log4NetHelper
                 }));
 
             // Each call starts another endless loop thread reading the same queue.
+            thread.IsBackground = true;
             thread.Start();
         }
     }
