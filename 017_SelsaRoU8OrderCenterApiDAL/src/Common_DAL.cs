@@ -70,7 +70,7 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
                 {
                     strSql.Append(" if exists(select * from tempdb..sysobjects where id=object_id('" + tablename1 + "')) drop table " + tablename1);
                     strSql.Append(" SELECT " + PrimaryKey + " into " + tablename1 + " FROM " + TableName + " WITH (NOLOCK)  where  " + SqlStr);
-                    strSql.Append("create index ix_test123 on " + tablename1 + "(" + PrimaryKey + ")");
+                    strSql.Append(" create index ix_test123 on " + tablename1 + "(" + PrimaryKey + ")");
                     strSql.Append(" if exists(select * from tempdb..sysobjects where id=object_id('" + QueryDataName + "')) drop table " + QueryDataName);
                     QueryStr = QueryStr.Replace(TableName, tablename1);
 
@@ -114,6 +114,7 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
             finally
             {
                 DropTable(User_Token, tablename1);
+                DropTable(User_Token, tablename2);
                 DropTable(User_Token, QueryDataName);
 
             }

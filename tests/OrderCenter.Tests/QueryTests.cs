@@ -25,6 +25,9 @@ namespace OrderCenter.Tests
             Reply filtered = site.Call("QuerySQLByPage", new { Field = "tid", TableName = "EB_Trade", WhereStr = "cShopID = 101;sysStatus = 'UnApprove'", PageCount = "5", PageNo = "1", PrimaryKey = "autoID" });
             Assert.Equal("", filtered.Err);
             Assert.Equal(new[] { "Q-1", "Q-3" }, filtered.Rows.Cast<object>().Select((r, i) => filtered.Cell(i, "tid")).OrderBy(t => t).ToArray());
+            Reply nulls = site.Call("QuerySQLByPage", new { Field = "tid", TableName = "EB_Trade", WhereStr = "cShopID = 101 and seller_memo is null;sysStatus = 'UnApprove'", PageCount = "5", PageNo = "1", PrimaryKey = "autoID" });
+            Assert.Equal("", nulls.Err);
+            Assert.Equal(2, nulls.Rows.Count);
             Reply count = site.Call("QueryToDic", new { QuerySQLDic = new Dictionary<string, string> { { "n", "select count(*) from EB_Trade where cShopID = 101" } } });
             Assert.Equal("3", count.Dic["n"]);
         }
