@@ -252,9 +252,15 @@ namespace UFIDA.U8.Pub.MessageCenter
 			{
 				conn=new SqliteConnection( connStr );
 				cmd=new SqliteCommand();
-				// Always inserts; Id is ignored, so calling this with an existing message adds a
-				// duplicate row.
-				cmd.CommandText="insert into messageTable ( typeid, subject, context, styleid, sender, receiver, sendertype, lang, account, yearstr, attached,token) values(?,?,?,?,?,?,?,?,?,?,?,?)";
+				// Inserts when Id is 0; otherwise updates the stored row with that Id.
+				if (msg.Id>0)
+				{
+					cmd.CommandText="update messageTable set typeid=?, subject=?, context=?, styleid=?, sender=?, receiver=?, sendertype=?, lang=?, account=?, yearstr=?, attached=?, token=? where id=?";
+				}
+				else
+				{
+					cmd.CommandText="insert into messageTable ( typeid, subject, context, styleid, sender, receiver, sendertype, lang, account, yearstr, attached,token) values(?,?,?,?,?,?,?,?,?,?,?,?)";
+				}
 				// The ? marks are bound by position, so these parameters must follow the column
 				// order above.
 				cmd.Parameters.Add(new SqliteParameter("typeid",DbType.Int32));
@@ -281,9 +287,20 @@ namespace UFIDA.U8.Pub.MessageCenter
 				cmd.Parameters[9].Value=GetDBValue(msg.Year);
 				cmd.Parameters[10].Value=GetDBValue(msg.Attached);
 				cmd.Parameters[11].Value=GetDBValue(msg.UserToken);
+				if (msg.Id>0)
+				{
+					cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
+					cmd.Parameters[12].Value=GetDBValue(msg.Id);
+				}
 				cmd.Connection=conn;
 				conn.Open();
 				cmd.ExecuteNonQuery();
+				if (msg.Id<=0)
+				{
+					cmd.Parameters.Clear();
+					cmd.CommandText="select last_insert_rowid()";
+					msg.Id=Convert.ToInt32(cmd.ExecuteScalar());
+				}
 			}
 			catch (Exception ex)
 			{
@@ -295,7 +312,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				conn.Close();
 				cmd=null;
 			}
-			// The Id is not read back, so the returned entity keeps its old Id.
+			// For a new row the Id is read back, so the returned entity carries the stored Id.
 			return msg;
         }
 
@@ -497,8 +514,15 @@ namespace UFIDA.U8.Pub.MessageCenter
 			{
 				conn=new SqliteConnection( connStr );
 				cmd=new SqliteCommand();
-				// Always inserts, so calling this twice with the same style adds two rows.
-				cmd.CommandText="insert into msgStyleTable ( name, style, typeid, sendertype) values(?,?,?,?)";
+				// Inserts when Id is 0; otherwise updates the stored row with that Id.
+				if (msgStyle.Id>0)
+				{
+					cmd.CommandText="update msgStyleTable set name=?, style=?, typeid=?, sendertype=? where id=?";
+				}
+				else
+				{
+					cmd.CommandText="insert into msgStyleTable ( name, style, typeid, sendertype) values(?,?,?,?)";
+				}
 				cmd.Parameters.Add(new SqliteParameter("name",DbType.String,255));
 				cmd.Parameters.Add(new SqliteParameter("style",DbType.String));
 				cmd.Parameters.Add(new SqliteParameter("typeid",DbType.Int32));
@@ -507,9 +531,20 @@ namespace UFIDA.U8.Pub.MessageCenter
 				cmd.Parameters[1].Value=GetDBValue(msgStyle.Style);
 				cmd.Parameters[2].Value=GetDBValue(msgStyle.TypeId);
 				cmd.Parameters[3].Value=GetDBValue(msgStyle.SenderType);
+				if (msgStyle.Id>0)
+				{
+					cmd.Parameters.Add(new SqliteParameter("id",DbType.Int32));
+					cmd.Parameters[4].Value=GetDBValue(msgStyle.Id);
+				}
 				cmd.Connection=conn;
 				conn.Open();
 				cmd.ExecuteNonQuery();
+				if (msgStyle.Id<=0)
+				{
+					cmd.Parameters.Clear();
+					cmd.CommandText="select last_insert_rowid()";
+					msgStyle.Id=Convert.ToInt32(cmd.ExecuteScalar());
+				}
 			}
 			catch (Exception ex)
 			{
@@ -521,7 +556,7 @@ namespace UFIDA.U8.Pub.MessageCenter
 				conn.Close();
 				cmd=null;
 			}
-			// The Id is not filled in from the new row.
+			// For a new row the Id is read back, so the returned entity carries the stored Id.
 			return msgStyle;
         }
 

@@ -69,8 +69,11 @@ namespace MessageCenter.Tests
             IDAOFactory factory = hibernate ? (IDAOFactory)new HibernateDAOFactory() : new SQLDAOFactory();
             IMessageDAO dao = factory.GetMessageDAO();
             string subject = "job 2 " + hibernate;
-            dao.SaveOrUpdate(new MsgEntity(MessageCenterFixture.MailType, subject, "body", 0, "demo", "<r/>", senderType, "999", "2015", "zh-CN", "a.txt"));
+            MsgEntity saved = dao.SaveOrUpdate(new MsgEntity(MessageCenterFixture.MailType, subject, "draft", 0, "demo", "<r/>", senderType, "999", "2015", "zh-CN", "a.txt"));
+            saved.Context = "body";
+            dao.SaveOrUpdate(saved);
             MsgEntity listed = dao.GetAllMessages().Cast<MsgEntity>().Single(m => m.Subject == subject);
+            Assert.Equal(listed.Id, saved.Id);
             MsgEntity read = dao.GetMessageById(listed.Id);
             Assert.Equal(new object[] { "body", "demo", "<r/>", senderType, "999", "2015", "zh-CN", "a.txt" },
                 new object[] { read.Context, read.Sender, read.Receiver, read.SenderType, read.Account, read.Year, read.Lang, read.Attached });
@@ -86,6 +89,9 @@ namespace MessageCenter.Tests
             MsgStyleEntity found = dao.GetMsgStyleBySenderType(MessageCenterFixture.MailType, senderType);
             Assert.Equal("<b>{0}</b>", found.Style);
             Assert.Equal(senderType, dao.GetMsgStyleById(found.Id).SenderType);
+            found.Style = "<i>{0}</i>";
+            Assert.Equal(found.Id, dao.SaveOrUpdate(found).Id);
+            Assert.Equal("<i>{0}</i>", dao.GetMsgStyleById(found.Id).Style);
 
             dao.Delete(read);
             Assert.DoesNotContain(dao.GetAllMessages().Cast<MsgEntity>(), m => m.Subject == subject);
