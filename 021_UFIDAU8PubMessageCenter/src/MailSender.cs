@@ -274,6 +274,10 @@ namespace UFIDA.U8.Pub.MessageCenter {
                         log.Info("ufmail8.SendMail发送成功");
                     }
                     CloseSend();//释放
+                    if (nb != 1)
+                    {
+                        return false;
+                    }
                     #endregion
                 }
                 log.Info("Ending call MailSender.Send!");
@@ -415,6 +419,9 @@ namespace UFIDA.U8.Pub.MessageCenter {
                         log.Info("ufmail8.SendMail发送成功");
                     }
                     CloseSend();//释放
+                    if (nb != 1) {
+                        return false;
+                    }
                     #endregion
                 }
                 log.Info("Ending call MailSender.Send!");
@@ -475,7 +482,9 @@ namespace UFIDA.U8.Pub.MessageCenter {
                 string body = System.Web.HttpUtility.HtmlDecode(message.Content);
                 body = body.Replace("null;", "&nbsp;");//兼容法人通讯系统(Mail使用),必须把null变成空白字符 否则在邮件内容中有null
                 foreach (string receiver in message.Receivers) {
-                        this.Send(receiver, message.Sender, body, message.Subject, message.Attached,iSmtpSSL,sMailCharset,ISmtpPort);
+                        if (!this.Send(receiver, message.Sender, body, message.Subject, message.Attached,iSmtpSSL,sMailCharset,ISmtpPort)) {
+                            throw new System.ApplicationException("Mail to " + receiver + " send failed");
+                        }
                 }
                 log.Info("End call MailSender.SendMessage!");
             }

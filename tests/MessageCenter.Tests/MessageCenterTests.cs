@@ -131,7 +131,8 @@ namespace MessageCenter.Tests
                 fx.Smtp.ReceivedEmail.Select(m => m.ToAddresses[0].Address + "|" + m.Subject).OrderBy(x => x).ToArray());
         }
 
-        // Job 3's checks: a receiver that is no mail address, and a mail library with no settings.
+        // Job 3's checks: a receiver that is no mail address, a mail library with no settings, and a
+        // mail server that is down (both the SMTP client and the mail library fail).
         [Fact]
         public void ABadReceiverAndMissingMailSettingsAreRefused()
         {
@@ -142,6 +143,10 @@ namespace MessageCenter.Tests
             try
             {
                 Assert.Equal("MailNoSetupException", InDomain.Run(d => d.SendMail("boss@example.com")));
+                string down = Path.Combine(fx.Root, "down.ini");
+                File.WriteAllText(down, "smtp=127.0.0.1\nsmtpport=" + MessageCenterFixture.FreePort() + "\nuseraddr=center@example.com\ncharset=UTF-8\nssl=0\n");
+                Environment.SetEnvironmentVariable("UFMAIL8_SETTINGS", down);
+                Assert.Equal("ApplicationException", InDomain.Run(d => d.SendMail("boss@example.com")));
             }
             finally
             {
