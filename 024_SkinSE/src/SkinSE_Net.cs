@@ -782,9 +782,9 @@ namespace SkinSE
                  }
              }
              
-            // _szResource is set only by Init_NET. An empty string is not null, so it takes this
-            // branch with an empty path.
-            if (_szResource == null)
+            // _szResource is set only by Init_NET. A null or empty value loads the default theme
+            // folders.
+            if (String.IsNullOrEmpty(_szResource))
             {
                 String skinU8Folder = path + "\\Themes\\SkinSE_EVDARIA";
                 String skincontrolFolder = path + "\\Themes\\SkinSE_controls";
@@ -1629,6 +1629,8 @@ namespace SkinSE
             {
                 nType = TYPE_DNET_NUMUPDOWN;
                 this.SubclassWindowEx(c, nType, "");
+                // Already subclassed with its parts here, so Init_NET skips it.
+                nType = TYPE_UNKNOWN;
             }
             else if (c is System.Windows.Forms.MenuStrip)
             {
@@ -1732,28 +1734,33 @@ namespace SkinSE
             }
             if (bEnableChildSkin == 1)
             {
-                for (int i = 0; i < form.Controls.Count; i++)
-                {
-                    int nType = 0;
-                    System.Windows.Forms.Control c = form.Controls[i];
-                    nType = GetControlType(c);
-                    if (nType != TYPE_UNKNOWN)
-                    {
-                        SubclassWindowEx(c.Handle, nType, "");
-                        Trace.WriteLine("nType =" + c.GetType().Name);
-                    }
-
-                    // Containers are visited recursively, always with child skinning enabled.
-                    if (c.Controls.Count > 0)
-                    {
-                        Init_NET(c, 1);
-                    }
-
-                }
+                SkinChildControls(form);
             }
             // The root is subclassed even if its mapped type is 0.
             SubclassWindowEx(form.Handle, GetControlType(form), "");
             return 0;
+        }
+
+        private void SkinChildControls(System.Windows.Forms.Control form)
+        {
+            for (int i = 0; i < form.Controls.Count; i++)
+            {
+                int nType = 0;
+                System.Windows.Forms.Control c = form.Controls[i];
+                nType = GetControlType(c);
+                if (nType != TYPE_UNKNOWN)
+                {
+                    SubclassWindowEx(c.Handle, nType, "");
+                    Trace.WriteLine("nType =" + c.GetType().Name);
+                }
+
+                // Containers are visited recursively. A numeric up-down already had its parts skinned.
+                if (c.Controls.Count > 0 && !(c is System.Windows.Forms.NumericUpDown))
+                {
+                    SkinChildControls(c);
+                }
+
+            }
         }
 
         public int SubclassWindow(IntPtr hwnd, String lpszXmlLabel)
@@ -1807,6 +1814,15 @@ namespace SkinSE
         public int EnableHookSkin(Int32 bEnable)
         {
             nEnableHook = bEnable;
+            SKINPROC hookProc;
+            if (m_hHookProcDics != null && m_hHookProcDics.TryGetValue(GetCurrentThreadId(), out hookProc))
+            {
+                SkinSE_Net hookOwner = hookProc.Target as SkinSE_Net;
+                if (hookOwner != null)
+                {
+                    hookOwner.nEnableHook = bEnable;
+                }
+            }
             return SkinSE_EnableHookSkin(bEnable);
         }
 

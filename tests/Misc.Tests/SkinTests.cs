@@ -81,6 +81,46 @@ namespace Misc.Tests
             }
         }
 
+        /// <summary>
+        /// An empty resource loads the default theme folders; a container and a numeric up-down
+        /// are each subclassed once, the up-down's parts by it.
+        /// </summary>
+        [Fact]
+        public void InitNetWithEmptyResourceSkinsContainersAndUpDownOnce()
+        {
+            string record = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("SKINSE_RECORD", record);
+            try
+            {
+                using (Form form = new Form())
+                {
+                    GroupBox group = new GroupBox();
+                    Button ok = new Button();
+                    group.Controls.Add(ok);
+                    NumericUpDown number = new NumericUpDown();
+                    form.Controls.AddRange(new Control[] { group, number });
+
+                    SkinSE_Net skin = new SkinSE_Net();
+                    Assert.Equal(0, skin.Init_NET(form, 1, ""));
+                    skin.Clear();
+
+                    string[] lines = File.ReadAllLines(record).Where(l => !l.StartsWith("hook")).ToArray();
+                    Assert.Contains(@"\Themes\SkinSE_EVDARIA: ", lines[0]);
+                    Assert.Contains(@"\Themes\SkinSE_controls: ", lines[1]);
+                    Func<Control, int, string> subclass = (c, type) =>
+                        string.Format("subclass window 0x{0:x}: type {1}, label \"\"", c.Handle.ToInt64(), type);
+                    Assert.Equal(new[] { subclass(group, SkinSE_Net.TYPE_DNET_WINDOW), subclass(ok, SkinSE_Net.TYPE_DNET_PUSHBUTTON) }, lines.Skip(2).Take(2));
+                    Assert.Equal(subclass(number, SkinSE_Net.TYPE_EDITBOX), lines[4 + number.Controls.Count]);
+                    Assert.Equal(new[] { subclass(form, SkinSE_Net.TYPE_DNET_WINDOW) }, lines.Skip(5 + number.Controls.Count));
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("SKINSE_RECORD", null);
+                File.Delete(record);
+            }
+        }
+
         [Fact]
         public void ButtonStateIsTheCheckStateOfTheControl()
         {
