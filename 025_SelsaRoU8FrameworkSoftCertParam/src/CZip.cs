@@ -27,6 +27,7 @@ namespace SelsaRo.U8.Framework.SoftCertParam
             try
             {
                 s = new ZipInputStream(File.OpenRead(srcZipFile));
+                s.Password = password;
 
                 while ((theEntry = s.GetNextEntry()) != null)
                 {
@@ -126,6 +127,7 @@ namespace SelsaRo.U8.Framework.SoftCertParam
                 // The enum's numeric value is passed straight through, so its members must fall
                 // within the 0 to 9 range SetLevel accepts.
                 s.SetLevel(Convert.ToInt32(level));
+                s.Password = password;
                 result = PutDirectoryToZipStream(srcFolder, null, s, crc32, streamWriter);
             }
             catch
@@ -168,6 +170,7 @@ namespace SelsaRo.U8.Framework.SoftCertParam
                 Crc32 crc32 = new Crc32();
                 s = new ZipOutputStream(File.Create(destFolder));
                 s.SetLevel(Convert.ToInt32(level));
+                s.Password = password;
 
                 foreach (string file in srcFiles)
                 {
