@@ -82,8 +82,8 @@ namespace Bom.Tests
             Assert.Equal(0, partId);
         }
 
-        // The date goes into the SQL as the culture's DateTime text ('06/01/2023 00:00:00'), which
-        // SQL Server converts for the comparison with the datetime column; the stand-in does not yet.
+        // The date goes into the SQL as ISO text ('2023-06-01T00:00:00.000') whatever the culture,
+        // which SQL Server converts for the comparison with the datetime column.
         [Fact]
         public void FindsBomIdByDate()
         {
@@ -94,6 +94,19 @@ namespace Bom.Tests
             Assert.Equal(101, bom.GetBomId("PC", ref frees, new DateTime(2024, 1, 1), 0, "", ref partId));
             partId = 0;
             Assert.Equal(-1, bom.GetBomId("PC", ref frees, new DateTime(2022, 6, 1), 0, "", ref partId));
+
+            // A day-first culture with dotted dates finds the same BOM.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                partId = 0;
+                Assert.Equal(100, bom.GetBomId("PC", ref frees, new DateTime(2023, 6, 1), 0, "", ref partId));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

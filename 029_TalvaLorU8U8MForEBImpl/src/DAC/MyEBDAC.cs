@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Data.SqlClient;
 using TalvaLor.U8.U8M.ForEBImpl.Core;
 
@@ -97,12 +98,12 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
 
         public static int GetIdByParentDate(int id, DateTime effDate)
         {
-            // The date goes through string.Format without a format string, so its text depends on
-            // the current culture. Start is inclusive and end is exclusive.
+            // The date is written in ISO 8601 form with the invariant culture, so its text does not
+            // depend on the current culture. Start is inclusive and end is exclusive.
             string sql =
                 string.Format(
                     "select bom_bom.BomId from bom_bom ,bom_parent WHERE ( bom_bom.BomId = bom_parent.BomId) AND ( bom_parent.ParentId = {0} ) AND ( bom_bom.VersionEffDate <= '{1}' and bom_bom.VersionEndDate > '{1}') and bom_bom.BomType = 1 "
-                    , id, effDate);
+                    , id, effDate.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
 
 
             object o = (object)SimpleDACObject.ExecuteScalar(sql);
