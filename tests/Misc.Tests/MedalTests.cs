@@ -114,6 +114,9 @@ namespace Misc.Tests
             Assert.Equal("", auth.GetCommAuthString("Shop", "", "R", "030"));
             // The sales inventory switch (accInformation SA/bAuth_Inv) is off: no filter.
             Assert.Equal("", auth.GetInvAuthString());
+            // A switch row without a value takes its default, here off.
+            Exec("INSERT INTO accInformation (cSysID, cName, cValue, cDefault) VALUES (N'SA', N'bAuth_Inv', NULL, N'False')");
+            Assert.Equal("", auth.GetInvAuthString());
         }
 
         [Fact]

@@ -22,8 +22,8 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.Business
         }
         #region U8通用方法
         /// <summary>
-        /// Uses the stored cValue and falls back to cDefault when no value row is returned. Returns
-        /// false when neither exists.
+        /// Uses the stored cValue and falls back to cDefault when no row or an empty value is
+        /// returned. Returns false when neither exists.
         /// </summary>
         bool IsNeedCheckSA()
         {
@@ -46,7 +46,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.Business
                                    "Select cDefault From accInformation Where csysid='SA' and cName='bauth_ST'"};
 
             check1 = GetScalar(sqlcheck1[0]);
-            if (check1 == null)
+            if (check1 == null || string.IsNullOrEmpty(check1.ToString()))
             {
                 check2 = GetScalar(sqlcheck2[0]);
                 if (check2 == null)
