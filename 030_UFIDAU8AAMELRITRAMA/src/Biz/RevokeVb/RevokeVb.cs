@@ -94,8 +94,9 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb
             DataRow row;
 
             int rowNo = 0, colNo = 0;
-            // MoveFirst fails on an empty recordset or on one that can only move forward.
-            rs.MoveFirst();
+            // MoveFirst fails on an empty recordset, so it is skipped there.
+            if (!(rs.BOF && rs.EOF))
+                rs.MoveFirst();
             while (!rs.EOF)
             {
                 if (rowNo == 0)
