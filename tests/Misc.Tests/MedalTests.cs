@@ -119,6 +119,25 @@ namespace Misc.Tests
             Assert.Equal("", auth.GetInvAuthString());
         }
 
+        // Statements and the schema read between BeginTransaction and Commit run in that transaction; it ends with Commit.
+        [Fact]
+        public void SqlHelperKeepsItsTransactionUntilCommit()
+        {
+            U8Login.clsLogin com = new U8Login.clsLoginClass();
+            com.ConstructLogin(login.userToken);
+            UFIDA.U8.AA.MELRITRA.MA.Framework.SqlHelper helper = new UFIDA.U8.AA.MELRITRA.MA.Framework.SqlHelper(com.UFDataConnstringForNet);
+            helper.Open();
+            helper.BeginTransaction();
+            helper.Exec("INSERT INTO Person (cPersonCode, cPersonName) VALUES (N'P01', N'Ann')");
+            Assert.NotEmpty(helper.GetTableSchemaByName("Person").Rows);
+            helper.Exec("INSERT INTO Person (cPersonCode, cPersonName) VALUES (N'P02', N'Bob')");
+            helper.Commit();
+            helper.Exec("INSERT INTO Person (cPersonCode, cPersonName) VALUES (N'P03', N'Cid')");
+            helper.Open();
+            Assert.Equal(3, Convert.ToInt32(helper.GetScalar("SELECT COUNT(*) FROM Person")));
+            helper.Close();
+        }
+
         [Fact]
         public void PriceAndStockComeFromThePlugInsNamedInAccinformation()
         {

@@ -82,6 +82,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			if(_Transaction != null)
 			{
 				_Transaction.Commit();
+				_Transaction = null;
 			}
 		}
 
@@ -91,6 +92,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			if(_Transaction != null)
 			{
 				_Transaction.Rollback();
+				_Transaction = null;
 			}
 		}
 
@@ -102,8 +104,8 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 		}
 
 		/// <summary>
-		/// Always closes the connection in finally, so calling this between BeginTransaction and
-		/// Commit ends the session the transaction lives on.
+		/// Closes the connection in finally unless a transaction is pending, so the session the
+		/// transaction lives on stays open until Commit or Rollback.
 		/// </summary>
 		public void Exec(System.Data.IDbCommand cmd)//执行SQL语句(非查询类),传入适用在事务操作的命令
 		{
@@ -129,7 +131,10 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			}
 			finally
 			{
-				this.Close();
+				if(_Transaction == null)
+				{
+					this.Close();
+				}
 			}
 		}
 		
@@ -207,11 +212,17 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			{
 				SqlCommand cmd = new SqlCommand(sqlStr,_Connection);
 				cmd.CommandTimeout = TIMEOUT;
+				if(_Transaction != null)
+				{
+					cmd.Transaction = _Transaction;
+				}
 
-				// The reader is not closed here, and while it stays open the shared connection
-				// cannot run another command.
+				// The reader is closed before returning, so the shared connection can run the
+				// next command.
 				SqlDataReader dr = cmd.ExecuteReader(CommandBehavior.SchemaOnly);
-				return dr.GetSchemaTable();
+				DataTable schema = dr.GetSchemaTable();
+				dr.Close();
+				return schema;
 			}
 			catch (System.Data.SqlClient.SqlException e)
 			{
@@ -300,8 +311,8 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 		}
 
 		/// <summary>
-		/// No timeout or transaction is set here, so the 30-second default applies and the call
-		/// fails while a transaction is pending. A null paraArray throws at the foreach.
+		/// No timeout is set here, so the 30-second default applies. A pending transaction is
+		/// attached. A null paraArray throws at the foreach.
 		/// </summary>
 		public DataTable GetDatatableByProc(string ProcName,System.Data.SqlClient.SqlParameter[] paraArray)//执行用存储过程返回数据表，传入存储过程名字和参数数组
 		{
@@ -309,6 +320,10 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			{
 				SqlCommand Cmd =new SqlCommand();
 				Cmd.Connection=_Connection;
+				if(_Transaction != null)
+				{
+					Cmd.Transaction = _Transaction;
+				}
 			
 				Cmd.CommandType=CommandType.StoredProcedure;
 				Cmd.CommandText=ProcName;
@@ -346,9 +361,13 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 		   try
 		   {
 
-				// 600 seconds here, unlike TIMEOUT, and no transaction is attached.
+				// 600 seconds here, unlike TIMEOUT.
 				cmd.CommandTimeout = 600;
 				cmd.Connection = _Connection;
+				if(_Transaction != null)
+				{
+					cmd.Transaction = _Transaction;
+				}
 				cmd.CommandType = CommandType.StoredProcedure;
 				cmd.CommandText = strProcName;
 
@@ -390,7 +409,17 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 
 				SqlDataAdapter adapter = new SqlDataAdapter();
 				adapter.SelectCommand = new SqlCommand(selectStr, _Connection);
+				if(_Transaction != null)
+				{
+					adapter.SelectCommand.Transaction = _Transaction;
+				}
 				SqlCommandBuilder cmdBuilder = new SqlCommandBuilder(adapter);
+				if(_Transaction != null)
+				{
+					cmdBuilder.GetInsertCommand().Transaction = _Transaction;
+					cmdBuilder.GetUpdateCommand().Transaction = _Transaction;
+					cmdBuilder.GetDeleteCommand().Transaction = _Transaction;
+				}
 
 				// Each Get*Command call builds its command ahead of Update so the timeout can be
 				// set on it.
@@ -418,7 +447,17 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 			{
 				SqlDataAdapter adapter = new SqlDataAdapter();
 				adapter.SelectCommand = new SqlCommand(cmm, _Connection);
+				if(_Transaction != null)
+				{
+					adapter.SelectCommand.Transaction = _Transaction;
+				}
 				SqlCommandBuilder cmdBuilder = new SqlCommandBuilder(adapter);
+				if(_Transaction != null)
+				{
+					cmdBuilder.GetInsertCommand().Transaction = _Transaction;
+					cmdBuilder.GetUpdateCommand().Transaction = _Transaction;
+					cmdBuilder.GetDeleteCommand().Transaction = _Transaction;
+				}
 
 				cmdBuilder.GetInsertCommand().CommandTimeout = TIMEOUT;
 				cmdBuilder.GetUpdateCommand().CommandTimeout = TIMEOUT;
