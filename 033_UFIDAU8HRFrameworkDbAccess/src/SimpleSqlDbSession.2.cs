@@ -224,8 +224,10 @@ namespace UFIDA.U8.HR.Framework.DbAccess
             try
             {
                 SqlCommand cmd = new SqlCommand(sqlStr, _Connection);
-                SqlDataReader reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly);
-                return reader.GetSchemaTable();
+                using (SqlDataReader reader = cmd.ExecuteReader(CommandBehavior.SchemaOnly))
+                {
+                    return reader.GetSchemaTable();
+                }
             }
             catch (SqlException sqlException)
             {
@@ -304,7 +306,9 @@ namespace UFIDA.U8.HR.Framework.DbAccess
 
             if (pageSize == 0 && pageIndex == 0) //不需要分页
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1}", select, from)
+                    + (string.IsNullOrEmpty(where) ? "" : " where " + where)
+                    + (string.IsNullOrEmpty(orderBy) ? "" : " order by " + orderBy);
                 return GetDataTable(sqlStr);
             }
 
@@ -391,7 +395,9 @@ namespace UFIDA.U8.HR.Framework.DbAccess
 
             if (pageSize == 0 && pageIndex == 0) //不需要分页
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1}", select, from)
+                    + (string.IsNullOrEmpty(where) ? "" : " where " + where)
+                    + (string.IsNullOrEmpty(orderBy) ? "" : " order by " + orderBy);
                 return GetDataTable(sqlStr);
             }
 
