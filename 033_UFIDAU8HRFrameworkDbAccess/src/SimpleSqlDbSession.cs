@@ -273,7 +273,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
 
             if (pageSize == 0 && pageIndex == 0)
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1} {2} {3}", select, from, string.IsNullOrEmpty(where) ? "" : "where " + where, string.IsNullOrEmpty(orderBy) ? "" : "order by " + orderBy);
                 return this.GetDataTable(sqlStr);
             }
             string whereC; string order;
@@ -347,7 +347,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
             string sqlStr;
             if (pageSize == 0 && pageIndex == 0)
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1} {2} {3}", select, from, string.IsNullOrEmpty(where) ? "" : "where " + where, string.IsNullOrEmpty(orderBy) ? "" : "order by " + orderBy);
                 return this.GetDataTable(sqlStr);
             }
             string whereC; string order;

@@ -343,7 +343,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
 
             if (pageSize == 0 && pageIndex == 0) //不需要分页
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1} {2} {3}", select, from, string.IsNullOrEmpty(where) ? "" : "where " + where, string.IsNullOrEmpty(orderBy) ? "" : "order by " + orderBy);
                 return GetDataTable(sqlStr);
             }
 
@@ -430,7 +430,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
 
             if (pageSize == 0 && pageIndex == 0) //不需要分页
             {
-                sqlStr = string.Format("select {0} from {1} where {2} order by {3}", select, from, where, orderBy);
+                sqlStr = string.Format("select {0} from {1} {2} {3}", select, from, string.IsNullOrEmpty(where) ? "" : "where " + where, string.IsNullOrEmpty(orderBy) ? "" : "order by " + orderBy);
                 return GetDataTable(sqlStr);
             }
 

@@ -58,6 +58,10 @@ namespace Misc.Tests
             // A page past the last one gives the last page; no order given sorts by the key, newest first.
             DataTable past = session.GetDataTable("cPsn_Num", "hr_hi_person", "", "cPsn_Num", "", 3, 9);
             Assert.Equal(new[] { "P01" }, Column(past));
+            // Page size and index 0: all rows, without a filter or an order when none is given.
+            Assert.Equal(7, session.GetDataTable("cPsn_Num", "hr_hi_person", "", "cPsn_Num", "", 0, 0).Rows.Count);
+            Assert.Equal(new[] { "P07" }, Column(session.GetDataTableByNewFrom("", "", "cPsn_Num", "hr_hi_person", "iSalary > 6000", "cPsn_Num", "", 0, 0)));
+            Assert.Equal(7, DbSessionFactory.CreateDbSession(conn, false).GetDataTable("cPsn_Num", "hr_hi_person", "", "cPsn_Num", "", 0, 0).Rows.Count);
             session.Close();
         }
 
