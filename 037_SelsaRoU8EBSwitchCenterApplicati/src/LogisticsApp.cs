@@ -110,7 +110,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                     }
                     else if (eBPlat.cEbPlatform == EnumEBPlatform.ST_VIP01)
                     {
-                        if (res.Contains("200") || res.Contains("201"))
+                        if (res.Contains("(200)") || res.Contains("(201)"))
                         {
                             retIsSuccess.InnerText = "true";
                             retMsg.InnerText = res;
