@@ -69,7 +69,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
         #region 
         /// <summary>
         /// The connector receives the keys shop_id, shop_name, start_modified, end_modified,
-        /// buyer_nick and tid. The tid value is read from the status element.
+        /// buyer_nick and tid. The tid value is read from the tid element.
         /// </summary>
         private Dictionary<string, string> ParseQryParas(string xmlQryParas)
         {
@@ -93,7 +93,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
             string buyer_nick = XmlHelper.GetNodeValue(xmldoc.DocumentElement, "buyer_nick");
             dicResult.Add("buyer_nick", buyer_nick);
 
-            string refund_id = XmlHelper.GetNodeValue(xmldoc.DocumentElement, "status");
+            string refund_id = XmlHelper.GetNodeValue(xmldoc.DocumentElement, "tid");
             dicResult.Add("tid", refund_id);
             
             return dicResult;
