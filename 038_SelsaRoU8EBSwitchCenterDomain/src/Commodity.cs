@@ -24,11 +24,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
 
         /// <summary>
         /// XmlSerializer calls this by naming convention to leave out an empty &lt;skus&gt;
-        /// element; a null skus list throws here.
+        /// element; a null skus list is left out as well.
         /// </summary>
         public bool ShouldSerializeskus()
 		{
-                if (skus.Count <= 0)
+                if (skus == null || skus.Count <= 0)
                 {                    
                     return false;
                 }
