@@ -74,11 +74,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.Domain
 
         /// <summary>
         /// XmlSerializer calls this by naming convention to leave out an empty
-        /// &lt;refunddetails&gt;; a null list throws here.
+        /// &lt;refunddetails&gt; or a null list.
         /// </summary>
         public bool ShouldSerializerefunddetails()
         {
-            if (refunddetails.Count <= 0)
+            if (refunddetails == null || refunddetails.Count <= 0)
             {
                 return false;
             }
