@@ -142,7 +142,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
                         }
                         else
                         {
-                            i++;
+                            continue;
                         }
                     }
 
