@@ -18,9 +18,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
 
         ExCoSetting IExCoSettingRepository.GetSetting(EnumExCO exform, string exCoID)
         {
-            // The cache key is the courier ID alone, so two exform values with the same exCoID
-            // share one cache entry, and the first one looked up wins.
-            String key = exCoID ; 
+            // The cache key combines the courier company and the courier ID, so each pair has its
+            // own cache entry.
+            String key = exform.ToString() + "|" + exCoID ; 
 
             if (HasCache(key))
             {
@@ -30,7 +30,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
             ExCoSetting oSetting = null;
 
             // Rows with iexcoid null or 0 act as a company-wide default alongside the row for the
-            // given ID. Only the first row read is used, and without an order by either may come
+            // given ID. Only the first row read is used, and the row for the given ID is ordered
             // first. The isnull defaults keep the flags and numbers from coming back as DBNull.
             string sSQL = @"select ccompanycode,cUrl,cusercode,cpassword,ccustid,isnull(ccodcustid,'') as ccodcustid,
                            isnull(iexpresstype,1) as iexpresstype,isnull(ipaymethod,1) as ipaymethod,isnull(bcod,0) as bcod,
@@ -40,7 +40,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
                            isnull(ccompany,'') as ccompany,isnull(ccontact,'') as ccontact,isnull(ctel,'') as ctel,isnull(cmobile,'') as cmobile,
                            isnull(iparcelquantity,0) as iparcelquantity , isnull(iInsureRate,1) as iInsureRate ,isnull(iexcoid,0) as iexcoid,bsystem
                            from EB_Switch_ExCoSetting
-                           where ccompanycode=@ccompanycode and isnull(iexcoid,0) in (0,@iexcoid) and bsystem = 0";
+                           where ccompanycode=@ccompanycode and isnull(iexcoid,0) in (0,@iexcoid) and bsystem = 0
+                           order by case when isnull(iexcoid,0) = 0 then 1 else 0 end";
 
 
             SqlCommand cmd = DBContext.NewCmd(sSQL);
