@@ -314,9 +314,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
                 webRequest.ContentType = "application/x-www-form-urlencoded;charset=utf-8";
 
                 HttpWebResponse response = (HttpWebResponse)webRequest.GetResponse();
-                // Encoding.GetEncoding throws if the response reports an empty or unknown
-                // character set.
-                Encoding encoding = Encoding.GetEncoding(response.CharacterSet);
+                // An empty character set falls back to UTF-8; Encoding.GetEncoding throws if the
+                // response reports an unknown character set.
+                Encoding encoding = string.IsNullOrEmpty(response.CharacterSet) ? Encoding.UTF8 : Encoding.GetEncoding(response.CharacterSet);
                 Stream receviceStream = null;
                 StreamReader readerStream = null;
                 receviceStream = response.GetResponseStream();
