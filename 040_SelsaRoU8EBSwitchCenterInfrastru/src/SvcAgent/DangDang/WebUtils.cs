@@ -417,10 +417,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
             }
             catch (Exception ex)
             {
-                // Errors are printed and swallowed; callers get an empty string and cannot tell
-                // failure from an empty reply.
+                // Errors are printed and then passed on to the caller.
                 Console.WriteLine(ex.Message);
-                returnValue = "";
+                throw;
             }
             return returnValue;
         }
