@@ -862,6 +862,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
                     List<string> itemIds = new List<string>();
                     int totalItem = int.Parse(XmlHelper.GetNodeValue(docResponse.DocumentElement, "//jingdong_ware_read_searchWare4Valid_responce/page/totalItem"));
                     page_size = 20;
+                    jdParas["page_size"] = page_size.ToString();
                     Dictionary<string,XmlDocument> dicDocuments=new Dictionary<string,XmlDocument>();
                     // itemIds is still empty here, so this is true whenever totalItem > 0. Zero
                     // results return an empty dictionary.
@@ -1276,7 +1277,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
                     ErrorResponse er = null;
                     try
                     {
-                         if (ParseResponse(jdApi, shopSetting, docResponse, out er, false))
+                         if (ParseResponse(jdApi, shopSetting, docResponse, out er, true))
                          {
                               XmlNodeList skusNodes = docResponse.DocumentElement.SelectNodes("ware");
 
