@@ -649,7 +649,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                     xrefund.order_status = XmlHelper.GetNodeValue(childNode, "bill_status");//订单状态
 
                     #region 退款商品
-                    XmlNodeList reportlist = retanalysis.DocumentElement.SelectNodes("result/response/products_info");
+                    XmlNodeList reportlist = childNode.SelectNodes("products_info");
+                    xrefund.refunddetails = new List<RefundDetail>();
                     foreach (XmlNode reportnode in reportlist)
                     {
                         RefundDetail orderItem = new RefundDetail();
@@ -659,9 +660,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                         orderItem.outer_sku_id = XmlHelper.GetNodeValue(reportnode, "upc_code");
                         orderItem.num = XmlHelper.GetNodeValue(reportnode, "quantity");
                         orderItem.refund_fee = XmlHelper.GetNodeValue(reportnode, "settlement_price");//退款金额
-                        xrefund.refunddetails = new List<RefundDetail>() { orderItem };
+                        xrefund.refunddetails.Add(orderItem);
                         refund.xRefund = xrefund;
                         refund.tXmlRefund = StringUtil.GetXMLStringOfRefund(xrefund);
+                    }
+                    if (reportlist.Count > 0)
+                    {
                         refunds.Add(refund);
                     }
                     #endregion
@@ -703,7 +707,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                                 xrefund2.order_status = XmlHelper.GetNodeValue(childNode, "bill_status");//订单状态
 
                                 #region 退款商品
-                                XmlNodeList reportlist = retanalysis.DocumentElement.SelectNodes("result/response/products_info");
+                                XmlNodeList reportlist = childNode.SelectNodes("products_info");
+                                xrefund2.refunddetails = new List<RefundDetail>();
                                 foreach (XmlNode reportnode in reportlist)
                                 {
                                     RefundDetail orderItem = new RefundDetail();
@@ -713,9 +718,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                                     orderItem.outer_sku_id = XmlHelper.GetNodeValue(reportnode, "upc_code");
                                     orderItem.num = XmlHelper.GetNodeValue(reportnode, "quantity");
                                     orderItem.refund_fee = XmlHelper.GetNodeValue(reportnode, "settlement_price");//退款金额
-                                    xrefund2.refunddetails = new List<RefundDetail>() { orderItem };
+                                    xrefund2.refunddetails.Add(orderItem);
                                     refund.xRefund = xrefund2;
                                     refund.tXmlRefund = StringUtil.GetXMLStringOfRefund(xrefund2);
+                                }
+                                if (reportlist.Count > 0)
+                                {
                                     refunds.Add(refund);
                                 }
                                 #endregion
