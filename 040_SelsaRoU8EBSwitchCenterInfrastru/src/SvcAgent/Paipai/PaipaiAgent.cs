@@ -171,7 +171,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Paipai
             List<XmlDocument> downDocList = new List<XmlDocument>();
             // One getSKUInfo request per SKU. The shared skuId parameter is overwritten on each
             // pass, and business errors throw.
-            foreach (string skuId in skuIds)
+            foreach (string skuId in skuIds.Distinct())
             {
                 context.Paras["skuId"] = skuId;
                 ErrorResponse err = null;
@@ -598,6 +598,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Paipai
             // request actually sends.
             int pageSize = int.Parse(context.Paras["pageSize"]);
             context.Paras["categoryId"] = classID;
+            context.Paras["pageIndex"] = "1";
             ErrorResponse err = null;
 
             XmlDocument oneDoc = this.InvokeApi(context, out err, true);
