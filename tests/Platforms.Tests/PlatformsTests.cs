@@ -248,6 +248,16 @@ namespace Platforms.Tests
                     shop.cAppSecret = "other";
                     Assert.Throws<ApplicationException>(() => sw.Agent(shop).GetSimpleTrades(sw.PlatSetting(shop), shop, qry, out err));
                 }
+
+                // Suning answers 100 orders a page and gives the number of pages: all are read.
+                for (int n = 0; n < 100; n++)
+                {
+                    servers[1].Trades.Add(NewTrade("S" + n, "2024-05-01 12:00:00", "10"));
+                }
+                string e;
+                ShopSetting suning = sw.Shop(52);
+                suning.cAppSecret = "snsecret";
+                Assert.Equal(102, sw.Agent(suning).GetSimpleTrades(sw.PlatSetting(suning), suning, qry, out e).Count);
             }
         }
 

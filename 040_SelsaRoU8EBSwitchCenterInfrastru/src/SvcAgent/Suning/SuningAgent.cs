@@ -144,11 +144,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
                 }
 
                 int pageTotal = int.Parse(XmlHelper.GetNodeValue((XmlNode)docResponse.DocumentElement, "sn_head/pageTotal"));
-                int pagesize = 100;
-                // This is ceiling division by the page size. A pageTotal of 250 gives 2 full pages
-                // plus 1 partial, so 3. A pageTotal of 200 gives exactly 2, and 0 gives 0, so no
-                // further request is sent.
-                int maxPageNo = pageTotal / pagesize + ((pageTotal % pagesize) > 0 ? 1 : 0);
+                // pageTotal is already the number of pages. A pageTotal of 3 gives 3, and 0 or 1
+                // gives no further request.
+                int maxPageNo = pageTotal;
                 int pageNo = 1;
                 // Page 1 is already read, so this loop fetches pages 2 to maxPageNo. A platform
                 // error on a later page throws. A "no result" page is skipped and the loop goes
@@ -396,7 +394,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
 
                 item.discount_fee += item_discount_fee.ToString();
 
-                ebDiscount += (coupon_ticket + coupon_jingdou + coupon_card);
+                ebDiscount = (coupon_ticket + coupon_jingdou + coupon_card);
                 itemList.Add(item);
                 // Freight is summed over all lines, and a blank transportFee adds 0. Two lines
                 // with 8 and blank give a post fee of 8.
@@ -515,9 +513,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
                 }
                 else
                 {
-                    // A "no result" reply also ends up here, so an empty page throws instead of
-                    // ending the loop.
-                    throw new ApplicationException(errResponse.Msg);
+                    // Only a "no result" reply ends up here, and it ends the loop with the items
+                    // read so far.
+                    break;
                 }
             }
 
