@@ -258,6 +258,16 @@ namespace Platforms.Tests
                 ShopSetting suning = sw.Shop(52);
                 suning.cAppSecret = "snsecret";
                 Assert.Equal(102, sw.Agent(suning).GetSimpleTrades(sw.PlatSetting(suning), suning, qry, out e).Count);
+
+                // A UMall shop taking only express orders takes none without a delivery type, on any page.
+                for (int n = 0; n < 100; n++)
+                {
+                    servers[2].Trades.Add(NewTrade("U" + n, "2024-05-01 12:00:00", "DELIVERGOODS"));
+                }
+                ShopSetting umall = sw.Shop(53);
+                umall.cAppSecret = "umsecret";
+                umall.cYShipType = "EXPRESS";
+                Assert.Empty(sw.Agent(umall).GetSimpleTrades(sw.PlatSetting(umall), umall, qry, out e));
             }
         }
 

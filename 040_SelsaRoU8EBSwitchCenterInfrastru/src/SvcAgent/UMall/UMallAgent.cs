@@ -252,6 +252,33 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
                         tradeNodes = xmlDoc.DocumentElement.SelectNodes("data/data");
                         foreach (XmlNode tradeNode in tradeNodes)
                         {
+                            if (YShipFlag)
+                            {
+                                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
+                                if (node != null)
+                                {
+                                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
+                                    if (!YShipType.Contains(strDeliverType))
+                                        continue;
+                                }
+                                else
+                                {
+                                    if (!YShipType.Contains(" "))
+                                        continue;
+                                }
+                            }
+
+                            if (NShipFlag)
+                            {
+                                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
+                                if (node != null)
+                                {
+                                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
+                                    if (NShipType.Contains(strDeliverType))
+                                        continue;
+                                }
+                            }
+
                             Trade t = new Trade()
                             {
                                 iShopID = shopSetting.iShopID,
@@ -762,7 +789,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
 
                         }
                     }
-                    else
+                    else if (!string.IsNullOrEmpty(errInfo.Msg))
                     {
                         throw new ApplicationException(errInfo.Msg);
                     }
