@@ -249,12 +249,18 @@ namespace Platforms.Tests
                     Assert.Throws<ApplicationException>(() => sw.Agent(shop).GetSimpleTrades(sw.PlatSetting(shop), shop, qry, out err));
                 }
 
+                // Mogujie sends prices in cents: a line's price is scaled as its fee is.
+                ShopSetting mls = sw.Shop(54);
+                mls.cAppSecret = "mgsecret";
+                string e;
+                OrderItem line = sw.Agent(mls).GetTradeDetailList(sw.PlatSetting(mls), mls, qry, out e)[0].xTrade.items[0];
+                Assert.Equal(new[] { "19.99", "59.97" }, new[] { line.price, line.total_fee });
+
                 // Suning answers 100 orders a page and gives the number of pages: all are read.
                 for (int n = 0; n < 100; n++)
                 {
                     servers[1].Trades.Add(NewTrade("S" + n, "2024-05-01 12:00:00", "10"));
                 }
-                string e;
                 ShopSetting suning = sw.Shop(52);
                 suning.cAppSecret = "snsecret";
                 Assert.Equal(102, sw.Agent(suning).GetSimpleTrades(sw.PlatSetting(suning), suning, qry, out e).Count);

@@ -569,9 +569,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.mls
                 tempItem.total_fee = fee.ToString();
                 tempItem.belongProductsPromoID = "";
 
-                // price keeps nowPrice as received, without the /100 scaling applied to payment
+                // price is nowPrice divided by 100, the same scaling applied to payment
                 // and total_fee.
-                tempItem.price = price.ToString();
+                tempItem.price = (price / 100M).ToString();
                 XmlNodeList nodesSku = node.SelectNodes("skuAttributes");
                 string skuInfo = "";
                 // Keys and values are joined with no separator, e.g. color/red and size/L give
