@@ -200,8 +200,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                     iColIndex = ExcelHelper.ToIndex(strSourceCol);
                     // A mapped column beyond the sheet width is an error, except for two fee
                     // columns on return settlements. Those are added empty. The index saved for
-                    // them is still the mapped letter's index, not the ordinal of the added
-                    // column.
+                    // them is the ordinal of the added column.
                     if (iColIndex >= dtStatement.Columns.Count)
                     {
                         DataColumn newDataCol;
@@ -227,6 +226,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                         {
                             throw new ApplicationException("导入文件中Excel列号[" + strSourceCol + "]没有需要的数据，请修改数据映射中的Excel列号!");
                         }
+                        iColIndex = newDataCol.Ordinal;
                     }
                     dicTargetCol.Add(strTargetCol.ToLower(), iColIndex);
                 }

@@ -235,8 +235,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                     dicTargetCol2.Add(targetCol.ToLower(), srcCol);
                     int colIndex = ExcelHelper.ToIndex(srcCol);
                     // A source column beyond the sheet's width is an error, except for these three
-                    // fields. For those an empty column is appended at the end, which is the index
-                    // colIndex is only valid for when the sheet is exactly one column short.
+                    // fields. For those an empty column is appended at the end, and its ordinal is
+                    // the index kept.
                     if (colIndex >= dtStatement.Columns.Count)
                     {
                         if (cMapKey == "jd_dzd" && targetCol.ToLower() == "citemname")
@@ -268,6 +268,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                         {
                             throw new ApplicationException("导入文件中Excel列号[" + srcCol + "]没有需要的数据，请修改数据映射中的Excel列号!");
                         }
+                        colIndex = dtStatement.Columns.Count - 1;
                     }
 
 
@@ -538,6 +539,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                         {
                             throw new ApplicationException("导入文件中Excel列号[" + srcCol + "]没有需要的数据，请修改数据映射中的Excel列号!");
                         }
+                        colIndex = dtStatement.Columns.Count - 1;
                     }
 
 
