@@ -145,6 +145,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                 // The base row is copied before any fee is written into it, so it keeps its
                 // received amount and has no fee item.
                 dtNewStatement.Rows.Add(row.ItemArray);
+                if (dtStatement.Rows.IndexOf(row) < startRow)
+                {
+                    continue;
+                }
                 foreach (FeeItem item in lstOutFeeItems.Values)
                 {
                     int targetColIndex = dicTargetCol[item.ItemKey.ToLower()];
@@ -452,6 +456,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
             foreach (DataRow row in dtStatement.Rows)
             {
                 dtNewStatement.Rows.Add(row.ItemArray);
+                if (dtStatement.Rows.IndexOf(row) < startRow)
+                {
+                    continue;
+                }
                 foreach (FeeItem item in lstOutFeeItems.Values)
                 {
                     int targetColIndex = dicTargetCol[item.ItemKey.ToLower()];
