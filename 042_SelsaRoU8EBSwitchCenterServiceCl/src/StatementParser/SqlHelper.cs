@@ -158,7 +158,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                 sql = @"create table " + CreateTabel + @"(
                 id int identity(1, 1) primary key," + strCloum + "  ntext, addtime dateTime default getdate())";
                 SqlCommand cmd = new SqlCommand(sql, conn);
-                if (cmd.ExecuteNonQuery() < 0)
+                if (cmd.ExecuteNonQuery() < -1)
                 {
                     return -1;
                 }
@@ -311,7 +311,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                     addtime dateTime default getdate()
                 )";
                 SqlCommand cmd = new SqlCommand(sql, conn);
-                if (cmd.ExecuteNonQuery() < 0)
+                if (cmd.ExecuteNonQuery() < -1)
                 {
                     return -1;
                 }
