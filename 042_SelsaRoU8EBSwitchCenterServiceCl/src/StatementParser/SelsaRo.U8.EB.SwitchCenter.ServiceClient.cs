@@ -33,11 +33,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser {
             // 把不要得表格去掉
             int tid_Col = dicTargetCol["tid"];
             // Rows are walked from the end so removing one does not shift the index of rows not
-            // yet visited. Rows above startRow are left in place.
-            for (int i = (dtStatement.Rows.Count - 1); (i >= startRow); i = (i - 1)) {
+            // yet visited. Rows above startRow are dropped too.
+            for (int i = (dtStatement.Rows.Count - 1); (i >= 0); i = (i - 1)) {
                 DataRow row = dtStatement.Rows[i];
                 string tidInfo = row[tid_Col].ToString().Trim();
-                if (((tidInfo.Trim() == "") 
+                if (((i < startRow) || (tidInfo.Trim() == "") 
                             || (tidInfo.Trim() == "订单号"))) {
                     dtStatement.Rows.Remove(row);
                 }
@@ -170,9 +170,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser {
             // -----处理交易单，只保留目标字段映射的列
             DataTable newTable = null;
             this.newProcessStatement(dtStatement, startRow, dicTargetCol, ref newTable);
-            // The loop starts at startRow although newTable holds one grouped row per order from
-            // index 0, so the first startRow orders are never written out.
-            for (int i = startRow; (i < newTable.Rows.Count); i = (i + 1)) {
+            for (int i = 0; (i < newTable.Rows.Count); i = (i + 1)) {
                 bool bSuccess = false;
                 // 交易时间
                 DateTime newItemDate;

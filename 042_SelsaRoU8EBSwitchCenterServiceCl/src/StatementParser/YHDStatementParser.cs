@@ -41,12 +41,12 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
             dtTable = new DataTable();
             int tidCol = dicTargetCol["tid"];
             // Walks backwards, so removing a row does not shift the rows still to be visited. Rows
-            // with a blank order number and repeated header rows are dropped.
-            for (int i = dtStatement.Rows.Count - 1; i >= startRow; i--)
+            // with a blank order number, repeated header rows and rows above the start row are dropped.
+            for (int i = dtStatement.Rows.Count - 1; i >= 0; i--)
             {
                 DataRow row = dtStatement.Rows[i];
                 string cValue = row[tidCol].ToString().Trim();
-                if (cValue.Trim() == "" || cValue.Trim() == "订单号")
+                if (i < startRow || cValue.Trim() == "" || cValue.Trim() == "订单号")
                 {
                     dtStatement.Rows.Remove(row);
                 }
@@ -195,7 +195,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
             DataTable dtTable = null;
             ProcessStatement(dtStatement, startRow, dicTargetCol, ref dtTable);
             //
-            for (int iRow = startRow; iRow < dtTable.Rows.Count; iRow++)
+            for (int iRow = 0; iRow < dtTable.Rows.Count; iRow++)
             {
 
                 DateTime outDateTime;
