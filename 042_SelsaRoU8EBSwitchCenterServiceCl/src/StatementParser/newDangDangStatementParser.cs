@@ -56,6 +56,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                             newDataCol.Caption = "代收配送费";
                             newDataCol.ColumnName = "decDistrCost";
                             dtStatement.Columns.Add(newDataCol);//补全列
+                            iColIndex = newDataCol.Ordinal;
                             dtStatement.AcceptChanges();
                         }
                         else if (cMapKey == "dangdang_dzd_return"
@@ -65,6 +66,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                             newDataCol.Caption = "手续费";
                             newDataCol.ColumnName = "decSrvCharge";
                             dtStatement.Columns.Add(newDataCol);//补全列
+                            iColIndex = newDataCol.Ordinal;
                             dtStatement.AcceptChanges();
                         }
                         else
