@@ -179,6 +179,40 @@ namespace SwitchService.Tests
         }
 
         [Fact]
+        public void TitleRowsLeadingFeeRowsAndAddedColumnsDoNotStopTheImport()
+        {
+            using (Shops shops = new Shops(env))
+            {
+                shops.Insert("EB_Shop", "OID", 21L, "cEBPlatform", "jingdong", "bFenxiao", false);
+                shops.Insert("EB_Shop", "OID", 24L, "cEBPlatform", "YHD", "bFenxiao", false);
+                // JD: a title row above the column titles, which become a row above the first dated one.
+                List<XmlElement> jd = Parse(shops, "21", Workbook("jdtitle.xls", new object[] { "京东结算单" },
+                    new object[] { "订单号", "时间", "货款", "费用" }, new object[] { "J1", "2024-05-01 10:00:00", 100, 5 }));
+                // YHD: a note row under the column titles.
+                List<XmlElement> yhd = Parse(shops, "24", Workbook("yhdnote.xls",
+                    new object[] { "订单号", "付款时间", "商品金额", "运费", "退款", "1号店入驻商家佣金", "CPS", "联盟费", "平台费", "结算金额" },
+                    new object[] { "店铺：旗舰店" }, new object[] { "Y1", "2024-05-01 10:00:00", 50, 10, 0, 3, 1, 0, 0, 0 }));
+                // Taobao: the first row is a fee whose order is named in its memo only.
+                List<XmlElement> tb = Parse(shops, "11", Workbook("alipayfee.xls",
+                    new object[] { "账务流水号", "业务流水号", "商户订单号", "商品名称", "发生时间", "对方账号", "收入金额（+元）", "支出金额（-元）", "账户余额（元）", "交易渠道", "业务类型", "备注" },
+                    new object[] { "F2", "B2", "", "", "2024-05-01 09:00:00", "", 0, 2, 38, "", "收费", "淘宝服务费[1001]" },
+                    new object[] { "F1", "B1", "T200P1001", "茶杯", "2024-05-01 10:00:00", "buyer", 40, 0, 78, "支付宝", "交易付款", "" }));
+                // DangDang return sheet: the service charge is mapped two columns past the sheet's last one.
+                shops.Execute("update EB_Switch_DataMap set cSourceCol = 'G' where cItemKey = 'dangdang_dzd_return' and cTargetCol = 'decSrvCharge'");
+                List<XmlElement> dd = Parse(shops, "12", Workbook("ddreturn.xls",
+                    new object[] { "订单号", "时间", "自发线上结款报表--应收退款", "代收配送费" }, new object[] { "D9", "2024-05-02 10:00:00", 30, 5 }));
+
+                Assert.Equal(new[] { "J1", "J1" }, Values(jd, "tid"));
+                Assert.Equal(new[] { "", "5" }, Values(jd, "decExpendPayment"));
+                Assert.Equal(new[] { "Y1", "Y1" }, Values(yhd, "tid"));
+                Assert.Equal(new[] { "60", "0" }, Values(yhd, "decReceivedPayment"));
+                Assert.Equal(new[] { "1001", "1001" }, Values(tb, "tid"));
+                Assert.Equal(new[] { "-30", "" }, Values(dd, "decReceivedPayment"));
+                Assert.Equal(new[] { "", "5" }, Values(dd, "decExpendPayment"));
+            }
+        }
+
+        [Fact]
         public void AccountStatementComesFromTheShopsPlatformOrItsPaymentPlatform()
         {
             using (Shops shops = new Shops(env))

@@ -253,7 +253,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                             beginNotIdList.Add(strNotTid);
                         }
                     }
-                    else
+                    else if (index < 0)
                     {
                         SqlHelper.strConn = oleConnStr;
                         bool isExistTable = SqlHelper.GetRecordTCount(strBanchNum);
@@ -274,8 +274,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                         else
                         {
                             // Borrows the most recent order number, prefixed with "notid". When
-                            // the list is empty here, index -1 throws ArgumentOutOfRangeException.
-                            strNotTid = "notid" + beginNotIdList[beginNotIdList.Count - 1];
+                            // the list is empty here, "notid" alone is set, so the memo is searched
+                            // below as well.
+                            strNotTid = "notid" + (beginNotIdList.Count > 0 ? beginNotIdList[beginNotIdList.Count - 1] : "");
                         }
                     }
 
