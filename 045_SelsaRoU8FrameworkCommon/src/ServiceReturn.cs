@@ -22,14 +22,15 @@ namespace SelsaRo.U8.Framework.Common
         /// <param name="value"></param>
         public void Add(IServiceReturn value)
         {
-            // Merging replaces this result's system exception with the incoming one, even when the
-            // incoming value is null, so an earlier failure can be cleared by adding a clean
-            // result.
+            // Merging replaces this result's system exception with the incoming one only when the
+            // incoming value is not null, so an earlier failure is kept when a clean result is
+            // added.
             this.Errors.Add(value.Errors);
             // Incoming data entries overwrite same-named entries already here, because names are
             // compared in lower case.
             this.Datas.Add(value.Datas);
-            this.SysException = value.SysException;
+            if (value.SysException != null)
+                this.SysException = value.SysException;
         }
 
         /// <summary>

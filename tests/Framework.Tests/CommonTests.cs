@@ -37,6 +37,10 @@ namespace Framework.Tests
             Assert.Equal(1, ret.ErrorCount);
             Assert.Equal(2, ret.WarningCount);
             Assert.Equal("order 7", ret.Datas["DATA"]);
+
+            var failed = new ServiceReturn { SysException = new InvalidOperationException("connection lost") };
+            failed.Add(new ServiceReturn());
+            Assert.False(failed.Success);
         }
 
         [Fact]
