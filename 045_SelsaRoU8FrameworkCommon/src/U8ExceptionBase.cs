@@ -428,8 +428,8 @@ namespace SelsaRo.U8.Framework.Common
             get
             {
                 // m_location is set only by PushCallPath or by deserialization; before that it is
-                // null and these properties throw.
-                return this.m_location.AssemblyName;
+                // null and these properties return null.
+                return this.m_location == null ? null : this.m_location.AssemblyName;
             }
         }
         /// <summary>
@@ -439,7 +439,7 @@ namespace SelsaRo.U8.Framework.Common
         {
             get
             {
-                return this.m_location.ClassName;
+                return this.m_location == null ? null : this.m_location.ClassName;
             }
         }
         /// <summary>
@@ -449,7 +449,7 @@ namespace SelsaRo.U8.Framework.Common
         {
             get
             {
-                return this.m_location.FileName;
+                return this.m_location == null ? null : this.m_location.FileName;
             }
         }
         /// <summary>
@@ -459,7 +459,7 @@ namespace SelsaRo.U8.Framework.Common
         {
             get
             {
-                return this.m_location.LineNumber;
+                return this.m_location == null ? null : this.m_location.LineNumber;
             }
         }
 
@@ -470,7 +470,7 @@ namespace SelsaRo.U8.Framework.Common
         {
             get
             {
-                return this.m_location.MethodName;
+                return this.m_location == null ? null : this.m_location.MethodName;
             }
         }
 
@@ -481,7 +481,7 @@ namespace SelsaRo.U8.Framework.Common
         {
             get
             {
-                return this.m_location.LocationInfo;
+                return this.m_location == null ? null : this.m_location.LocationInfo;
             }
         }
 

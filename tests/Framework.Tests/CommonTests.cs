@@ -87,6 +87,7 @@ namespace Framework.Tests
             inner.Add(new LeveledException(U8ErrorLevel.FATAL, "disk full"));
             var ex = new LeveledException("save failed", inner);
             Assert.Same(inner, ex.InnerExceptionCollection);
+            Assert.Null(ex.LocationInfo);
             try { throw ex.PushCallPath(); } catch (LeveledException) { }
 
             var ret = new ServiceReturn();
