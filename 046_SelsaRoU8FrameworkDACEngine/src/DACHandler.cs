@@ -174,6 +174,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
                 case "AnsiString":
                 case "AnsiStringFixedLength":
                 case "String":
+                case "StringFixedLength":
                     {
                         try
                         {
@@ -483,9 +484,8 @@ namespace SelsaRo.U8.Framework.DAC.Engine
                     }
                 default:
                     {
-                        // "StringFixedLength" and "Empty" are valid in CaptureCommandParameterType
-                        // but not listed here, so giving either of them a default ends up in this
-                        // branch.
+                        // "Empty" is valid in CaptureCommandParameterType but not listed here, so
+                        // giving it a default ends up in this branch.
                         throw new DACException(string.Format("Unrecognized value of Type attribute: '{0}'", cmdParaType));
                     }
             }

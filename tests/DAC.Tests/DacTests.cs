@@ -112,6 +112,20 @@ namespace DAC.Tests
             table.Columns.Add("cCode");
             table.Columns.Add("iQty", typeof(int));
             Assert.Equal(new[] { "@cCode", "@iQty" }, Keys(DACController.MineCommandParameters(table)));
+
+            // A fixed-length string parameter takes its default like the other string types.
+            env.AddFramework("Items.ByCode", "QUERY", ("SELECT", "Q_ItemsByCode", "SELECT cName FROM Items WHERE cCode = @cCode",
+                DacFixture.Schema("QUERY", "SELECT", null, "<CommandParameter Name=\"@cCode\" Type=\"StringFixedLength\" Size=\"2\" Default=\"A2\" />"), 0));
+            try
+            {
+                Hashtable byCode = DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.ByCode", env.Context));
+                DataSet found = DACController.CultivateData("SELECT cName FROM Items WHERE cCode = @cCode", CommandType.Text, new Hashtable(), byCode, (Type)null, new[] { "Items" }, env.Context);
+                Assert.Equal("Nut", found.Tables["Items"].Rows[0]["cName"]);
+            }
+            finally
+            {
+                env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsByCode' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.ByCode'");
+            }
         }
 
         [Fact]
