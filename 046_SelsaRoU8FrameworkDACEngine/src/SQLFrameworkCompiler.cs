@@ -273,9 +273,9 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 			System.IO.FileInfo fi = new FileInfo(sCommandPath 
 				+ @"\" + sCommandFile + ".cst");
 
-			// An existing file is never overwritten, so if the text changes under the same SQLID
-			// the compiler still reads the old file.
-			if (!fi.Exists)
+			// An existing file is overwritten when its text differs, so the compiler reads the
+			// current text.
+			if (!fi.Exists || !SQLFrameworkCompiler.FileHoldsText(fi, commandCstText))
 			{
 				// CreateText is outside the try, so a failure to create the file escapes as a raw
 				// IO exception rather than a DACException.
@@ -299,6 +299,14 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 					sw.Close();
 				}
 			} 
+		}
+
+		private static bool FileHoldsText(FileInfo fi, string text)
+		{
+			using (StreamReader sr = fi.OpenText())
+			{
+				return sr.ReadToEnd() == text + Environment.NewLine;
+			}
 		}
 		#endregion
 		private static String fullTypeName = typeof(SQLFrameworkCompiler) + ".";

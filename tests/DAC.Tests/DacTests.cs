@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using SelsaRo.U8.Framework.DAC.Engine;
 using SelsaRo.U8.Framework.DAC.Exceptions;
@@ -77,6 +78,22 @@ namespace DAC.Tests
                 DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.Top", env.Context)), env.Context))
                 while (r.Read()) codes.Add(r.GetString(0));
             Assert.Equal(new[] { "A1", "A3" }, codes);
+
+            // A .cst file left from an earlier text of the same SQLID is written over, not compiled.
+            string folder = Path.Combine(env.Root, "install", "Bin", "CodeSmith");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Q_ItemsCount.cst"), "SELECT 0 AS n" + Environment.NewLine);
+            env.AddFramework("Items.Count", "QUERY", ("SELECT", "Q_ItemsCount", "SELECT count(*) AS n FROM Items", null, 1));
+            try
+            {
+                SQLFramework count = DACController.GetCurrentQuerySQLFramework("Items.Count", env.Context);
+                DACController.EvolveSQLFramework(ref count, new Hashtable());
+                Assert.Equal("SELECT count(*) AS n FROM Items", ((QuerySQLFramework)count).QuerySQLUnit.SQLText.Trim());
+            }
+            finally
+            {
+                env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsCount' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.Count'");
+            }
         }
 
         [Fact]
