@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Threading;
 using selsaro.ElveTor.securityAndCreditIdentity;
 
@@ -420,7 +421,7 @@ namespace SelsaRo.U8.Framework.KeyManage.BF
             if (dsKeyStorage != null)
             {
                 DataView FindRow = new DataView(currentDsKeyStorage.Tables["KeyStorage"]);
-                FindRow.RowFilter = "LastTime>#" + DateTime.Now.ToString("G") + "# or LastTime<=#" + (DateTime.Now - expiredPeriod).ToString("G") + "#";
+                FindRow.RowFilter = "LastTime>#" + DateTime.Now.ToString("G", CultureInfo.InvariantCulture) + "# or LastTime<=#" + (DateTime.Now - expiredPeriod).ToString("G", CultureInfo.InvariantCulture) + "#";
                 //删除失效的和会话相关的子系统加密信息
                 if (FindRow.Count > 0)
                 {

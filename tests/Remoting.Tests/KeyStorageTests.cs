@@ -67,8 +67,7 @@ namespace Remoting.Tests
         }
 
         // Job 2: the daily purge drops the sessions older than KeyManagePeriod (2 s in App.config)
-        // with their sub-system data, and keeps the newer ones. Its date filter is written with the
-        // culture's "G" pattern, so it runs under the culture the code was written for.
+        // with their sub-system data, and keeps the newer ones, under any culture.
         [Fact]
         public void ThePurgeRemovesSessionsOlderThanTheKeyManagePeriod()
         {
@@ -85,11 +84,16 @@ namespace Remoting.Tests
                 Thread.Sleep(1100);
 
                 object service = typeof(KeyStorage).GetField("keyService", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(store);
-                service.GetType().GetMethod("ClearInvalidKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { null });
+                MethodInfo clear = service.GetType().GetMethod("ClearInvalidKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                clear.Invoke(service, new object[] { null });
 
                 string k = null, v = null;
                 Assert.False(store.GetSymmProvider(old, Sha1(old), ref k, ref v));
                 Assert.Equal("", store.GetSubSystemData(old, "DP"));
+                Assert.True(store.GetSymmProvider(recent, Sha1(recent), ref k, ref v));
+
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                clear.Invoke(service, new object[] { null });
                 Assert.True(store.GetSymmProvider(recent, Sha1(recent), ref k, ref v));
             }
             finally
