@@ -736,6 +736,8 @@ namespace SelsaRo.U8.Framework.SecurityCommon
                     BusObject busObject = m_Authdic[BusObId.ToUpper()];
                     if (!busObject.IsAuthDimControl)
                     {
+                        if (CmdText.StartsWith("EXISTS"))
+                            CmdText = InternalGetAuthstring(BusObId, ClassCode, FuncId, false, false, "", true, "");
                         CmdText = CmdText + "  And cACCode=@KeyValue";
                     }
                     else
@@ -938,6 +940,7 @@ namespace SelsaRo.U8.Framework.SecurityCommon
             }
             catch (System.Exception)
             {
+                throw;
             }
             finally
             {
@@ -1619,7 +1622,9 @@ namespace SelsaRo.U8.Framework.SecurityCommon
             string AuthKeyValue;
             // Must match the key under which InternalGetAuthstring stores the person SQL;
             // otherwise the full filter is returned instead of the person part.
-            AuthKeyValue = BusObId + FuncId + ClassCode + IsSelectList.ToString() + IsUserCode.ToString() + TableAlias + bReturnExistsStr;
+            string keyClassCode = (BusObId == "code" && string.IsNullOrEmpty(ClassCode)) ? m_CurrentYear : ClassCode;
+            string keyAlias = (BusObId.ToLower() == "customer" && TableAlias == "" && !bReturnExistsStr) ? "tbl1" : TableAlias;
+            AuthKeyValue = BusObId + FuncId + keyClassCode + IsSelectList.ToString() + IsUserCode.ToString() + keyAlias + bReturnExistsStr;
 
             // Called first, so that m_Authdic and m_PersonStringList hold this object and key.
             CmdText = this.InternalGetAuthstring(BusObId, ClassCode, FuncId, IsSelectList, IsUserCode, TableAlias, bReturnExistsStr, FieldName);
@@ -1668,7 +1673,7 @@ namespace SelsaRo.U8.Framework.SecurityCommon
             }
             else
             {
-                if (CmdText == "")
+                if (CmdText == null || CmdText == "")
                 {
 
                     return "";

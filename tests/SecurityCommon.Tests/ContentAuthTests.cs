@@ -46,6 +46,9 @@ namespace SecurityCommon.Tests
             {
                 string list = auth.GetAuthString("warehouse", "", "R");
                 Assert.Equal(new[] { "'01'", "'02'" }, list.Split(',').OrderBy(x => x));
+                // A two-part field name (class-code field, code field), as the documentation asks for.
+                Assert.True(auth.IsHoldAuth("warehouse", "02", "", "R", "cWhClass,cWhCode"));
+                Assert.False(auth.IsHoldAuth("warehouse", "03", "", "R", "cWhClass,cWhCode"));
                 Assert.True(auth.IsHoldAuth("warehouse", "02", "", "R"));
                 Assert.False(auth.IsHoldAuth("warehouse", "03", "", "R"));
                 Assert.True(auth.IsHoldAuth("warehouse", "03", "", "W"));
@@ -66,10 +69,16 @@ namespace SecurityCommon.Tests
         {
             int message = 0;
             string filter;
+            string noAlias;
             using (var auth = new ContentAuth(Conn, "u1", false))
+            {
                 filter = auth.GetPersonAuthString("customer", "", "R", false, false, "c", false, "", ref message);
+                noAlias = auth.GetPersonAuthString("customer", "", "R", false, false, "", false, "", ref message);
+            }
             Assert.Equal(1, message);
             Assert.Equal(new[] { "C001", "C002" }, Codes("SELECT cCusCode FROM Customer c WHERE " + filter));
+            // Without an alias the person part refers to the customer as tbl1.
+            Assert.Equal(new[] { "C001", "C002" }, Codes("SELECT cCusCode FROM Customer tbl1 WHERE " + noAlias));
         }
 
         [Fact]
@@ -96,6 +105,8 @@ namespace SecurityCommon.Tests
             {
                 Assert.Null(auth.GetAuthString(busObId, "", "R"));
                 Assert.True(auth.IsHoldAuth(busObId, "99", "", "R"));
+                int message = 0;
+                Assert.True(string.IsNullOrEmpty(auth.GetPersonAuthString(busObId, "", "R", false, false, "t", false, "", ref message)));
             }
         }
     }
