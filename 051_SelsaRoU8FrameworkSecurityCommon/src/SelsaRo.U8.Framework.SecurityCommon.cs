@@ -42,9 +42,11 @@ namespace SelsaRo.U8.Framework.SecurityCommon {
 		}
 
 		public void Dispose() {
-			// Login is never assigned in the constructors, so this relies on InitLogin having run
+			// Login is never assigned in the constructors, so it is only set once InitLogin has run
 			// during an earlier task call.
-			this.Login.ShutDown();
+			if (this.Login != null) {
+				this.Login.ShutDown();
+			}
 			this.Login = null;
 		}
 

@@ -34,6 +34,7 @@ namespace SecurityCommon.Tests
             Assert.False(auth.TaskExec("999", 1, 2015));
             Assert.Equal(555, auth.ErrNumber);
             Assert.StartsWith("构建Login对象出错", auth.ErrDescript);
+            auth.Dispose();
         }
 
         [Fact]
