@@ -226,7 +226,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			else if( type == typeof(System.Object)    ) 
 				return (System.Object)null;
 			else if( type == typeof(System.Runtime.InteropServices.CurrencyWrapper) )
-				return new System.Runtime.InteropServices.CurrencyWrapper(0.0);
+				return new System.Runtime.InteropServices.CurrencyWrapper(0.0m);
 			else if( type == typeof(System.Runtime.InteropServices.VariantWrapper) )
 				return new System.Runtime.InteropServices.VariantWrapper(null);
 			else 
