@@ -6,8 +6,8 @@ namespace SelsaRo.U8.Framework.U8Plugin
     public class LogService
     {
         /// <summary>
-        /// Each access creates a new instance, so locking on this does not order writes between
-        /// callers.
+        /// Each access creates a new instance; writes are ordered by a lock that all instances
+        /// share.
         /// </summary>
         public static LogService Instance
         {
@@ -16,6 +16,8 @@ namespace SelsaRo.U8.Framework.U8Plugin
                 return new LogService();
             }
         }
+
+        private static readonly object s_logLock = new object();
 
         public LogService()
         {
@@ -34,8 +36,8 @@ namespace SelsaRo.U8.Framework.U8Plugin
 
         private void InnerWriteMessage(string msg)
         {
-            // The lock is released only in the catch block; a successful write leaves it held.
-            System.Threading.Monitor.Enter(this);
+            // The lock is shared by all instances and released in the finally block.
+            System.Threading.Monitor.Enter(s_logLock);
             try
             {
                 string logFile = GetLogFile();
@@ -48,8 +50,11 @@ namespace SelsaRo.U8.Framework.U8Plugin
             }
             catch(Exception ex)
             {
-                System.Threading.Monitor.Exit(this);
                 throw ex;
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(s_logLock);
             }
         }
 
