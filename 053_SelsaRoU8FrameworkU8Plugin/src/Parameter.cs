@@ -175,7 +175,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 					// The value converted here is converted a second time inside SetValue, so
 					// ConvertTo must accept a value that already has the target type.
 					IParameterHandler iParameterHandler = Container.Configer.GetParameterHandler(_type);
-					SetValue(iParameterHandler.ConvertTo(value,iParameterHandler.GetType(_type)));
+					SetValue(iParameterHandler != null ? iParameterHandler.ConvertTo(value,iParameterHandler.GetType(_type)) : value);
 				}
 			}
 			// The node is kept so that ToXml rewrites this same element in place and keeps its
@@ -212,10 +212,10 @@ namespace SelsaRo.U8.Framework.U8Plugin
 				}
 				else
 				{
-					// The handler converts the value to a string, which Init can convert back when
-					// the XML is read again.
+					// The handler, if one is registered, converts the value to a string, which Init
+					// can convert back when the XML is read again.
 					IParameterHandler iParameterHandler = Container.Configer.GetParameterHandler(_type);
-					((XmlElement)newNode).InnerXml = (string)iParameterHandler.ConvertTo(_value,typeof(string));
+					((XmlElement)newNode).InnerXml = iParameterHandler != null ? (string)iParameterHandler.ConvertTo(_value,typeof(string)) : _value.ToString();
 				}
 				_node.AppendChild(newNode);
 			}

@@ -31,7 +31,8 @@ namespace SecurityCommon.Tests
                 "<Parameter name='qty' type='BaseType.Int32' direction='In'><DefaultData>1</DefaultData></Parameter>" +
                 "<Parameter name='doc' type='DOMDocument' direction='In'/>" +
                 "<Parameter name='trail' type='BaseType.String' direction='InOut'><DefaultData>start</DefaultData></Parameter>" +
-                "</Parameters></Plugin-container><Plugin-container name='Test.Com'/></Plugin-containers>" +
+                "</Parameters></Plugin-container><Plugin-container name='Test.Com'><Parameters>" +
+                "<Parameter name='note' type='Text' direction='In'><DefaultData>hi</DefaultData></Parameter></Parameters></Plugin-container></Plugin-containers>" +
                 "<Plugin-namespace><Namespace name='Tests'><RegUnit name='unit1'><PluginSet name='sample'>" +
                 "<Plugin name='addQty'/><Plugin name='addRoot'/></PluginSet></RegUnit></Namespace></Plugin-namespace>" +
                 "<ParameterHandlers>" +
@@ -84,6 +85,7 @@ namespace SecurityCommon.Tests
         {
             IPluginContainer container = service.GetPluginContainer("Test.Com");
             Assert.Equal(1, container.PluginCount);
+            Assert.Equal("hi", container.GetParameterValue("note"));   // a type with no handler keeps its text
             Assert.Throws<NotImplementedException>(() => container.Execute());
         }
 
