@@ -186,7 +186,8 @@ namespace SelsaRo.U8.Framework.U8Plugin
         /// <summary>
         /// Reorders entries that an earlier element for this namespace already placed. Entries
         /// still carrying a default-order level are moved to the end of alResult in this element's
-        /// order, and entries already placed by a Plugin element are left alone.
+        /// order. An entry already placed by a Plugin element moves too, without being listed twice,
+        /// but only when its unit has no Namespace-level and its set no RegUnit-level entries left.
         /// </summary>
         private void SortSortPlugins(XmlNode nmNode, ArrayList alResult)
         {
@@ -278,7 +279,10 @@ namespace SelsaRo.U8.Framework.U8Plugin
                                         SortPluginLevel.Plugin, false, alResult);
 
                                     if (sp != null)
+                                    {
+                                        alResult.Remove(sp);
                                         alResult.Add(sp);
+                                    }
                                 }
                             }
                         }

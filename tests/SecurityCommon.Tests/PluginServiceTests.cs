@@ -74,6 +74,20 @@ namespace SecurityCommon.Tests
             Assert.Equal("start+1<order!", container.Execute());
         }
 
+        /// <summary>A second layout element of the namespace that lists a plug-in already ordered moves it; it runs once.</summary>
+        [Fact]
+        public void PluginListedAgainInASecondLayoutElementRunsOnce()
+        {
+            string config = Path.Combine(dir, "plugins2.config");
+            File.WriteAllText(config, File.ReadAllText(service.ConfigFile).Replace("</Plugin-namespace>",
+                "<Namespace name='Tests'><RegUnit name='unit1'><PluginSet name='sample'><Plugin name='addQty'/></PluginSet></RegUnit></Namespace></Plugin-namespace>"));
+            service.ConfigFile = config;
+            IPluginContainer container = service.GetPluginContainer("Test.Save", "999");
+            Assert.Equal(2, container.PluginCount);
+            container.SetParameterValue("doc", "<order/>");
+            Assert.Equal("start<order+1", container.Execute());
+        }
+
         [Fact]
         public void ContainerThatIsNotConfiguredIsNull()
         {
