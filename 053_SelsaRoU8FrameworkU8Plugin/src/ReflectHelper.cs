@@ -152,9 +152,10 @@ namespace SelsaRo.U8.Framework.U8Plugin
                 _containerTypeName = "";
 
                 string str = className;
-                // The last dot separates the namespace; with no dot, nIndex is -1 and the whole
-                // string is kept.
-                int nIndex = str.LastIndexOf(Type.Delimiter);
+                // The last dot before any comma separates the namespace; with no dot, nIndex is -1
+                // and the whole string is kept.
+                int nComma = str.IndexOf(',');
+                int nIndex = nComma < 0 ? str.LastIndexOf(Type.Delimiter) : str.LastIndexOf(Type.Delimiter, nComma);
                 if (nIndex > 0)
                     _namespace = str.Substring(0, nIndex);
                 else
