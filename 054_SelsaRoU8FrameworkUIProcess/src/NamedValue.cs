@@ -19,7 +19,7 @@ namespace SelsaRo.U8.Framework.UIProcess
 
 		~NamedValue()
 		{
-			Dispose();
+			Dispose(false);
 		}
 
 		private Hashtable values = new Hashtable();
@@ -42,6 +42,8 @@ namespace SelsaRo.U8.Framework.UIProcess
 
 			set
 			{
+                if (!values.Contains(StringKey(key)))
+                    keys.Add(key);
                 values[StringKey(key)] = value;
 			}
 		}
@@ -252,7 +254,7 @@ namespace SelsaRo.U8.Framework.UIProcess
 
 			set
 			{
-                values[StringKey(key)] = value;
+                this[StringKey(key)] = value;
 			}
 		}
 

@@ -23,6 +23,12 @@ namespace Framework.Tests
             Assert.False(nv.Contains("skipped"));
             Assert.Throws<System.MissingMemberException>(() => nv.GetProperty("order.customer.Phone"));
             Assert.Throws<System.ArgumentException>(() => nv.AddNamedValue("order", false));
+
+            nv["qty"] = 3;
+            ((System.Collections.IDictionary)nv)["note"] = "rush";
+            Assert.Equal(3, nv.Count);
+            Assert.Equal(3, nv.GetItem(1));
+            Assert.Equal("note", nv.GetName(2));
         }
     }
 }
