@@ -265,13 +265,17 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 
 
                     dal.ExecuteSql(connDac, sql, ref err);
+                    string dropSql = "if object_id('" + GetAuthTbl_Guid + "') is not null drop table " + GetAuthTbl_Guid;
+                    string dropErr = "";
                     if (err != "")
                     {
+                        dal.ExecuteSql(connDac, dropSql, ref dropErr);
                         return ds;
                     }
                     string sqlstr = " select  STUFF((SELECT ',' + convert(nvarchar, ButtonCode)  from " + GetAuthTbl_Guid + "  where isnull(ButtonCode,'')<>'' FOR XML PATH('')), 1, 1, '')  as ButtonName ";
 
                     ds = dal.Query(connDac, sqlstr, ref err);
+                    dal.ExecuteSql(connDac, dropSql, ref dropErr);
                 }
                 catch (Exception ex)
                 {
@@ -379,10 +383,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 {
                     if (sslLength == 1)
                     {
-                        if (sWhere.Replace(" ", "") == "1=1")
-                        {
-                            return result;
-                        }
+                        return sWhere.Replace(" ", "") != "1=1";
                     }
                     else
                     {
