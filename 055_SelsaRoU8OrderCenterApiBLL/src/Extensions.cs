@@ -76,7 +76,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         case ADODB.DataTypeEnum.adChapter:
                             throw (new System.Exception("未知类型"));
                         case ADODB.DataTypeEnum.adChar:
-                            fieldtype = typeof(char);
+                            fieldtype = typeof(string);
                             break;
                         case ADODB.DataTypeEnum.adCurrency:
                             fieldtype = typeof(decimal);
