@@ -65,7 +65,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             if (instance != null && !string.IsNullOrEmpty(propertyName))
             {
                 PropertyInfo property = instance.GetType().GetProperty(propertyName);
-                return property.Attributes.ToString();
+                return property == null ? "" : property.Attributes.ToString();
             }
             return "";
         }
@@ -124,17 +124,18 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     ret.Append("{");
                     for (int i = 0; i < dr.Table.Columns.Count; i++)
                     {
-                        // Escapes double quotes and apostrophes. The CR and LF replacements run
+                        // Escapes backslashes and double quotes. The CR and LF replacements run
                         // over the whole text built so far, and each CR or LF becomes \r\n, so a
                         // CRLF turns into two such pairs.
-                        ret.AppendFormat("\"{0}\":\"{1}\",", dr.Table.Columns[i].ColumnName.Replace("\"", "\\\"").Replace("'", "\\'"), ObjToStr(dr[i]).Replace("\"", "\\\"").Replace("'", "\\'")).Replace(Convert.ToString('\r'), "\\r\\n").Replace(Convert.ToString('\n'), "\\r\\n");
+                        ret.AppendFormat("\"{0}\":\"{1}\",", dr.Table.Columns[i].ColumnName.Replace("\\", "\\\\").Replace("\"", "\\\""), ObjToStr(dr[i]).Replace("\\", "\\\\").Replace("\"", "\\\"")).Replace(Convert.ToString('\r'), "\\r\\n").Replace(Convert.ToString('\n'), "\\r\\n");
                     }
                     // Removes the comma after the last field of the row.
                     ret.Remove(ret.ToString().LastIndexOf(','), 1);
                     ret.Append("},");
                 }
                 // Removes the comma after the last row of the table.
-                ret.Remove(ret.ToString().LastIndexOf(','), 1);
+                if (dt.Rows.Count > 0)
+                    ret.Remove(ret.ToString().LastIndexOf(','), 1);
                 ret.Append("],");
             }
             // Removes the comma after the last table array.
