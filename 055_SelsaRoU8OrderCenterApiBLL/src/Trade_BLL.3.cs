@@ -319,7 +319,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     mySb.Remove(0, mySb.Length);
                 }
 
-                mySb.Append(@"if  exists(select * from sysobjects where name='" + tmpDetail + @"') drop table " + tmpDetail);
+                mySb.Append(@"if  object_id('" + tmpDetail + @"') is not null drop table " + tmpDetail);
 
                 Sql = "";
                 Sql = mySb.ToString();
