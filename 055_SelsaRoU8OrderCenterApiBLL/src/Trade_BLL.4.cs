@@ -90,7 +90,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 // rows are copied.
                 otherSql += " select cItemCode as cprecode ,cItemName as cprename,oid as cpreid ,oid as cafterid,cinvcode as cpreinvcode,"
                         + "cinvcode as cafterinvcode, bVirtual as bPtoModel_pre,cItemCode as caftercode, cItemName as caftername,"
-                        + "bVirtual as bPtoModel_after,1 as irate "
+                        + "bVirtual as bPtoModel_after,cast(1 as float) as irate "
                         + "  into   " + ItemListTmp + "  from EB_Item   where 1=2 ;";
 
                 // 临时表订单AUTOID集合
@@ -150,9 +150,8 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                          + "  and EB_Order.isGift = 0  and EB_Order.isDiscount = 0 "
                          + "  and EB_Order.ispostfee = 0 ;";
                 // This runs after the swap above, so EB_Order.citemid already holds the new item
-                // id and matches cafterid. Its where clause has no parent filter, so every order
-                // line carrying that item id gets the free attributes, not only lines of the
-                // selected orders.
+                // id and matches cafterid. Its where clause is limited to the selected orders, so
+                // only their lines carrying that item id get the free attributes.
                 U8Loginstr += "update  eb_order set " +
                               "  EB_Order.cfree1 = t.cfree1, EB_Order.cfree2 = t.cfree2, EB_Order.cfree3 = t.cfree3, EB_Order.cfree4 = t.cfree4, EB_Order.cfree5 = t.cfree5, "+
                               "  EB_Order.cfree6 = t.cfree6, EB_Order.cfree7 = t.cfree7, EB_Order.cfree8 = t.cfree8, EB_Order.cfree9 = t.cfree9, EB_Order.cfree10 = t.cfree10 "+
@@ -163,7 +162,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                               "	isnull(ebitem.cfree9, '') as cfree9, isnull(ebitem.cfree10, '') as cfree10 from  " + ItemListTmp + " item " +
                               "	inner join  eb_item ebitem on ebitem.oid = item.cafterid" +
                               ") as t " +
-                              "  where EB_Order.citemid = t.cafterid ; ";
+                              "  where EB_Order.citemid = t.cafterid and EB_Order.parentid in (select autoid from " + orderlistTmp + ") ; ";
                 // The trade header total is rebuilt as the sum of all its line quantities. It must
                 // follow the line updates so the new, rescaled quantities are counted.
                 U8Loginstr += "update eb_trade set num = o.num from eb_trade t "

@@ -139,6 +139,23 @@ namespace OrderCenter.Tests
             Assert.Equal(7m, Convert.ToDecimal(site.Scalar("select num from EB_Trade where autoID = " + a)));
         }
 
+        // A fractional rate rescales the line; lines of orders not selected keep their free attributes.
+        [Fact]
+        public void AdjustsByAFractionalRateOnlyTheSelectedOrders()
+        {
+            site.Exec("insert into EB_Item (OID, cItemCode, cItemName, cInvCode, bVirtual, cFree1) values ('F-1', 'F1', 'Pen', 'INV-F1', 0, ''), ('F-2', 'F2', 'Pen pair', 'INV-F2', 0, 'red')");
+            long a = site.Trade("AF-1", 211, "UnApprove", "F-1", 4, 10), other = site.Trade("AF-2", 211, "UnApprove", "F-2", 1, 5);
+            site.Exec("update EB_Order set cFree1 = 'green' where parentID = " + other);
+            var row = new { cprecode = "F1", cprename = "Pen", cpreid = "F-1", cafterid = "F-2", cpreinvcode = "INV-F1", caftercode = "F2", caftername = "Pen pair", cafterinvcode = "INV-F2", irate = "0.5" };
+            Reply r = site.Call("AdjustItem", new { Current = new[] { row }, AutoidUtfsDic = site.Stamps(a) });
+            Assert.Equal("", r.Err);
+            var line = site.Rows("select num, price, cFree1 from EB_Order where parentID = " + a).Rows[0];
+            Assert.Equal(2m, Convert.ToDecimal(line["num"]));
+            Assert.Equal(20m, Convert.ToDecimal(line["price"]));
+            Assert.Equal("red", line["cFree1"]);
+            Assert.Equal("green", site.Scalar("select cFree1 from EB_Order where parentID = " + other));
+        }
+
         // Only trades not yet approved are deleted, with their lines; their promotions give the gifts back.
         [Fact]
         public void DeletesUnapprovedTradesAndGivesTheirGiftsBack()
