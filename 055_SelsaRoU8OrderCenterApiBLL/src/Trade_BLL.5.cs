@@ -914,11 +914,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
         /// <returns></returns>
         public string GetPrintTemplateList(ObjParam objParam, ref string err)
         {
+            ADODB.Connection m_Conn = new ADODB.Connection();
             try
             {
                 string cardNum = objParam.cardNum;
                 string connStr = objParam.LoginInfo.ConnectionStringForCom;
-                ADODB.Connection m_Conn = new ADODB.Connection();
 
                 // m_Conn was just created and is never null here, so the connection is opened by
                 // the closed-state branch.
@@ -955,6 +955,13 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             {
                 err = err + ex.Message;
                 return "";
+            }
+            finally
+            {
+                if (m_Conn.State != (int)ObjectStateEnum.adStateClosed)
+                {
+                    m_Conn.Close();
+                }
             }
         }
 
