@@ -47,7 +47,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     err = "更新电商发货号失败!";
                     return "";
                 }
-                strSql1 = "select distinct cshiplot,replace(cast(isnull(ipackagecnt,1)as int),0,1) as ipackagecnt   from eb_trade t  where cshiplot in(select distinct cshiplot from eb_trade where  autoid in(" + SqlStrList(allAutoIDs) + ") and isnull(cshiplot,'')<>''  ) and isnull(bmainorder,1) =1; ";
+                strSql1 = "select distinct cshiplot,case cast(isnull(ipackagecnt,1)as int) when 0 then 1 else cast(isnull(ipackagecnt,1)as int) end as ipackagecnt   from eb_trade t  where cshiplot in(select distinct cshiplot from eb_trade where  autoid in(" + SqlStrList(allAutoIDs) + ") and isnull(cshiplot,'')<>''  ) and isnull(bmainorder,1) =1; ";
                 DataTable dt1 = dal.Query(usertoken, strSql1, ref err).Tables[0];
                 if (dt1 != null && dt1.Rows.Count > 0)
                 {
@@ -185,7 +185,10 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 if (StartNo == "" && cNewExCoID == "")
                     sql = "";
                 else
+                {
                     sql = GetSqlUpdateExCoNo(username, usertoken, StartNo, cNewExCoID, cExCoID, shipIDs, autoIDs,allautoIDs, ref err);
+                    if (sql == "") return false;
+                }
                 //物流回写
                 string sql2 = @"select cExpressCode from(select distinct cExpressCode,count(distinct 
 case when isnull(cshiplot,'') ='' then convert(nvarchar,autoid)  else cshiplot end) as ishipcount , 
@@ -234,7 +237,7 @@ group by cexpresscode) aa where ishipcount > iexpresscount";
                     if (iExCodeSrc == "0" && ObjParam.bOnlyBatchPrint)
                     {
                         
-                        sql3= "delete from  EB_Expresslist where parentid in ( select autoid from eb_trade  where cshiplot = " + SqlStr(dr["cshiplot"].ToString()) + " and ismain = 0);";
+                        sql3 += "delete from  EB_Expresslist where parentid in ( select autoid from eb_trade  where cshiplot = " + SqlStr(dr["cshiplot"].ToString()) + " and ismain = 0);";
                     }
                     else
                     {
