@@ -340,6 +340,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             catch (Exception ex)
             {
                 err += ex.Message;
+                return false;
             }
             return true;
         }
