@@ -366,17 +366,17 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                                     " and  " + sqlcondition + "   FOR XML PATH('')), 1, 1, '') as hasFailCode," +
                                     "STUFF((SELECT ',' + convert(nvarchar, AutoID) FROM EB_RefundOrder " +
                                     "  where AutoID in (" + autoidStr + ") " +
-                                    " and " + sqlcondition + "  and ISNULL(refundCode,'')<>''  FOR XML PATH('')), 1, 1, '') as hasFailId";
+                                    " and " + sqlcondition + "  FOR XML PATH('')), 1, 1, '') as hasFailId";
                 DataTable dt = dal.Query(usertoken, selectSql, ref errlog).Tables[0];
                 Dictionary<string, string> hasAuditDic = new Dictionary<string, string>();
                 if (dt.Rows.Count > 0)
                 {
                     string refundOrderNames = dt.Rows[0]["hasFailCode"].ToString();
                     string refundOrderId = dt.Rows[0]["hasFailId"].ToString();
-                    if (refundOrderNames != "")
+                    if (refundOrderId != "")
                     {
-                        // Only blocked refunds that have a non-empty refundCode appear in
-                        // hasFailId, so blocked refunds with no code stay in the dictionary.
+                        // Every blocked refund appears in hasFailId, whether or not it has a
+                        // refundCode, and is removed from the dictionary.
                         List<string> hasAuditIds = refundOrderId.Split(',').ToList();
                         // 去除不可删除的退款单
                         foreach (string autoid in hasAuditIds)
@@ -701,13 +701,14 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         hasAutoidStr += "," + ToSqlId(autoid);
                     }
                     hasAutoidStr = hasAutoidStr.Substring(1, hasAutoidStr.Length - 1);
-                    string selectsql = "select distinct cShopID, tid from EB_RefundOrder" +
-                                        " where AutoID in (" + hasAutoidStr + ")";
+                    string selectsql = "select a.AutoID from EB_RefundOrder a inner join (select distinct cShopID, tid from EB_RefundOrder" +
+                                        " where AutoID in (" + hasAutoidStr + ")) b on a.tid = b.tid and a.cShopID = b.cShopID" +
+                                        " where a.AutoID in (" + hasAutoidStr + ") or a.docStatus = 0";
                     DataTable refundOrder = dal.Query(userToken, selectsql, ref errlog).Tables[0];
                     if (refundOrder.Rows.Count > 0)
                     {
-                        // The result is "true" only when the distinct shop and trade pairs
-                        // outnumber the selected refunds.
+                        // The result is "true" only when the same trades hold other unconfirmed
+                        // refunds besides the selected ones.
                         if (refundOrder.Rows.Count > selectCount)
                         {
                             returnDic["cAction"] = "true";

@@ -69,6 +69,20 @@ namespace OrderCenter.Tests
             Assert.Equal(0, Convert.ToInt32(site.Scalar("select docStatus from EB_RefundOrder where AutoID = " + audited)));
         }
 
+        // A merge is offered while the trade holds another open refund; an audited refund is skipped
+        // even without a refund code.
+        [Fact]
+        public void OffersTheMergeAndSkipsAuditedRefundsWithoutCode()
+        {
+            site.Trade("RG-1", 308);
+            long first = Refund("RF-G1", 308, "RG-1"), second = Refund("RF-G2", 308, "RG-1");
+            Assert.Equal("true", site.Call("bMergeConfirmRefund", new { AutoidUtfsDic = Stamps(first) }).Dic["cAction"]);
+            Assert.Equal("false", site.Call("bMergeConfirmRefund", new { AutoidUtfsDic = Stamps(first, second) }).Dic["cAction"]);
+            site.Exec("update EB_RefundOrder set refundCode = '', cAuditer = 'Boss' where AutoID = " + second);
+            site.Call("RefundDelete", new { AutoidUtfsDic = Stamps(second) });
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundOrder where AutoID = " + second)));
+        }
+
         // The refund and its lines are deleted, the order line's refund state recomputed and the trade,
         // with no line left in refund, released and logged.
         [Fact]
