@@ -22,6 +22,7 @@ namespace WebUpdateClient
         private Label lblProgress;
         private ProgressBar progressBar1;
         private TextBox txtOutput;
+        private Thread updateThread = null;
 
           public frmUpdate()
         {
@@ -354,6 +355,7 @@ namespace WebUpdateClient
                 LogManager.WriteLogFile(" Threads(updates, Application.StartupPath, new OutputDelegate( UpdateText ), new ProgressDelegate( UpdateProgress ) ) ");
                 Threads threads = new Threads(updates, Application.StartupPath, new OutputDelegate(UpdateText), new ProgressDelegate(UpdateProgress));
                 Thread thread = new Thread(new ThreadStart(threads.Do));
+                updateThread = thread;
                 thread.Start();
                 Cursor = Cursors.Default;
                 btExit.Enabled = true;
@@ -390,6 +392,11 @@ namespace WebUpdateClient
         
         private void btExit_Click(object sender, EventArgs e)
         {
+            if (updateThread != null && updateThread.IsAlive)
+            {
+                MessageBox.Show("正在升级，请稍候...");
+                return;
+            }
             Close();
         }
 
