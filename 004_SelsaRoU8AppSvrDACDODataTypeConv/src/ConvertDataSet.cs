@@ -27,9 +27,9 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             ADODB.Recordset recordset;
             ADODB.DataTypeEnum datatypeenum;
             byte numericScale;
-            ArrayList list;
-            ArrayList list2;
-            int num;
+            ArrayList fieldIndexes;
+            ArrayList fieldValues;
+            int fieldIndex;
             foreach (DataTable table in SDataSet.Tables)
             {
                 recordset = new ADODB.RecordsetClass();
@@ -51,26 +51,26 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
                 recordset.Open(Type.Missing, Type.Missing, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, -1);
                 foreach (DataRow row in table.Rows)
                 {
-                    list = new ArrayList();
-                    list2 = new ArrayList();
-                    num = 0;
+                    fieldIndexes = new ArrayList();
+                    fieldValues = new ArrayList();
+                    fieldIndex = 0;
                     // Column positions and values are collected in two parallel lists so that
                     // AddNew sets one whole row in a single call.
-                    foreach (object obj2 in row.ItemArray)
+                    foreach (object cellValue in row.ItemArray)
                     {
-                        object recordValue = GetRecordValue(obj2);
+                        object recordValue = GetRecordValue(cellValue);
                         // GetRecordValue never returns null, so every column position is always
                         // added.
                         if (recordValue != null)
                         {
-                            list.Add(num);
-                            list2.Add(recordValue);
+                            fieldIndexes.Add(fieldIndex);
+                            fieldValues.Add(recordValue);
                         }
-                        num++;
+                        fieldIndex++;
                     }
                     // With a batch-optimistic lock the new rows stay in the recordset's local
                     // buffer.
-                    recordset.AddNew(list.ToArray(), list2.ToArray());
+                    recordset.AddNew(fieldIndexes.ToArray(), fieldValues.ToArray());
                 }
                 // DOCollection.Add throws on a duplicate key, so two tables with the same name
                 // would fail here.
@@ -118,14 +118,14 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
         {
             // Reuses the DOM conversion and keeps each document's InnerXml under the same key and
             // in the same order.
-            DOCollection collection2 = this.ToXMLDomCollection(SDataSet), collection3 = new DOCollection();
+            DOCollection domCollection = this.ToXMLDomCollection(SDataSet), xmlCollection = new DOCollection();
             XmlDocument document = null;
-            for (int i = 1; i <= collection2.Count(); i++)
+            for (int i = 1; i <= domCollection.Count(); i++)
             {
-                document = (XmlDocument) collection2.Item(i);
-                collection3.Add(document.InnerXml, collection2.GetKey(i));
+                document = (XmlDocument) domCollection.Item(i);
+                xmlCollection.Add(document.InnerXml, domCollection.GetKey(i));
             }
-            return collection3;
+            return xmlCollection;
         }
 
         /// <summary>
@@ -139,12 +139,12 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             // into its rs:data element directly.
             DOCollection collection = new DOCollection();
             XmlDocument document;
-            XmlNode node,  node2;
+            XmlNode dataNode,  rowNode;
             XmlAttribute attribute;
-            object obj2;
+            object cellValue;
             ADODB.Recordset recordset;
             ADODB.FieldAttributeEnum fldFixed;
-            ADODB.StreamClass class2;
+            ADODB.StreamClass stream;
             foreach (DataTable table in SDataSet.Tables)
             {
                 document = new XmlDocument();
@@ -157,38 +157,38 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
                     recordset.Fields.Append(column.ColumnName, this.TransDOTNETTypeTOADOType(column.DataType), column.MaxLength, fldFixed, Type.Missing);
                 }
                 recordset.Open(Type.Missing, Type.Missing, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, -1);
-                class2 = new ADODB.StreamClass();
-                recordset.Save(class2, ADODB.PersistFormatEnum.adPersistXML);
+                stream = new ADODB.StreamClass();
+                recordset.Save(stream, ADODB.PersistFormatEnum.adPersistXML);
                 // The whole stream is read as text; Save leaves the stream open for reading.
-                document.LoadXml(class2.ReadText(class2.Size));
-                class2.Close();
+                document.LoadXml(stream.ReadText(stream.Size));
+                stream.Close();
                 recordset.Close();
                 // The ADO XML format writes a single rs:data element, which is where the z:row
                 // nodes must go.
-                node = document.GetElementsByTagName("rs:data").Item(0);
+                dataNode = document.GetElementsByTagName("rs:data").Item(0);
                 foreach (DataRow row in table.Rows)
                 {
                     // The namespace URI "#RowsetSchema" matches the z prefix that ADO writes, so
                     // the rows are read back as recordset rows.
-                    node2 = document.CreateNode(XmlNodeType.Element, "z:row", "#RowsetSchema");
+                    rowNode = document.CreateNode(XmlNodeType.Element, "z:row", "#RowsetSchema");
                     foreach (DataColumn column in table.Columns)
                     {
                         attribute = document.CreateAttribute(column.ColumnName);
-                        obj2 = row[column];
+                        cellValue = row[column];
                         // A null cell is written as the column's DefaultValue text, which is empty
                         // when there is no default; the XML therefore cannot tell a null from that
                         // default.
-                        if (obj2 == Convert.DBNull)
+                        if (cellValue == Convert.DBNull)
                         {
                             attribute.Value = column.DefaultValue.ToString();
                         }
                         else
                         {
-                            attribute.Value = (obj2 is DateTime) ? ((DateTime) obj2).ToString("s", CultureInfo.InvariantCulture) : Convert.ToString(obj2, CultureInfo.InvariantCulture);
+                            attribute.Value = (cellValue is DateTime) ? ((DateTime) cellValue).ToString("s", CultureInfo.InvariantCulture) : Convert.ToString(cellValue, CultureInfo.InvariantCulture);
                         }
-                        node2.Attributes.Append(attribute);
+                        rowNode.Attributes.Append(attribute);
                     }
-                    node.AppendChild(node2);
+                    dataNode.AppendChild(rowNode);
                 }
                 collection.Add(document, table.TableName);
             }
@@ -216,90 +216,90 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
         #region 数据类型转换函数
         private ADODB.DataTypeEnum TransDOTNETTypeTOADOType(Type DOTNETType)
         {
-            ADODB.DataTypeEnum adWChar;
+            ADODB.DataTypeEnum adoType;
             // The switch compares full type names; any type not listed, such as TimeSpan, falls
             // through to adWChar.
             switch (DOTNETType.ToString())
             {
                 case "System.Boolean":
-                    adWChar = ADODB.DataTypeEnum.adBoolean;
+                    adoType = ADODB.DataTypeEnum.adBoolean;
                     break;
 
                 case "System.Char":
-                    adWChar = ADODB.DataTypeEnum.adWChar;
+                    adoType = ADODB.DataTypeEnum.adWChar;
                     break;
 
                 case "System.DateTime":
-                    adWChar = ADODB.DataTypeEnum.adDate;
+                    adoType = ADODB.DataTypeEnum.adDate;
                     break;
 
                 case "System.DBNull":
-                    adWChar = ADODB.DataTypeEnum.adEmpty;
+                    adoType = ADODB.DataTypeEnum.adEmpty;
                     break;
 
                 case "System.Decimal":
-                    adWChar = ADODB.DataTypeEnum.adNumeric;
+                    adoType = ADODB.DataTypeEnum.adNumeric;
                     break;
 
                 case "System.Double":
-                    adWChar = ADODB.DataTypeEnum.adDouble;
+                    adoType = ADODB.DataTypeEnum.adDouble;
                     break;
 
                 case "System.Empty":
-                    adWChar = ADODB.DataTypeEnum.adEmpty;
+                    adoType = ADODB.DataTypeEnum.adEmpty;
                     break;
 
                 case "System.Int16":
-                    adWChar = ADODB.DataTypeEnum.adSmallInt;
+                    adoType = ADODB.DataTypeEnum.adSmallInt;
                     break;
 
                 case "System.Int32":
-                    adWChar = ADODB.DataTypeEnum.adInteger;
+                    adoType = ADODB.DataTypeEnum.adInteger;
                     break;
 
                 case "System.Int64":
-                    adWChar = ADODB.DataTypeEnum.adBigInt;
+                    adoType = ADODB.DataTypeEnum.adBigInt;
                     break;
 
                 case "System.Single":
-                    adWChar = ADODB.DataTypeEnum.adSingle;
+                    adoType = ADODB.DataTypeEnum.adSingle;
                     break;
 
                 case "System.String":
-                    adWChar = ADODB.DataTypeEnum.adBSTR;
+                    adoType = ADODB.DataTypeEnum.adBSTR;
                     break;
 
                 case "System.UInt16":
-                    adWChar = ADODB.DataTypeEnum.adUnsignedSmallInt;
+                    adoType = ADODB.DataTypeEnum.adUnsignedSmallInt;
                     break;
 
                 case "System.UInt32":
-                    adWChar = ADODB.DataTypeEnum.adUnsignedInt;
+                    adoType = ADODB.DataTypeEnum.adUnsignedInt;
                     break;
 
                 case "System.UInt64":
-                    adWChar = ADODB.DataTypeEnum.adUnsignedBigInt;
+                    adoType = ADODB.DataTypeEnum.adUnsignedBigInt;
                     break;
 
                 case "System.Byte[]":
-                    adWChar = ADODB.DataTypeEnum.adVarBinary;
+                    adoType = ADODB.DataTypeEnum.adVarBinary;
                     break;
 
                 case "System.Byte":
-                    adWChar = ADODB.DataTypeEnum.adUnsignedTinyInt;
+                    adoType = ADODB.DataTypeEnum.adUnsignedTinyInt;
                     break;
 
                 // Guid columns become wide-character fields, matching the braced string form that
                 // GetRecordValue produces.
                 case "System.Guid":
-                    adWChar = ADODB.DataTypeEnum.adWChar;
+                    adoType = ADODB.DataTypeEnum.adWChar;
                     break;
 
                 default:
-                    adWChar = ADODB.DataTypeEnum.adWChar;
+                    adoType = ADODB.DataTypeEnum.adWChar;
                     break;
             }
-            return adWChar;
+            return adoType;
         }
         #endregion
     }

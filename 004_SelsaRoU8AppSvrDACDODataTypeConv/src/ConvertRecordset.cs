@@ -101,10 +101,10 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             for (int i = 1; i <= RsCollection.Count(); i++)
             {
                 ADODB.Recordset recordset = (ADODB.Recordset)RsCollection.Item(i);
-                ADODB.StreamClass class2 = new ADODB.StreamClass();
+                ADODB.StreamClass stream = new ADODB.StreamClass();
                 // Save writes the rows that are currently in the recordset.
-                recordset.Save(class2, ADODB.PersistFormatEnum.adPersistXML);
-                collection.Add(class2.ReadText(class2.Size), RsCollection.GetKey(i));
+                recordset.Save(stream, ADODB.PersistFormatEnum.adPersistXML);
+                collection.Add(stream.ReadText(stream.Size), RsCollection.GetKey(i));
             }
             return collection;
         }
@@ -119,9 +119,9 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             {
                 XmlDocument document = new XmlDocument();
                 ADODB.Recordset recordset = (ADODB.Recordset)RsCollection.Item(i);
-                ADODB.StreamClass class2 = new ADODB.StreamClass();
-                recordset.Save(class2, ADODB.PersistFormatEnum.adPersistXML);
-                document.LoadXml(class2.ReadText(class2.Size));
+                ADODB.StreamClass stream = new ADODB.StreamClass();
+                recordset.Save(stream, ADODB.PersistFormatEnum.adPersistXML);
+                document.LoadXml(stream.ReadText(stream.Size));
                 collection.Add(document, RsCollection.GetKey(i));
             }
             return collection;

@@ -38,8 +38,8 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
         /// </summary>
         public DataSet ToDataSet(DOCollection SXMLCollection)
         {
-            ConvertRecordset recordset = new ConvertRecordset();
-            return recordset.ToDataSet(this.ToRecordset(SXMLCollection));
+            ConvertRecordset converter = new ConvertRecordset();
+            return converter.ToDataSet(this.ToRecordset(SXMLCollection));
         }
 
         public DOCollection ToXMLDOMCollection(DOCollection SXMLCollection)

@@ -36,8 +36,8 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
         /// </summary>
         public DataSet ToDataSet(DOCollection SXMLDOMCollection)
         {
-            ConvertRecordset recordset = new ConvertRecordset();
-            return recordset.ToDataSet(this.ToRecordset(SXMLDOMCollection));
+            ConvertRecordset converter = new ConvertRecordset();
+            return converter.ToDataSet(this.ToRecordset(SXMLDOMCollection));
         }
 
         public DOCollection ToXMLCollection(DOCollection SXMLDOMCollection)

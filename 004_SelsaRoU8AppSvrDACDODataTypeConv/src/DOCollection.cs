@@ -51,12 +51,12 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             }
             if ((Index.GetType().ToString() == "System.Int16") || (Index.GetType().ToString() == "System.Int32"))
             {
-                int num = Convert.ToInt32(Index) - 1;
-                if ((this.m_KeyArray.Count == 0) || ((num >= this.m_KeyArray.Count) || (num < 0)))
+                int keyIndex = Convert.ToInt32(Index) - 1;
+                if ((this.m_KeyArray.Count == 0) || ((keyIndex >= this.m_KeyArray.Count) || (keyIndex < 0)))
                 {
                     return null;
                 }
-                return this.m_KeyValueHashtable[this.m_KeyArray[num]];
+                return this.m_KeyValueHashtable[this.m_KeyArray[keyIndex]];
             }
             return null;
         }
@@ -71,11 +71,11 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             }
             else if ((Index.GetType().ToString() == "System.Int16") || (Index.GetType().ToString() == "System.Int32"))
             {
-                int num = Convert.ToInt32(Index) - 1;
-                if ((this.m_KeyArray.Count != 0) && ((num < this.m_KeyArray.Count) && (num >= 0)))
+                int keyIndex = Convert.ToInt32(Index) - 1;
+                if ((this.m_KeyArray.Count != 0) && ((keyIndex < this.m_KeyArray.Count) && (keyIndex >= 0)))
                 {
-                    this.m_KeyValueHashtable.Remove(this.m_KeyArray[num]);
-                    this.m_KeyArray.RemoveAt(num);
+                    this.m_KeyValueHashtable.Remove(this.m_KeyArray[keyIndex]);
+                    this.m_KeyArray.RemoveAt(keyIndex);
                 }
             }
         }
