@@ -38,7 +38,7 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
                     datatypeenum = this.TransDOTNETTypeTOADOType(column.DataType);
                     // Every field is appended as nullable, so DBNull values passed to AddNew are
                     // accepted.
-                    recordset.Fields.Append(column.ColumnName, datatypeenum, column.MaxLength, (ADODB.FieldAttributeEnum) (ADODB.FieldAttributeEnum.adFldMayBeNull | ADODB.FieldAttributeEnum.adFldIsNullable | ADODB.FieldAttributeEnum.adFldUnknownUpdatable), Type.Missing);
+                    recordset.Fields.Append(column.ColumnName, datatypeenum, column.MaxLength, ADODB.FieldAttributeEnum.adFldMayBeNull | ADODB.FieldAttributeEnum.adFldIsNullable | ADODB.FieldAttributeEnum.adFldUnknownUpdatable, Type.Missing);
                     // Only the floating and decimal ADO types get a scale of 8; integer, string
                     // and date fields keep the default.
                     if ((numericScale = this.GetNumericScale(datatypeenum)) > 0)
@@ -143,7 +143,6 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
             XmlAttribute attribute;
             object cellValue;
             ADODB.Recordset recordset;
-            ADODB.FieldAttributeEnum fldFixed;
             ADODB.StreamClass stream;
             foreach (DataTable table in SDataSet.Tables)
             {
@@ -153,8 +152,7 @@ namespace SelsaRo.U8.AppSvr.DAC.DODataTypeConvert
                 {
                     // Fields here are marked fixed, not nullable, because this recordset is never
                     // filled and only its saved schema is used.
-                    fldFixed = ADODB.FieldAttributeEnum.adFldFixed;
-                    recordset.Fields.Append(column.ColumnName, this.TransDOTNETTypeTOADOType(column.DataType), column.MaxLength, fldFixed, Type.Missing);
+                    recordset.Fields.Append(column.ColumnName, this.TransDOTNETTypeTOADOType(column.DataType), column.MaxLength, ADODB.FieldAttributeEnum.adFldFixed, Type.Missing);
                 }
                 recordset.Open(Type.Missing, Type.Missing, ADODB.CursorTypeEnum.adOpenStatic, ADODB.LockTypeEnum.adLockBatchOptimistic, -1);
                 stream = new ADODB.StreamClass();
