@@ -203,9 +203,9 @@ namespace SelsaRo.U8.OrderCenter.Api.DBUtility
             try
             {
                 DataSet ds = new DataSet();
-                SqlDataAdapter command = new SqlDataAdapter(new SqlCommand(SQLString, connection, trans));
-                command.SelectCommand.CommandTimeout = 0;
-                command.Fill(ds, "ds");
+                SqlDataAdapter adapter = new SqlDataAdapter(new SqlCommand(SQLString, connection, trans));
+                adapter.SelectCommand.CommandTimeout = 0;
+                adapter.Fill(ds, "ds");
                 return ds;
             }
             finally
@@ -229,8 +229,8 @@ namespace SelsaRo.U8.OrderCenter.Api.DBUtility
             try
             {
                 DataTable schema = new DataTable();
-                SqlDataAdapter command = new SqlDataAdapter(new SqlCommand(SQLString, connection, trans));
-                command.FillSchema(schema, SchemaType.Source);
+                SqlDataAdapter adapter = new SqlDataAdapter(new SqlCommand(SQLString, connection, trans));
+                adapter.FillSchema(schema, SchemaType.Source);
                 DataSet ds = new DataSet();
                 DataTable meta = ds.Tables.Add("ds");
                 meta.Columns.Add("ColumnName", typeof(string));
