@@ -47,8 +47,7 @@ namespace U8Ref
 				{
 					// The connection point is looked up lazily on the first add and again after
 					// the last remove has released it.
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -79,8 +78,7 @@ namespace U8Ref
 					// A null list means nothing is attached, or the last handler was already
 					// removed. Removing then does nothing and throws nothing. An unknown delegate
 					// also falls through the loop without changes.
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
@@ -89,8 +87,7 @@ namespace U8Ref
 							// Delegates are matched with Equals, so a new delegate instance with
 							// the same target and method still finds the sink. Sinks that carry a
 							// different event's delegate have a null slot here and are skipped.
-							bool flag2 = __RefEdit_SinkHelper.m_ActiveSaveBtnDelegate != null && __RefEdit_SinkHelper.m_ActiveSaveBtnDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_ActiveSaveBtnDelegate != null && __RefEdit_SinkHelper.m_ActiveSaveBtnDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								// Each sink was advised on its own, so its own cookie ends only
@@ -100,8 +97,7 @@ namespace U8Ref
 								// was the only one in the list and the list is now empty. With 1
 								// sink the connection point is released. With 3 sinks, 2 stay and
 								// the connection is kept.
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									// Drops this wrapper's reference to the connection point. The
 									// container reference is kept, so a later add can call Init
@@ -137,8 +133,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -159,20 +154,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_ChangeDelegate != null && __RefEdit_SinkHelper.m_ChangeDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_ChangeDelegate != null && __RefEdit_SinkHelper.m_ChangeDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -199,8 +191,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -221,20 +212,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_ClickDelegate != null && __RefEdit_SinkHelper.m_ClickDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_ClickDelegate != null && __RefEdit_SinkHelper.m_ClickDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -262,8 +250,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -284,20 +271,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_CustKeyDownDelegate != null && __RefEdit_SinkHelper.m_CustKeyDownDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_CustKeyDownDelegate != null && __RefEdit_SinkHelper.m_CustKeyDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -324,8 +308,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -346,20 +329,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_DblClickDelegate != null && __RefEdit_SinkHelper.m_DblClickDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_DblClickDelegate != null && __RefEdit_SinkHelper.m_DblClickDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -386,8 +366,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -408,20 +387,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_ErrorDelegate != null && __RefEdit_SinkHelper.m_ErrorDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_ErrorDelegate != null && __RefEdit_SinkHelper.m_ErrorDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -449,8 +425,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -471,20 +446,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_KeyDownDelegate != null && __RefEdit_SinkHelper.m_KeyDownDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_KeyDownDelegate != null && __RefEdit_SinkHelper.m_KeyDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -511,8 +483,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -533,20 +504,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_KeyPressDelegate != null && __RefEdit_SinkHelper.m_KeyPressDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_KeyPressDelegate != null && __RefEdit_SinkHelper.m_KeyPressDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -573,8 +541,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -595,20 +562,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_KeyUpDelegate != null && __RefEdit_SinkHelper.m_KeyUpDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_KeyUpDelegate != null && __RefEdit_SinkHelper.m_KeyUpDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -635,8 +599,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -657,20 +620,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_MouseDownDelegate != null && __RefEdit_SinkHelper.m_MouseDownDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_MouseDownDelegate != null && __RefEdit_SinkHelper.m_MouseDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -698,8 +658,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -720,20 +679,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_MouseMoveDelegate != null && __RefEdit_SinkHelper.m_MouseMoveDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_MouseMoveDelegate != null && __RefEdit_SinkHelper.m_MouseMoveDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -760,8 +716,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -782,20 +737,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_MouseUpDelegate != null && __RefEdit_SinkHelper.m_MouseUpDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_MouseUpDelegate != null && __RefEdit_SinkHelper.m_MouseUpDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -823,8 +775,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -845,20 +796,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_BeforeBrowseDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_BeforeBrowseDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -885,8 +833,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -907,20 +854,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_BeforeBrowseWebDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseWebDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_BeforeBrowseWebDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseWebDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -947,8 +891,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -969,20 +912,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_AfterBrowseDelegate != null && __RefEdit_SinkHelper.m_AfterBrowseDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_AfterBrowseDelegate != null && __RefEdit_SinkHelper.m_AfterBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1009,8 +949,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -1031,20 +970,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_GetFilterRefingDelegate != null && __RefEdit_SinkHelper.m_GetFilterRefingDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_GetFilterRefingDelegate != null && __RefEdit_SinkHelper.m_GetFilterRefingDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1071,8 +1007,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -1093,20 +1028,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_FillDataDelegate != null && __RefEdit_SinkHelper.m_FillDataDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_FillDataDelegate != null && __RefEdit_SinkHelper.m_FillDataDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1133,8 +1065,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -1155,20 +1086,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_UFValidateDelegate != null && __RefEdit_SinkHelper.m_UFValidateDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_UFValidateDelegate != null && __RefEdit_SinkHelper.m_UFValidateDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1195,8 +1123,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -1217,20 +1144,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_UserBrowseDelegate != null && __RefEdit_SinkHelper.m_UserBrowseDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_UserBrowseDelegate != null && __RefEdit_SinkHelper.m_UserBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -1258,8 +1182,7 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_ConnectionPoint == null;
-					if (flag)
+					if (this.m_ConnectionPoint == null)
 					{
 						this.Init();
 					}
@@ -1280,20 +1203,17 @@ namespace U8Ref
 				Monitor.Enter(this);
 				try
 				{
-					bool flag = this.m_aEventSinkHelpers != null;
-					if (flag)
+					if (this.m_aEventSinkHelpers != null)
 					{
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
 							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							bool flag2 = __RefEdit_SinkHelper.m_TextChangeDelegate != null && __RefEdit_SinkHelper.m_TextChangeDelegate.Equals(value);
-							if (flag2)
+							if (__RefEdit_SinkHelper.m_TextChangeDelegate != null && __RefEdit_SinkHelper.m_TextChangeDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
-								bool flag3 = count <= 1;
-								if (flag3)
+								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
