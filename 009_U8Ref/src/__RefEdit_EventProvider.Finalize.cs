@@ -21,8 +21,8 @@ namespace U8Ref
 					int count = this.m_aEventSinkHelpers.Count;
 					for (int i = 0; i < count; i++)
 					{
-						U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-						this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+						U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+						this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 					}
 					Marshal.ReleaseComObject(this.m_ConnectionPoint);
 				}

@@ -51,18 +51,18 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
 					// Advise comes before the cookie, the delegate and the list entry are stored.
 					// If Advise throws, nothing is recorded and the list stays unchanged.
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
 					// Each sink carries exactly one delegate, in the slot for this event, so every
 					// attached handler has its own connection and cookie.
-					__RefEdit_SinkHelper.m_ActiveSaveBtnDelegate = value;
+					sinkHelper.m_ActiveSaveBtnDelegate = value;
 					// Adding the same delegate twice creates two sinks, and the control calls
 					// both.
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -83,16 +83,16 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Delegates are matched with Equals, so a new delegate instance with
 							// the same target and method still finds the sink. Sinks that carry a
 							// different event's delegate have a null slot here and are skipped.
-							if (__RefEdit_SinkHelper.m_ActiveSaveBtnDelegate != null && __RefEdit_SinkHelper.m_ActiveSaveBtnDelegate.Equals(value))
+							if (sinkHelper.m_ActiveSaveBtnDelegate != null && sinkHelper.m_ActiveSaveBtnDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								// Each sink was advised on its own, so its own cookie ends only
 								// that one connection.
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								// count was read before RemoveAt, so count <= 1 means this helper
 								// was the only one in the list and the list is now empty. With 1
 								// sink the connection point is released. With 3 sinks, 2 stay and
@@ -137,12 +137,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_ChangeDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_ChangeDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -159,11 +159,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_ChangeDelegate != null && __RefEdit_SinkHelper.m_ChangeDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ChangeDelegate != null && sinkHelper.m_ChangeDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -195,12 +195,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_ClickDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_ClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -217,11 +217,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_ClickDelegate != null && __RefEdit_SinkHelper.m_ClickDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -254,12 +254,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_CustKeyDownDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_CustKeyDownDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -276,11 +276,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_CustKeyDownDelegate != null && __RefEdit_SinkHelper.m_CustKeyDownDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_CustKeyDownDelegate != null && sinkHelper.m_CustKeyDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -312,12 +312,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_DblClickDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_DblClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -334,11 +334,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_DblClickDelegate != null && __RefEdit_SinkHelper.m_DblClickDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -370,12 +370,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_ErrorDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_ErrorDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -392,11 +392,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_ErrorDelegate != null && __RefEdit_SinkHelper.m_ErrorDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_ErrorDelegate != null && sinkHelper.m_ErrorDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -429,12 +429,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_KeyDownDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_KeyDownDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -451,11 +451,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_KeyDownDelegate != null && __RefEdit_SinkHelper.m_KeyDownDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -487,12 +487,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_KeyPressDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_KeyPressDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -509,11 +509,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_KeyPressDelegate != null && __RefEdit_SinkHelper.m_KeyPressDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -545,12 +545,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_KeyUpDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_KeyUpDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -567,11 +567,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_KeyUpDelegate != null && __RefEdit_SinkHelper.m_KeyUpDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -603,12 +603,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_MouseDownDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_MouseDownDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -625,11 +625,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_MouseDownDelegate != null && __RefEdit_SinkHelper.m_MouseDownDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -662,12 +662,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_MouseMoveDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_MouseMoveDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -684,11 +684,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_MouseMoveDelegate != null && __RefEdit_SinkHelper.m_MouseMoveDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -720,12 +720,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_MouseUpDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_MouseUpDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -742,11 +742,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_MouseUpDelegate != null && __RefEdit_SinkHelper.m_MouseUpDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -779,12 +779,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_BeforeBrowseDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_BeforeBrowseDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -801,11 +801,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_BeforeBrowseDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_BeforeBrowseDelegate != null && sinkHelper.m_BeforeBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -837,12 +837,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_BeforeBrowseWebDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_BeforeBrowseWebDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -859,11 +859,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_BeforeBrowseWebDelegate != null && __RefEdit_SinkHelper.m_BeforeBrowseWebDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_BeforeBrowseWebDelegate != null && sinkHelper.m_BeforeBrowseWebDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -895,12 +895,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_AfterBrowseDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_AfterBrowseDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -917,11 +917,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_AfterBrowseDelegate != null && __RefEdit_SinkHelper.m_AfterBrowseDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_AfterBrowseDelegate != null && sinkHelper.m_AfterBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -953,12 +953,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_GetFilterRefingDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_GetFilterRefingDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -975,11 +975,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_GetFilterRefingDelegate != null && __RefEdit_SinkHelper.m_GetFilterRefingDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_GetFilterRefingDelegate != null && sinkHelper.m_GetFilterRefingDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1011,12 +1011,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_FillDataDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_FillDataDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1033,11 +1033,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_FillDataDelegate != null && __RefEdit_SinkHelper.m_FillDataDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_FillDataDelegate != null && sinkHelper.m_FillDataDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1069,12 +1069,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_UFValidateDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_UFValidateDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1091,11 +1091,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_UFValidateDelegate != null && __RefEdit_SinkHelper.m_UFValidateDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_UFValidateDelegate != null && sinkHelper.m_UFValidateDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1127,12 +1127,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_UserBrowseDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_UserBrowseDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1149,11 +1149,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_UserBrowseDelegate != null && __RefEdit_SinkHelper.m_UserBrowseDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_UserBrowseDelegate != null && sinkHelper.m_UserBrowseDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -1186,12 +1186,12 @@ namespace U8Ref
 					{
 						this.Init();
 					}
-					U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = new U8Ref.__RefEdit_SinkHelper();
+					U8Ref.__RefEdit_SinkHelper sinkHelper = new U8Ref.__RefEdit_SinkHelper();
 					int dwCookie = 0;
-					this.m_ConnectionPoint.Advise(__RefEdit_SinkHelper, out dwCookie);
-					__RefEdit_SinkHelper.m_dwCookie = dwCookie;
-					__RefEdit_SinkHelper.m_TextChangeDelegate = value;
-					this.m_aEventSinkHelpers.Add(__RefEdit_SinkHelper);
+					this.m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+					sinkHelper.m_dwCookie = dwCookie;
+					sinkHelper.m_TextChangeDelegate = value;
+					this.m_aEventSinkHelpers.Add(sinkHelper);
 				}
 				finally
 				{
@@ -1208,11 +1208,11 @@ namespace U8Ref
 						int count = this.m_aEventSinkHelpers.Count;
 						for (int i = 0; i < count; i++)
 						{
-							U8Ref.__RefEdit_SinkHelper __RefEdit_SinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
-							if (__RefEdit_SinkHelper.m_TextChangeDelegate != null && __RefEdit_SinkHelper.m_TextChangeDelegate.Equals(value))
+							U8Ref.__RefEdit_SinkHelper sinkHelper = (U8Ref.__RefEdit_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (sinkHelper.m_TextChangeDelegate != null && sinkHelper.m_TextChangeDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
-								this.m_ConnectionPoint.Unadvise(__RefEdit_SinkHelper.m_dwCookie);
+								this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
 									Marshal.ReleaseComObject(this.m_ConnectionPoint);
