@@ -30,7 +30,7 @@ namespace U8Ref
 			// A failure HRESULT comes back as an exception here. That leaves m_ConnectionPoint
 			// null, so the next add tries Init again.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// The list is created only here. It is non-null exactly while a connection point is
 			// held.
 			this.m_aEventSinkHelpers = new ArrayList();
