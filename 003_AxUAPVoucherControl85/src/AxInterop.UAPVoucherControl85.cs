@@ -34,7 +34,7 @@ namespace AxUAPVoucherControl85
             // The arguments are built before the raise so that handlers see the values the control
             // passed in.
             __ctlVoucher_PreParePrintEvnetEvent e = new __ctlVoucher_PreParePrintEvnetEvent(sStyle, sData);
-            parent.RaiseOnPreParePrintEvnet((object)parent, e);
+            parent.RaiseOnPreParePrintEvnet(parent, e);
             // The copy-back must come after the raise, or the control would get its own values
             // back unchanged. If a handler throws, these assignments are skipped and the exception
             // leaves this method.
@@ -49,7 +49,7 @@ namespace AxUAPVoucherControl85
         public virtual void PreParePrintEvnetWeb(ref object vStyle, ref object vData)
         {
             __ctlVoucher_PreParePrintEvnetWebEvent e = new __ctlVoucher_PreParePrintEvnetWebEvent(vStyle, vData);
-            parent.RaiseOnPreParePrintEvnetWeb((object)parent, e);
+            parent.RaiseOnPreParePrintEvnetWeb(parent, e);
             vStyle = e.vStyle;
             vData = e.vData;
         }
@@ -61,31 +61,31 @@ namespace AxUAPVoucherControl85
         public virtual void AddNewLineEvent(int nRow)
         {
             __ctlVoucher_AddNewLineEventEvent e = new __ctlVoucher_AddNewLineEventEvent(nRow);
-            parent.RaiseOnAddNewLineEvent((object)parent, e);
+            parent.RaiseOnAddNewLineEvent(parent, e);
         }
 
         public virtual void DelLineEvent(int nRow)
         {
             __ctlVoucher_DelLineEventEvent e = new __ctlVoucher_DelLineEventEvent(nRow);
-            parent.RaiseOnDelLineEvent((object)parent, e);
+            parent.RaiseOnDelLineEvent(parent, e);
         }
 
         public virtual void BatchDelLinesEvent(string deleteRows)
         {
             __ctlVoucher_BatchDelLinesEventEvent e = new __ctlVoucher_BatchDelLinesEventEvent(deleteRows);
-            parent.RaiseOnBatchDelLinesEvent((object)parent, e);
+            parent.RaiseOnBatchDelLinesEvent(parent, e);
         }
 
         public virtual void SettingChanged(object varLocalSettings, object varModuleSettings)
         {
             __ctlVoucher_SettingChangedEvent e = new __ctlVoucher_SettingChangedEvent(varLocalSettings, varModuleSettings);
-            parent.RaiseOnSettingChanged((object)parent, e);
+            parent.RaiseOnSettingChanged(parent, e);
         }
 
         public virtual void SaveSettingEvent(object varDevice)
         {
             __ctlVoucher_SaveSettingEventEvent e = new __ctlVoucher_SaveSettingEventEvent(varDevice);
-            parent.RaiseOnSaveSettingEvent((object)parent, e);
+            parent.RaiseOnSaveSettingEvent(parent, e);
         }
 
         /// <summary>
@@ -95,45 +95,45 @@ namespace AxUAPVoucherControl85
         public virtual void AutoFillBackEvent(ref object vtIndex, object vtCurrentValue, object vtCurrentFieldObject, object vtAutoFieldInfo)
         {
             __ctlVoucher_AutoFillBackEventEvent e = new __ctlVoucher_AutoFillBackEventEvent(vtIndex, vtCurrentValue, vtCurrentFieldObject, vtAutoFieldInfo);
-            parent.RaiseOnAutoFillBackEvent((object)parent, e);
+            parent.RaiseOnAutoFillBackEvent(parent, e);
             vtIndex = e.vtIndex;
         }
 
         public virtual void RowChanged(object vtOldRow, object vtNewRow)
         {
             __ctlVoucher_RowChangedEvent e = new __ctlVoucher_RowChangedEvent(vtOldRow, vtNewRow);
-            parent.RaiseOnRowChanged((object)parent, e);
+            parent.RaiseOnRowChanged(parent, e);
         }
 
         public virtual void ExpressionCalculated(object vtIndexOrgin, object vtCurIndex, int nRow, object vtValue)
         {
             __ctlVoucher_ExpressionCalculatedEvent e = new __ctlVoucher_ExpressionCalculatedEvent(vtIndexOrgin, vtCurIndex, nRow, vtValue);
-            parent.RaiseOnExpressionCalculated((object)parent, e);
+            parent.RaiseOnExpressionCalculated(parent, e);
         }
 
         public virtual void ComboBoxChanged(string strText, object strIndex)
         {
             __ctlVoucher_ComboBoxChangedEvent e = new __ctlVoucher_ComboBoxChangedEvent(strText, strIndex);
-            parent.RaiseOnComboBoxChanged((object)parent, e);
+            parent.RaiseOnComboBoxChanged(parent, e);
         }
 
         public virtual void GetAccessoriesInfoCallBack(ref string strAccessoriesInfoXml)
         {
             __ctlVoucher_GetAccessoriesInfoCallBackEvent e = new __ctlVoucher_GetAccessoriesInfoCallBackEvent(strAccessoriesInfoXml);
-            parent.RaiseOnGetAccessoriesInfoCallBack((object)parent, e);
+            parent.RaiseOnGetAccessoriesInfoCallBack(parent, e);
             strAccessoriesInfoXml = e.strAccessoriesInfoXml;
         }
 
         public virtual void SortRuleChanged(object strSortCommmand)
         {
             __ctlVoucher_SortRuleChangedEvent e = new __ctlVoucher_SortRuleChangedEvent(strSortCommmand);
-            parent.RaiseOnSortRuleChanged((object)parent, e);
+            parent.RaiseOnSortRuleChanged(parent, e);
         }
 
         public virtual void BatchModify(ref string sItemXML)
         {
             __ctlVoucher_BatchModifyEvent e = new __ctlVoucher_BatchModifyEvent(sItemXML);
-            parent.RaiseOnBatchModify((object)parent, e);
+            parent.RaiseOnBatchModify(parent, e);
             sItemXML = e.sItemXML;
         }
 
@@ -144,20 +144,20 @@ namespace AxUAPVoucherControl85
         public virtual void IsAllowBatchModify(ref bool bCanModify, int row, string colkey)
         {
             __ctlVoucher_IsAllowBatchModifyEvent e = new __ctlVoucher_IsAllowBatchModifyEvent(bCanModify, row, colkey);
-            parent.RaiseOnIsAllowBatchModify((object)parent, e);
+            parent.RaiseOnIsAllowBatchModify(parent, e);
             bCanModify = e.bCanModify;
         }
 
         public virtual void BodyTotalChanged(int nCol)
         {
             __ctlVoucher_BodyTotalChangedEvent e = new __ctlVoucher_BodyTotalChangedEvent(nCol);
-            parent.RaiseOnBodyTotalChanged((object)parent, e);
+            parent.RaiseOnBodyTotalChanged(parent, e);
         }
 
         public virtual void SearchClick(string cSearchKey)
         {
             __ctlVoucher_SearchClickEvent e = new __ctlVoucher_SearchClickEvent(cSearchKey);
-            parent.RaiseOnSearchClick((object)parent, e);
+            parent.RaiseOnSearchClick(parent, e);
         }
 
         /// <summary>
@@ -167,26 +167,26 @@ namespace AxUAPVoucherControl85
         public virtual void ReleaseSearchClick()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnReleaseSearchClick((object)parent, e);
+            parent.RaiseOnReleaseSearchClick(parent, e);
         }
 
         public virtual void WorkFlowAuthCheck(ref bool bCheck)
         {
             __ctlVoucher_WorkFlowAuthCheckEvent e = new __ctlVoucher_WorkFlowAuthCheckEvent(bCheck);
-            parent.RaiseOnWorkFlowAuthCheck((object)parent, e);
+            parent.RaiseOnWorkFlowAuthCheck(parent, e);
             bCheck = e.bCheck;
         }
 
         public virtual void SetRedBlueVoucherEvent(short status)
         {
             __ctlVoucher_SetRedBlueVoucherEventEvent e = new __ctlVoucher_SetRedBlueVoucherEventEvent(status);
-            parent.RaiseOnSetRedBlueVoucherEvent((object)parent, e);
+            parent.RaiseOnSetRedBlueVoucherEvent(parent, e);
         }
 
         public virtual void GoToVoucher(string cVoucherInfo)
         {
             __ctlVoucher_GoToVoucherEvent e = new __ctlVoucher_GoToVoucherEvent(cVoucherInfo);
-            parent.RaiseOnGoToVoucher((object)parent, e);
+            parent.RaiseOnGoToVoucher(parent, e);
         }
 
         /// <summary>
@@ -196,7 +196,7 @@ namespace AxUAPVoucherControl85
         public virtual void ScanEvent(string sBarCode, string sBarType, ref string sCardnumber, ref string sVouchType, ref string sVouchKind, ref string sPreCode, ref short iResult, ref string sErrStr)
         {
             __ctlVoucher_ScanEventEvent e = new __ctlVoucher_ScanEventEvent(sBarCode, sBarType, sCardnumber, sVouchType, sVouchKind, sPreCode, iResult, sErrStr);
-            parent.RaiseOnScanEvent((object)parent, e);
+            parent.RaiseOnScanEvent(parent, e);
             sCardnumber = e.sCardnumber;
             sVouchType = e.sVouchType;
             sVouchKind = e.sVouchKind;
@@ -208,14 +208,14 @@ namespace AxUAPVoucherControl85
         public virtual void TemplateRecordSetEvent(ref object rstTemplate)
         {
             __ctlVoucher_TemplateRecordSetEventEvent e = new __ctlVoucher_TemplateRecordSetEventEvent(rstTemplate);
-            parent.RaiseOnTemplateRecordSetEvent((object)parent, e);
+            parent.RaiseOnTemplateRecordSetEvent(parent, e);
             rstTemplate = e.rstTemplate;
         }
 
         public virtual void LoadFromTemplate(UAPVoucherControl85.TemplateModes enumType, string templateID, ref object oDOmHead, ref object oDomBody, ref object oOtherDom)
         {
             __ctlVoucher_LoadFromTemplateEvent e = new __ctlVoucher_LoadFromTemplateEvent(enumType, templateID, oDOmHead, oDomBody, oOtherDom);
-            parent.RaiseOnLoadFromTemplate((object)parent, e);
+            parent.RaiseOnLoadFromTemplate(parent, e);
             oDOmHead = e.oDOmHead;
             oDomBody = e.oDomBody;
             oOtherDom = e.oOtherDom;
@@ -224,7 +224,7 @@ namespace AxUAPVoucherControl85
         public virtual void SaveAsTemplate(ref string sUniqueKey, ref object oOtherDom)
         {
             __ctlVoucher_SaveAsTemplateEvent e = new __ctlVoucher_SaveAsTemplateEvent(sUniqueKey, oOtherDom);
-            parent.RaiseOnSaveAsTemplate((object)parent, e);
+            parent.RaiseOnSaveAsTemplate(parent, e);
             sUniqueKey = e.sUniqueKey;
             oOtherDom = e.oOtherDom;
         }
@@ -232,7 +232,7 @@ namespace AxUAPVoucherControl85
         public virtual void CopySelect(ref bool bAuther)
         {
             __ctlVoucher_CopySelectEvent e = new __ctlVoucher_CopySelectEvent(bAuther);
-            parent.RaiseOnCopySelect((object)parent, e);
+            parent.RaiseOnCopySelect(parent, e);
             bAuther = e.bAuther;
         }
 
@@ -243,7 +243,7 @@ namespace AxUAPVoucherControl85
         public virtual void AfterSaveAsTemplate(ref UAPVoucherControl85.TemplateModes enmType, ref string cVoucherType, ref string cVoucherTitle, ref object oDOmHead, ref object oDomBody, ref object oOtherDom, ref string sUniqueKey, ref string sVoucherDraftID)
         {
             __ctlVoucher_AfterSaveAsTemplateEvent e = new __ctlVoucher_AfterSaveAsTemplateEvent(enmType, cVoucherType, cVoucherTitle, oDOmHead, oDomBody, oOtherDom, sUniqueKey, sVoucherDraftID);
-            parent.RaiseOnAfterSaveAsTemplate((object)parent, e);
+            parent.RaiseOnAfterSaveAsTemplate(parent, e);
             enmType = e.enmType;
             cVoucherType = e.cVoucherType;
             cVoucherTitle = e.cVoucherTitle;
@@ -257,7 +257,7 @@ namespace AxUAPVoucherControl85
         public virtual void AutoCompleteBodyBrowUser(int row, int col, ref object sRet, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_AutoCompleteBodyBrowUserEvent e = new __ctlVoucher_AutoCompleteBodyBrowUserEvent(row, col, sRet, referPara);
-            parent.RaiseOnAutoCompleteBodyBrowUser((object)parent, e);
+            parent.RaiseOnAutoCompleteBodyBrowUser(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -265,7 +265,7 @@ namespace AxUAPVoucherControl85
         public virtual void AutoCompleteHeadBrowUser(object index, ref object sRet, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_AutoCompleteHeadBrowUserEvent e = new __ctlVoucher_AutoCompleteHeadBrowUserEvent(index, sRet, referPara);
-            parent.RaiseOnAutoCompleteHeadBrowUser((object)parent, e);
+            parent.RaiseOnAutoCompleteHeadBrowUser(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -273,26 +273,26 @@ namespace AxUAPVoucherControl85
         public virtual void Resize()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnResizeEvent((object)parent, e);
+            parent.RaiseOnResizeEvent(parent, e);
         }
 
         public virtual void SelChange()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSelChange((object)parent, e);
+            parent.RaiseOnSelChange(parent, e);
         }
 
         public virtual void CancelCell(int r, int c, string preStr, string nowStr, ref bool bRet)
         {
             __ctlVoucher_CancelCellEvent e = new __ctlVoucher_CancelCellEvent(r, c, preStr, nowStr, bRet);
-            parent.RaiseOnCancelCell((object)parent, e);
+            parent.RaiseOnCancelCell(parent, e);
             bRet = e.bRet;
         }
 
         public virtual void bodyBrowUser(int row, int col, ref object sRet, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_bodyBrowUserEvent e = new __ctlVoucher_bodyBrowUserEvent(row, col, sRet, referPara);
-            parent.RaiseOnbodyBrowUser((object)parent, e);
+            parent.RaiseOnbodyBrowUser(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -300,7 +300,7 @@ namespace AxUAPVoucherControl85
         public virtual void headBrowUser(object index, ref object sRet, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_headBrowUserEvent e = new __ctlVoucher_headBrowUserEvent(index, sRet, referPara);
-            parent.RaiseOnheadBrowUser((object)parent, e);
+            parent.RaiseOnheadBrowUser(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -308,7 +308,7 @@ namespace AxUAPVoucherControl85
         public virtual void bodyBrowUserWeb(int row, int col, ref object sRet, ref object referPara)
         {
             __ctlVoucher_bodyBrowUserWebEvent e = new __ctlVoucher_bodyBrowUserWebEvent(row, col, sRet, referPara);
-            parent.RaiseOnbodyBrowUserWeb((object)parent, e);
+            parent.RaiseOnbodyBrowUserWeb(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -316,7 +316,7 @@ namespace AxUAPVoucherControl85
         public virtual void headBrowUserWeb(object index, ref object sRet, ref object referPara)
         {
             __ctlVoucher_headBrowUserWebEvent e = new __ctlVoucher_headBrowUserWebEvent(index, sRet, referPara);
-            parent.RaiseOnheadBrowUserWeb((object)parent, e);
+            parent.RaiseOnheadBrowUserWeb(parent, e);
             sRet = e.sRet;
             referPara = e.referPara;
         }
@@ -328,7 +328,7 @@ namespace AxUAPVoucherControl85
         public virtual void bodyCellCheckWeb(ref object retValue, ref object bchanged, ref object r, ref object c, ref object referPara)
         {
             __ctlVoucher_bodyCellCheckWebEvent e = new __ctlVoucher_bodyCellCheckWebEvent(retValue, bchanged, r, c, referPara);
-            parent.RaiseOnbodyCellCheckWeb((object)parent, e);
+            parent.RaiseOnbodyCellCheckWeb(parent, e);
             retValue = e.retValue;
             bchanged = e.bchanged;
             r = e.r;
@@ -339,7 +339,7 @@ namespace AxUAPVoucherControl85
         public virtual void bodyCellCheck(ref object retValue, ref int bchanged, int r, int c, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_bodyCellCheckEvent e = new __ctlVoucher_bodyCellCheckEvent(retValue, bchanged, r, c, referPara);
-            parent.RaiseOnbodyCellCheck((object)parent, e);
+            parent.RaiseOnbodyCellCheck(parent, e);
             // r and c are passed by value, so they stay out of the copy-back.
             retValue = e.retValue;
             bchanged = e.bchanged;
@@ -349,7 +349,7 @@ namespace AxUAPVoucherControl85
         public virtual void headCellCheckWeb(ref object index, ref object retValue, ref object bchanged, ref object referPara)
         {
             __ctlVoucher_headCellCheckWebEvent e = new __ctlVoucher_headCellCheckWebEvent(index, retValue, bchanged, referPara);
-            parent.RaiseOnheadCellCheckWeb((object)parent, e);
+            parent.RaiseOnheadCellCheckWeb(parent, e);
             index = e.index;
             retValue = e.retValue;
             bchanged = e.bchanged;
@@ -359,7 +359,7 @@ namespace AxUAPVoucherControl85
         public virtual void headCellCheck(ref object index, ref string retValue, ref UAPVoucherControl85.CheckRet bchanged, ref UAPVoucherControl85.ReferParameter referPara)
         {
             __ctlVoucher_headCellCheckEvent e = new __ctlVoucher_headCellCheckEvent(index, retValue, bchanged, referPara);
-            parent.RaiseOnheadCellCheck((object)parent, e);
+            parent.RaiseOnheadCellCheck(parent, e);
             index = e.index;
             retValue = e.retValue;
             bchanged = e.bchanged;
@@ -369,7 +369,7 @@ namespace AxUAPVoucherControl85
         public virtual void CancelRow()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnCancelRow((object)parent, e);
+            parent.RaiseOnCancelRow(parent, e);
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace AxUAPVoucherControl85
         public virtual void HeadReferAfterBrowse(ref short index, ref ADODB.Recordset rstClass, ref ADODB.Recordset rstGrid, ref string sXML)
         {
             __ctlVoucher_HeadReferAfterBrowseEvent e = new __ctlVoucher_HeadReferAfterBrowseEvent(index, rstClass, rstGrid, sXML);
-            parent.RaiseOnHeadReferAfterBrowse((object)parent, e);
+            parent.RaiseOnHeadReferAfterBrowse(parent, e);
             index = e.index;
             rstClass = e.rstClass;
             rstGrid = e.rstGrid;
@@ -393,7 +393,7 @@ namespace AxUAPVoucherControl85
         public virtual void BodyReferAfterBrowse(int row, int col, ref ADODB.Recordset rstClass, ref ADODB.Recordset rstGrid, ref string sXML)
         {
             __ctlVoucher_BodyReferAfterBrowseEvent e = new __ctlVoucher_BodyReferAfterBrowseEvent(row, col, rstClass, rstGrid, sXML);
-            parent.RaiseOnBodyReferAfterBrowse((object)parent, e);
+            parent.RaiseOnBodyReferAfterBrowse(parent, e);
             rstClass = e.rstClass;
             rstGrid = e.rstGrid;
             sXML = e.sXML;
@@ -405,14 +405,14 @@ namespace AxUAPVoucherControl85
         public virtual void Click(ref UAPVoucherControl85.SectionsConstants section, int index)
         {
             __ctlVoucher_ClickEvent e = new __ctlVoucher_ClickEvent(section, index);
-            parent.RaiseOnClickEvent((object)parent, e);
+            parent.RaiseOnClickEvent(parent, e);
             section = e.section;
         }
 
         public virtual void DblClick(ref UAPVoucherControl85.SectionsConstants section, int index)
         {
             __ctlVoucher_DblClickEvent e = new __ctlVoucher_DblClickEvent(section, index);
-            parent.RaiseOnDblClick((object)parent, e);
+            parent.RaiseOnDblClick(parent, e);
             section = e.section;
         }
 
@@ -423,7 +423,7 @@ namespace AxUAPVoucherControl85
         public virtual void MouseDown(UAPVoucherControl85.SectionsConstants section, int index, ref short button, ref short shift, ref float x, ref float y)
         {
             __ctlVoucher_MouseDownEvent e = new __ctlVoucher_MouseDownEvent(section, index, button, shift, x, y);
-            parent.RaiseOnMouseDownEvent((object)parent, e);
+            parent.RaiseOnMouseDownEvent(parent, e);
             button = e.button;
             shift = e.shift;
             x = e.x;
@@ -433,7 +433,7 @@ namespace AxUAPVoucherControl85
         public virtual void MouseMove(UAPVoucherControl85.SectionsConstants section, int index, ref short button, ref short shift, ref float x, ref float y)
         {
             __ctlVoucher_MouseMoveEvent e = new __ctlVoucher_MouseMoveEvent(section, index, button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent((object)parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, e);
             button = e.button;
             shift = e.shift;
             x = e.x;
@@ -443,7 +443,7 @@ namespace AxUAPVoucherControl85
         public virtual void MouseUp(UAPVoucherControl85.SectionsConstants section, int index, ref short button, ref short shift, ref float x, ref float y)
         {
             __ctlVoucher_MouseUpEvent e = new __ctlVoucher_MouseUpEvent(section, index, button, shift, x, y);
-            parent.RaiseOnMouseUpEvent((object)parent, e);
+            parent.RaiseOnMouseUpEvent(parent, e);
             button = e.button;
             shift = e.shift;
             x = e.x;
@@ -456,7 +456,7 @@ namespace AxUAPVoucherControl85
         public virtual void KeyDown(UAPVoucherControl85.SectionsConstants section, int index, ref short keyCode, ref short shift)
         {
             __ctlVoucher_KeyDownEvent e = new __ctlVoucher_KeyDownEvent(section, index, keyCode, shift);
-            parent.RaiseOnKeyDownEvent((object)parent, e);
+            parent.RaiseOnKeyDownEvent(parent, e);
             keyCode = e.keyCode;
             shift = e.shift;
         }
@@ -464,14 +464,14 @@ namespace AxUAPVoucherControl85
         public virtual void KeyPress(UAPVoucherControl85.SectionsConstants section, int index, ref short keyAscii)
         {
             __ctlVoucher_KeyPressEvent e = new __ctlVoucher_KeyPressEvent(section, index, keyAscii);
-            parent.RaiseOnKeyPressEvent((object)parent, e);
+            parent.RaiseOnKeyPressEvent(parent, e);
             keyAscii = e.keyAscii;
         }
 
         public virtual void KeyUp(UAPVoucherControl85.SectionsConstants section, int index, ref short keyCode, ref short shift)
         {
             __ctlVoucher_KeyUpEvent e = new __ctlVoucher_KeyUpEvent(section, index, keyCode, shift);
-            parent.RaiseOnKeyUpEvent((object)parent, e);
+            parent.RaiseOnKeyUpEvent(parent, e);
             keyCode = e.keyCode;
             shift = e.shift;
         }
@@ -479,14 +479,14 @@ namespace AxUAPVoucherControl85
         public virtual void FillList(int r, int c, ref object pCom)
         {
             __ctlVoucher_FillListEvent e = new __ctlVoucher_FillListEvent(r, c, pCom);
-            parent.RaiseOnFillListEvent((object)parent, e);
+            parent.RaiseOnFillListEvent(parent, e);
             pCom = e.pCom;
         }
 
         public virtual void RowColChange()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnRowColChange((object)parent, e);
+            parent.RaiseOnRowColChange(parent, e);
         }
 
         /// <summary>
@@ -495,7 +495,7 @@ namespace AxUAPVoucherControl85
         public virtual void RowDataCheck(ref UAPUfToolKit85.OpType retState, int r, ref int iCol)
         {
             __ctlVoucher_RowDataCheckEvent e = new __ctlVoucher_RowDataCheckEvent(retState, r, iCol);
-            parent.RaiseOnRowDataCheck((object)parent, e);
+            parent.RaiseOnRowDataCheck(parent, e);
             retState = e.retState;
             iCol = e.iCol;
         }
@@ -503,20 +503,20 @@ namespace AxUAPVoucherControl85
         public virtual void Scroll()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnScroll((object)parent, e);
+            parent.RaiseOnScroll(parent, e);
         }
 
         public virtual void bodyOnEdit(ref bool editing)
         {
             __ctlVoucher_bodyOnEditEvent e = new __ctlVoucher_bodyOnEditEvent(editing);
-            parent.RaiseOnbodyOnEdit((object)parent, e);
+            parent.RaiseOnbodyOnEdit(parent, e);
             editing = e.editing;
         }
 
         public virtual void headOnEdit(ref short index)
         {
             __ctlVoucher_headOnEditEvent e = new __ctlVoucher_headOnEditEvent(index);
-            parent.RaiseOnheadOnEdit((object)parent, e);
+            parent.RaiseOnheadOnEdit(parent, e);
             index = e.index;
         }
 
@@ -526,26 +526,26 @@ namespace AxUAPVoucherControl85
         public virtual void controlError(int nErr, string description)
         {
             __ctlVoucher_controlErrorEvent e = new __ctlVoucher_controlErrorEvent(nErr, description);
-            parent.RaiseOncontrolError((object)parent, e);
+            parent.RaiseOncontrolError(parent, e);
         }
 
         public virtual void BillNumberChecksucceed()
         {
             System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnBillNumberChecksucceed((object)parent, e);
+            parent.RaiseOnBillNumberChecksucceed(parent, e);
         }
 
         public virtual void FillListHead(ref object pCom)
         {
             __ctlVoucher_FillListHeadEvent e = new __ctlVoucher_FillListHeadEvent(pCom);
-            parent.RaiseOnFillListHead((object)parent, e);
+            parent.RaiseOnFillListHead(parent, e);
             pCom = e.pCom;
         }
 
         public virtual void FillHeadComboBox(int index, ref object pCom)
         {
             __ctlVoucher_FillHeadComboBoxEvent e = new __ctlVoucher_FillHeadComboBoxEvent(index, pCom);
-            parent.RaiseOnFillHeadComboBox((object)parent, e);
+            parent.RaiseOnFillHeadComboBox(parent, e);
             pCom = e.pCom;
         }
     }
