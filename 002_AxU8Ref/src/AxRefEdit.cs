@@ -1391,7 +1391,7 @@ namespace AxU8Ref
 			bool sRet=(bool)mInfo.Invoke(ocx,args);
 			// Invoke stores by-ref results in args, so the login object and reference ID are
 			// copied back by hand. Values the control writes to args[2] and args[3] are discarded.
-			oLogin=(object)args[0];
+			oLogin=args[0];
 			sRefID=(string)args[1];
 			return sRet;
 		}
@@ -1451,8 +1451,8 @@ namespace AxU8Ref
 			object[] args={var, ""};
 			System.Type oType=typeof(U8Ref._RefEdit);
 			System.Reflection.MethodInfo mInfo=oType.GetMethod("TxtValue");
-			object sRet=(object)mInfo.Invoke(ocx,args);
-			var=(object)args[0];
+			object sRet=mInfo.Invoke(ocx,args);
+			var=args[0];
 			return sRet;
 		}
 		public virtual object TxtValue(ref object var, ref object vDefault)
@@ -1496,7 +1496,7 @@ namespace AxU8Ref
 			bool sRet=(bool)mInfo.Invoke(ocx,args);
 			// cKey is passed by value, so only oLogin (slot 0) and cFormat (slot 2) are copied
 			// back. The message in slot 4 is discarded.
-			oLogin=(object)args[0];
+			oLogin=args[0];
 			cFormat=(string)args[2];
 			return sRet;
 		}
