@@ -51,7 +51,7 @@ namespace Interop.VoucherCO_SA
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP;
-            System.Guid tmp = new System.Guid(new byte[] {
+            System.Guid riid = new System.Guid(new byte[] {
                         186,
                         204,
                         155,
@@ -70,7 +70,7 @@ namespace Interop.VoucherCO_SA
                         252});
             // Asks the component for the connection point of its event interface, identified by
             // the GUID built above.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
             this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

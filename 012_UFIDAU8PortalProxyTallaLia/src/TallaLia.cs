@@ -17,10 +17,10 @@ internal sealed partial class __Business_EventProvider : __Business_Event, IDisp
     private void Init()
     {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-        var _specialWork_1 = new Guid(new byte[] { 0x01, 0xB5, 0xCD, 0x29, 0xFE, 0x27, 0x66, 0x47, 0xBE, 0x7B, 0x44, 0xAB, 0x27, 0xD9, 0x52, 0xB8 });
+        var riid = new Guid(new byte[] { 0x01, 0xB5, 0xCD, 0x29, 0xFE, 0x27, 0x66, 0x47, 0xBE, 0x7B, 0x44, 0xAB, 0x27, 0xD9, 0x52, 0xB8 });
         // The container kept from the constructor is never released here, so Init can run again
         // after the connection point has been dropped.
-        m_ConnectionPointContainer.FindConnectionPoint(ref _specialWork_1, out tempConnectionPoint);
+        m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
         m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
@@ -848,8 +848,8 @@ internal sealed partial class __clsEventManager_EventProvider : __clsEventManage
     private void Init()
     {
         System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-        var _specialWork_1 = new Guid(new byte[] { 0x14, 0x7D, 0x24, 0x07, 0xED, 0xCE, 0x9C, 0x44, 0xA5, 0xAB, 0x86, 0xBA, 0x21, 0x3A, 0x9A, 0xB8 });
-        m_ConnectionPointContainer.FindConnectionPoint(ref _specialWork_1, out tempConnectionPoint);
+        var riid = new Guid(new byte[] { 0x14, 0x7D, 0x24, 0x07, 0xED, 0xCE, 0x9C, 0x44, 0xA5, 0xAB, 0x86, 0xBA, 0x21, 0x3A, 0x9A, 0xB8 });
+        m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
         m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }

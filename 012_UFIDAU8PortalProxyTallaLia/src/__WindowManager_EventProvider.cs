@@ -15,8 +15,8 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
         /// </summary>
         private void Init () {
             IConnectionPoint tempConnectionPoint = null;
-            Guid tmp = new Guid(new byte[] {0xfe, 0xc1, 0x68, 0x22, 0x52, 0x57, 0x62, 0x4e, 0xad, 0x65, 0x14, 0x41, 0x73, 0xe3, 0x9e, 0x95});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out tempConnectionPoint);
+            Guid riid = new Guid(new byte[] {0xfe, 0xc1, 0x68, 0x22, 0x52, 0x57, 0x62, 0x4e, 0xad, 0x65, 0x14, 0x41, 0x73, 0xe3, 0x9e, 0x95});
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
             m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
