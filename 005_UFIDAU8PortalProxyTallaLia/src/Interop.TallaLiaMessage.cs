@@ -16,7 +16,7 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             System.Guid guid = new System.Guid(new byte[] { 0xbf, 0x2f, 0xea, 0xe8, 0xf, 0x50, 0xf5, 0x4a, 0x9b, 0xbf, 0x80, 0xb4, 0xbb, 0xb, 0x50, 0x7a });
             m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         public __IMessageHandler_EventProvider(System.Object RCWfromRCCC)

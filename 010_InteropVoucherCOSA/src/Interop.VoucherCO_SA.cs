@@ -71,7 +71,7 @@ namespace Interop.VoucherCO_SA
             // Asks the component for the connection point of its event interface, identified by
             // the GUID built above.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -21,7 +21,7 @@ internal sealed partial class __Business_EventProvider : __Business_Event, IDisp
         // The container kept from the constructor is never released here, so Init can run again
         // after the connection point has been dropped.
         m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+        m_ConnectionPoint = tempConnectionPoint;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 
@@ -850,7 +850,7 @@ internal sealed partial class __clsEventManager_EventProvider : __clsEventManage
         System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
         var riid = new Guid(new byte[] { 0x14, 0x7D, 0x24, 0x07, 0xED, 0xCE, 0x9C, 0x44, 0xA5, 0xAB, 0x86, 0xBA, 0x21, 0x3A, 0x9A, 0xB8 });
         m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
-        m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+        m_ConnectionPoint = tempConnectionPoint;
         m_aEventSinkHelpers = new System.Collections.ArrayList();
     }
 

@@ -13,7 +13,7 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
             IConnectionPoint tempConnectionPoint = null;
             Guid riid = new Guid(new byte[] {0x3e, 0x42, 0xf9, 0xd1, 0x3a, 0x28, 0x02, 0x47, 0xa6, 0xc9, 0x78, 0x7c, 0x83, 0xa3, 0xfe, 0x8a});
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

@@ -17,7 +17,7 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
             IConnectionPoint tempConnectionPoint = null;
             Guid riid = new Guid(new byte[] {0xfe, 0xc1, 0x68, 0x22, 0x52, 0x57, 0x62, 0x4e, 0xad, 0x65, 0x14, 0x41, 0x73, 0xe3, 0x9e, 0x95});
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         
