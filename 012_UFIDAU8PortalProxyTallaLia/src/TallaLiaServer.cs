@@ -71,9 +71,9 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
         /// </summary>
         internal __clsEventManager_SinkHelper() {
             this.m_dwCookie = 0;
-            this.m_StateInfoDelegate = (__clsEventManager_StateInfoEventHandler)null;
-            this.m_CommunicationInitDelegate = (__clsEventManager_CommunicationInitEventHandler)null;
-            this.m_CommunicationMainDelegate = (__clsEventManager_CommunicationMainEventHandler)null;
+            this.m_StateInfoDelegate = null;
+            this.m_CommunicationInitDelegate = null;
+            this.m_CommunicationMainDelegate = null;
         }
     }
 
@@ -115,7 +115,7 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia {
 
         internal __ButtonInfo_SinkHelper() {
             this.m_dwCookie = 0;
-            this.m_PropertyChangedDelegate = (__ButtonInfo_PropertyChangedEventHandler)null;
+            this.m_PropertyChangedDelegate = null;
         }
     }
 }
