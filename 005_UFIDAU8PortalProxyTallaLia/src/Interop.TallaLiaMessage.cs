@@ -38,14 +38,14 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
                     Init();
                 }
 
-                __IMessageHandler_SinkHelper EvPrHlpr = new __IMessageHandler_SinkHelper();
+                __IMessageHandler_SinkHelper sinkHelper = new __IMessageHandler_SinkHelper();
                 int cookie = 0;
                 // If Advise throws, the helper is never added to the list, so remove cannot
                 // Unadvise a cookie that was never issued.
-                m_ConnectionPoint.Advise(EvPrHlpr, out cookie);
-                EvPrHlpr.m_dwCookie = cookie;
-                EvPrHlpr.m_ReceiveMessageDelegate = mc;
-                m_aEventSinkHelpers.Add(EvPrHlpr);
+                m_ConnectionPoint.Advise(sinkHelper, out cookie);
+                sinkHelper.m_dwCookie = cookie;
+                sinkHelper.m_ReceiveMessageDelegate = mc;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
@@ -67,11 +67,11 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
                     // added equal delegate is removed; duplicates need one remove each.
                     for (int i = (cnt - 1); i >= 0; i--)
                     {
-                        __IMessageHandler_SinkHelper EvPrHlpr = (__IMessageHandler_SinkHelper)m_aEventSinkHelpers[i];
-                        if ((null != EvPrHlpr.m_ReceiveMessageDelegate) && EvPrHlpr.m_ReceiveMessageDelegate.Equals(mc))
+                        __IMessageHandler_SinkHelper sinkHelper = (__IMessageHandler_SinkHelper)m_aEventSinkHelpers[i];
+                        if ((null != sinkHelper.m_ReceiveMessageDelegate) && sinkHelper.m_ReceiveMessageDelegate.Equals(mc))
                         {
                             m_aEventSinkHelpers.RemoveAt(i);
-                            m_ConnectionPoint.Unadvise(EvPrHlpr.m_dwCookie);
+                            m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                             // cnt was read before RemoveAt, so 1 means the last sink just left;
                             // dropping the connection point and list makes the next add call Init
                             // again.
@@ -112,8 +112,8 @@ namespace UFIDA.U8.Portal.Proxy.TallaLia
             {
                 if (null != m_ConnectionPoint)
                 {
-                    foreach (__IMessageHandler_SinkHelper EvPrHlpr in m_aEventSinkHelpers)
-                        m_ConnectionPoint.Unadvise(EvPrHlpr.m_dwCookie);
+                    foreach (__IMessageHandler_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                     System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                     m_ConnectionPoint = null;
                     m_aEventSinkHelpers = null;
