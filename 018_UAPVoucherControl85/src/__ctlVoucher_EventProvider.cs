@@ -106,7 +106,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 					// multicast delegates. A separately created delegate to the same method on the
 					// same instance therefore matches. Helpers made for other events leave this
 					// field null and are skipped.
-					if (sinkHelper.m_PreParePrintEvnetDelegate != null && (sinkHelper.m_PreParePrintEvnetDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_PreParePrintEvnetDelegate != null && sinkHelper.m_PreParePrintEvnetDelegate.Equals(value))
 					{
 						// The helper is taken out of the list before Unadvise runs. If Unadvise
 						// throws, the helper is already gone from the list, and the finally block
@@ -182,7 +182,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_PreParePrintEvnetWebDelegate != null && (sinkHelper.m_PreParePrintEvnetWebDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_PreParePrintEvnetWebDelegate != null && sinkHelper.m_PreParePrintEvnetWebDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -244,7 +244,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_AddNewLineEventDelegate != null && (sinkHelper.m_AddNewLineEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_AddNewLineEventDelegate != null && sinkHelper.m_AddNewLineEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -305,7 +305,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DelLineEventDelegate != null && (sinkHelper.m_DelLineEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_DelLineEventDelegate != null && sinkHelper.m_DelLineEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -366,7 +366,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_BatchDelLinesEventDelegate != null && (sinkHelper.m_BatchDelLinesEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_BatchDelLinesEventDelegate != null && sinkHelper.m_BatchDelLinesEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -427,7 +427,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SettingChangedDelegate != null && (sinkHelper.m_SettingChangedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SettingChangedDelegate != null && sinkHelper.m_SettingChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -487,7 +487,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SaveSettingEventDelegate != null && (sinkHelper.m_SaveSettingEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SaveSettingEventDelegate != null && sinkHelper.m_SaveSettingEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -549,7 +549,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_AutoFillBackEventDelegate != null && (sinkHelper.m_AutoFillBackEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_AutoFillBackEventDelegate != null && sinkHelper.m_AutoFillBackEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -610,7 +610,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_RowChangedDelegate != null && (sinkHelper.m_RowChangedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_RowChangedDelegate != null && sinkHelper.m_RowChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -670,7 +670,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ExpressionCalculatedDelegate != null && (sinkHelper.m_ExpressionCalculatedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ExpressionCalculatedDelegate != null && sinkHelper.m_ExpressionCalculatedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -731,7 +731,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ComboBoxChangedDelegate != null && (sinkHelper.m_ComboBoxChangedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ComboBoxChangedDelegate != null && sinkHelper.m_ComboBoxChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -791,7 +791,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_GetAccessoriesInfoCallBackDelegate != null && (sinkHelper.m_GetAccessoriesInfoCallBackDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_GetAccessoriesInfoCallBackDelegate != null && sinkHelper.m_GetAccessoriesInfoCallBackDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -852,7 +852,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SortRuleChangedDelegate != null && (sinkHelper.m_SortRuleChangedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SortRuleChangedDelegate != null && sinkHelper.m_SortRuleChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -912,7 +912,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_BatchModifyDelegate != null && (sinkHelper.m_BatchModifyDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_BatchModifyDelegate != null && sinkHelper.m_BatchModifyDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -972,7 +972,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_IsAllowBatchModifyDelegate != null && (sinkHelper.m_IsAllowBatchModifyDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_IsAllowBatchModifyDelegate != null && sinkHelper.m_IsAllowBatchModifyDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1034,7 +1034,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_BodyTotalChangedDelegate != null && (sinkHelper.m_BodyTotalChangedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_BodyTotalChangedDelegate != null && sinkHelper.m_BodyTotalChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1094,7 +1094,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SearchClickDelegate != null && (sinkHelper.m_SearchClickDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SearchClickDelegate != null && sinkHelper.m_SearchClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1154,7 +1154,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ReleaseSearchClickDelegate != null && (sinkHelper.m_ReleaseSearchClickDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ReleaseSearchClickDelegate != null && sinkHelper.m_ReleaseSearchClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1215,7 +1215,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_WorkFlowAuthCheckDelegate != null && (sinkHelper.m_WorkFlowAuthCheckDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_WorkFlowAuthCheckDelegate != null && sinkHelper.m_WorkFlowAuthCheckDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1275,7 +1275,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SetRedBlueVoucherEventDelegate != null && (sinkHelper.m_SetRedBlueVoucherEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SetRedBlueVoucherEventDelegate != null && sinkHelper.m_SetRedBlueVoucherEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1336,7 +1336,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_GoToVoucherDelegate != null && (sinkHelper.m_GoToVoucherDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_GoToVoucherDelegate != null && sinkHelper.m_GoToVoucherDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1396,7 +1396,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ScanEventDelegate != null && (sinkHelper.m_ScanEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ScanEventDelegate != null && sinkHelper.m_ScanEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1456,7 +1456,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_TemplateRecordSetEventDelegate != null && (sinkHelper.m_TemplateRecordSetEventDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_TemplateRecordSetEventDelegate != null && sinkHelper.m_TemplateRecordSetEventDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1517,7 +1517,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_LoadFromTemplateDelegate != null && (sinkHelper.m_LoadFromTemplateDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_LoadFromTemplateDelegate != null && sinkHelper.m_LoadFromTemplateDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1577,7 +1577,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SaveAsTemplateDelegate != null && (sinkHelper.m_SaveAsTemplateDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SaveAsTemplateDelegate != null && sinkHelper.m_SaveAsTemplateDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1637,7 +1637,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_CopySelectDelegate != null && (sinkHelper.m_CopySelectDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_CopySelectDelegate != null && sinkHelper.m_CopySelectDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1697,7 +1697,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_AfterSaveAsTemplateDelegate != null && (sinkHelper.m_AfterSaveAsTemplateDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_AfterSaveAsTemplateDelegate != null && sinkHelper.m_AfterSaveAsTemplateDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1758,7 +1758,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_AutoCompleteBodyBrowUserDelegate != null && (sinkHelper.m_AutoCompleteBodyBrowUserDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_AutoCompleteBodyBrowUserDelegate != null && sinkHelper.m_AutoCompleteBodyBrowUserDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1818,7 +1818,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_AutoCompleteHeadBrowUserDelegate != null && (sinkHelper.m_AutoCompleteHeadBrowUserDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_AutoCompleteHeadBrowUserDelegate != null && sinkHelper.m_AutoCompleteHeadBrowUserDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1879,7 +1879,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ResizeDelegate != null && (sinkHelper.m_ResizeDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ResizeDelegate != null && sinkHelper.m_ResizeDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1939,7 +1939,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_SelChangeDelegate != null && (sinkHelper.m_SelChangeDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_SelChangeDelegate != null && sinkHelper.m_SelChangeDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -1999,7 +1999,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_CancelCellDelegate != null && (sinkHelper.m_CancelCellDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_CancelCellDelegate != null && sinkHelper.m_CancelCellDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2060,7 +2060,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_bodyBrowUserDelegate != null && (sinkHelper.m_bodyBrowUserDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_bodyBrowUserDelegate != null && sinkHelper.m_bodyBrowUserDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2120,7 +2120,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_headBrowUserDelegate != null && (sinkHelper.m_headBrowUserDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_headBrowUserDelegate != null && sinkHelper.m_headBrowUserDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2180,7 +2180,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_bodyBrowUserWebDelegate != null && (sinkHelper.m_bodyBrowUserWebDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_bodyBrowUserWebDelegate != null && sinkHelper.m_bodyBrowUserWebDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2241,7 +2241,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_headBrowUserWebDelegate != null && (sinkHelper.m_headBrowUserWebDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_headBrowUserWebDelegate != null && sinkHelper.m_headBrowUserWebDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2301,7 +2301,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_bodyCellCheckWebDelegate != null && (sinkHelper.m_bodyCellCheckWebDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_bodyCellCheckWebDelegate != null && sinkHelper.m_bodyCellCheckWebDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2361,7 +2361,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_bodyCellCheckDelegate != null && (sinkHelper.m_bodyCellCheckDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_bodyCellCheckDelegate != null && sinkHelper.m_bodyCellCheckDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2421,7 +2421,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_headCellCheckWebDelegate != null && (sinkHelper.m_headCellCheckWebDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_headCellCheckWebDelegate != null && sinkHelper.m_headCellCheckWebDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2481,7 +2481,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_headCellCheckDelegate != null && (sinkHelper.m_headCellCheckDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_headCellCheckDelegate != null && sinkHelper.m_headCellCheckDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2541,7 +2541,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_CancelRowDelegate != null && (sinkHelper.m_CancelRowDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_CancelRowDelegate != null && sinkHelper.m_CancelRowDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2601,7 +2601,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_HeadReferAfterBrowseDelegate != null && (sinkHelper.m_HeadReferAfterBrowseDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_HeadReferAfterBrowseDelegate != null && sinkHelper.m_HeadReferAfterBrowseDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2661,7 +2661,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_BodyReferAfterBrowseDelegate != null && (sinkHelper.m_BodyReferAfterBrowseDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_BodyReferAfterBrowseDelegate != null && sinkHelper.m_BodyReferAfterBrowseDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2722,7 +2722,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ClickDelegate != null && (sinkHelper.m_ClickDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ClickDelegate != null && sinkHelper.m_ClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2782,7 +2782,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_DblClickDelegate != null && (sinkHelper.m_DblClickDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_DblClickDelegate != null && sinkHelper.m_DblClickDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2842,7 +2842,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_MouseDownDelegate != null && (sinkHelper.m_MouseDownDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_MouseDownDelegate != null && sinkHelper.m_MouseDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2902,7 +2902,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_MouseMoveDelegate != null && (sinkHelper.m_MouseMoveDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_MouseMoveDelegate != null && sinkHelper.m_MouseMoveDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -2962,7 +2962,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_MouseUpDelegate != null && (sinkHelper.m_MouseUpDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_MouseUpDelegate != null && sinkHelper.m_MouseUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3022,7 +3022,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_KeyDownDelegate != null && (sinkHelper.m_KeyDownDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_KeyDownDelegate != null && sinkHelper.m_KeyDownDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3082,7 +3082,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_KeyPressDelegate != null && (sinkHelper.m_KeyPressDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_KeyPressDelegate != null && sinkHelper.m_KeyPressDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3143,7 +3143,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_KeyUpDelegate != null && (sinkHelper.m_KeyUpDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_KeyUpDelegate != null && sinkHelper.m_KeyUpDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3203,7 +3203,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_FillListDelegate != null && (sinkHelper.m_FillListDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_FillListDelegate != null && sinkHelper.m_FillListDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3263,7 +3263,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_RowColChangeDelegate != null && (sinkHelper.m_RowColChangeDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_RowColChangeDelegate != null && sinkHelper.m_RowColChangeDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3323,7 +3323,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_RowDataCheckDelegate != null && (sinkHelper.m_RowDataCheckDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_RowDataCheckDelegate != null && sinkHelper.m_RowDataCheckDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3383,7 +3383,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_ScrollDelegate != null && (sinkHelper.m_ScrollDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_ScrollDelegate != null && sinkHelper.m_ScrollDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3443,7 +3443,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_bodyOnEditDelegate != null && (sinkHelper.m_bodyOnEditDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_bodyOnEditDelegate != null && sinkHelper.m_bodyOnEditDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3503,7 +3503,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_headOnEditDelegate != null && (sinkHelper.m_headOnEditDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_headOnEditDelegate != null && sinkHelper.m_headOnEditDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3563,7 +3563,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_controlErrorDelegate != null && (sinkHelper.m_controlErrorDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_controlErrorDelegate != null && sinkHelper.m_controlErrorDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3623,7 +3623,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_BillNumberChecksucceedDelegate != null && (sinkHelper.m_BillNumberChecksucceedDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_BillNumberChecksucceedDelegate != null && sinkHelper.m_BillNumberChecksucceedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3683,7 +3683,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_FillListHeadDelegate != null && (sinkHelper.m_FillListHeadDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_FillListHeadDelegate != null && sinkHelper.m_FillListHeadDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -3744,7 +3744,7 @@ internal sealed partial class __ctlVoucher_EventProvider : __ctlVoucher_Event, I
 				for (var i = 0; i < count; i++)
 				{
 					var sinkHelper = (__ctlVoucher_SinkHelper)m_aEventSinkHelpers[i];
-					if (sinkHelper.m_FillHeadComboBoxDelegate != null && (sinkHelper.m_FillHeadComboBoxDelegate.Equals(value) ? true : false))
+					if (sinkHelper.m_FillHeadComboBoxDelegate != null && sinkHelper.m_FillHeadComboBoxDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
 						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
