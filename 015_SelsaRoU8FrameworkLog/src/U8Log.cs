@@ -21,7 +21,7 @@ namespace SelsaRo.U8.Framework.Log
         private static void Main()
         {
             U8Log log = new U8Log(typeof(U8Log));
-            log.Error((object)"hello, robin!");
+            log.Error("hello, robin!");
         }
 
         ILog m_log = null;
