@@ -35,8 +35,8 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
         /// <returns></returns>
         public bool ExecuteSql(string tokenStr, string strSql)
         {
-          int cout=  DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr);
-          if (cout<0)
+          int rowsAffected=  DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr);
+          if (rowsAffected<0)
             {
                 return false;
             }
@@ -54,8 +54,8 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
         /// <returns></returns>
         public bool ExecuteSql(string tokenStr, string strSql,ref string err)
         {
-            int cout = DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr,ref err);
-            if (cout < 0|| err!="")
+            int rowsAffected = DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr,ref err);
+            if (rowsAffected < 0|| err!="")
             {
                 return false;
             }
@@ -585,8 +585,8 @@ namespace SelsaRo.U8.OrderCenter.Api.DAL
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from " + table);
             strSql.Append(" where " + whereStr);
-            int cout = DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr); ;
-            if (cout > 0)
+            int rowsAffected = DbHelperSQL.ExecuteSql(strSql.ToString(), tokenStr); ;
+            if (rowsAffected > 0)
             {
                 return true;
             }
