@@ -1094,7 +1094,7 @@ namespace SkinSE
             {
                 // A new bitmap handle is created on every call, like the background.
                 bs->image.hImageBmp = ((System.Drawing.Bitmap)UCtrl.Image).GetHbitmap();
-                Trace.WriteLine("bs->image.hImageBmp = "+((IntPtr)bs->image.hImageBmp).ToInt32());
+                Trace.WriteLine("bs->image.hImageBmp = "+bs->image.hImageBmp.ToInt32());
                 bs->image.nImageAlign = (Int32)UCtrl.ImageAlign;
             }
 
@@ -1213,7 +1213,7 @@ namespace SkinSE
 
             // FromHandle returns null for windows that are not WinForms controls, and those are
             // left alone.
-            System.Windows.Forms.Control c = (System.Windows.Forms.Control)System.Windows.Forms.Control.FromHandle(wps.hWnd);
+            System.Windows.Forms.Control c = System.Windows.Forms.Control.FromHandle(wps.hWnd);
             if (c != null)
             {
                 int nType = -1;
