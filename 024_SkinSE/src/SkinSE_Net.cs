@@ -888,8 +888,7 @@ namespace SkinSE
         public SkinSE_Net()
         {
             Trace.WriteLine("SkinSE_Net start");
-            String sss = "SkinSE_Net start current thread id is = {0}";
-            Trace.WriteLine(String.Format(sss,GetCurrentThreadId().ToString()));
+            Trace.WriteLine(String.Format("SkinSE_Net start current thread id is = {0}",GetCurrentThreadId().ToString()));
 
             // The static dictionaries and the ThreadExit handler are created once per process, by
             // the first instance. Clear sets them back to null, so the next constructor creates
