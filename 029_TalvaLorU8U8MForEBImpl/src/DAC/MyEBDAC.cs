@@ -53,7 +53,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
                EscapeSqlText(frees[9]));
 
 
-            object o = (object)SimpleDACObject.ExecuteScalar(sql);
+            object o = SimpleDACObject.ExecuteScalar(sql);
 
 
             if (o != null && o != DBNull.Value )
@@ -68,7 +68,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
                 " select bom_bom.BomId from bom_bom ,bom_parent WHERE ( bom_bom.BomId = bom_parent.BomId) AND ( bom_parent.ParentId = {0} ) AND ( bom_bom.Version = {1} ) and bom_bom.BomType = 1 "
                 ,id,version);
 
-            object o = (object)SimpleDACObject.ExecuteScalar(sql);
+            object o = SimpleDACObject.ExecuteScalar(sql);
 
             if (o != null && o != DBNull.Value)
                 return (int)o;
@@ -85,7 +85,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
                     , id, EscapeSqlText(identcode));
 
 
-            object o = (object)SimpleDACObject.ExecuteScalar(sql);
+            object o = SimpleDACObject.ExecuteScalar(sql);
 
 
             if (o != null && o != DBNull.Value)
@@ -106,7 +106,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl.DAC
                     , id, effDate.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture));
 
 
-            object o = (object)SimpleDACObject.ExecuteScalar(sql);
+            object o = SimpleDACObject.ExecuteScalar(sql);
 
 
             if (o != null && o != DBNull.Value)
