@@ -77,9 +77,8 @@ namespace TalvaLor.U8.U8M.ForEBImpl
             if (Cryptography.LoginInfo != null && !string.IsNullOrEmpty(Cryptography.LoginInfo.ConnString))
             {
                 m_userData = Cryptography.LoginInfo;
-                // The name reads as if the check returns true when the data is bad, but it returns
-                // true when the data is usable: it is not null and has a connection string.
-                if (__CheckUserDataIsAbated(m_userData))
+                // True when the data is usable: it is not null and has a connection string.
+                if (__CheckUserDataIsUsable(m_userData))
                 {
                     MyConnectionCourier.Instance.SetUserData(m_userData);
                     return true;
@@ -105,7 +104,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
                         exp));
                 }
 
-                if (__CheckUserDataIsAbated(m_userData))
+                if (__CheckUserDataIsUsable(m_userData))
                 {
                     break;
                 }
@@ -407,7 +406,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
         /// </summary>
         /// <param name="uData"></param>
         /// <returns></returns>
-        private static bool __CheckUserDataIsAbated(UserData uData)
+        private static bool __CheckUserDataIsUsable(UserData uData)
         {
             // Only a null object or a missing connection string makes the data unusable. Empty
             // user, account, server or date fields are traced but still accepted.
