@@ -799,7 +799,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
 
                 if (!bIncorporate)
                 {
-                    foreach ( DataRow var in dt.Rows )
+                    foreach ( DataRow row in dt.Rows )
                     {
 
                         BomDs.BOMRow b = getBomComponentRs.BOM.NewBOMRow();
@@ -809,7 +809,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
                             // Only columns present in both tables are copied. Other BOM columns
                             // keep their defaults.
                             if( dt.Columns.Contains(dc.ColumnName))
-                                b[dc] = var[dc.ColumnName]; 
+                                b[dc] = row[dc.ColumnName]; 
                                 
                         }
 
@@ -831,7 +831,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
                 }
                 else
                 {
-                    foreach (DataRow var in dt.Rows)
+                    foreach (DataRow row in dt.Rows)
                     {
 
                         BomDs.BOMRow b = getBomComponentRs.BOM.NewBOMRow();
@@ -839,7 +839,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl
                         foreach (DataColumn dc in dt.Columns)
                         {
                             if (getBomComponentRs.BOM.Columns.Contains(dc.ColumnName))
-                                b[dc.ColumnName] = var[dc];
+                                b[dc.ColumnName] = row[dc];
                         }
 
                         getBomComponentRs.BOM.AddBOMRow(b);
@@ -1048,9 +1048,9 @@ namespace TalvaLor.U8.U8M.ForEBImpl
                 if (bTableName) sTableAlias += ".";
 
                 StringBuilder sb = new StringBuilder();
-                foreach (DataRow var in dt.Rows)
+                foreach (DataRow row in dt.Rows)
                 {
-                    sb.Append((bTableName ? sTableAlias : string.Empty) + var["name"] + ",");
+                    sb.Append((bTableName ? sTableAlias : string.Empty) + row["name"] + ",");
                 }
 
                 // At least one row exists at this point, so a trailing comma is always there to
