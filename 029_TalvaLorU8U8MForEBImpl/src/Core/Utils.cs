@@ -15,7 +15,7 @@ namespace TalvaLor.U8.U8M.ForEBImpl.Core
         /// 参与连接到当前事物
         /// </summary>
         /// <returns></returns>
-        internal static TransactionScope EnlistEnlistTransaction(TransactionScope transcope)
+        internal static TransactionScope EnlistTransaction(TransactionScope transcope)
         {
             // Gets or opens this thread's connection before enlisting, so the connection exists
             // even if no command has run yet.
@@ -120,10 +120,9 @@ namespace TalvaLor.U8.U8M.ForEBImpl.Core
                 string[] splstr = connectionString.Split(new char[] { ';' });
                 foreach (string item in splstr)
                 {
-                    string param = item;
                     // A string that already has a provider part is returned unchanged as a whole,
                     // never prefixed twice.
-                    if (param.ToLower().IndexOf("provider=") == -1)
+                    if (item.ToLower().IndexOf("provider=") == -1)
                         result += item + ";";
                     else
                         return connectionString;
