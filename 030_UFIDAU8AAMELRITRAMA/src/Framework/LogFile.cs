@@ -61,7 +61,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
                         return;
                 }
 
-                string PLogFileName = Path.Combine(RegFunction.ReadKey("SOFTWARE\\Selsaro\\WF\\V8.700\\Install\\CurrentInstPath", ""),
+                string PLogFileName = Path.Combine(RegFunction.ReadKey(RegFunction.c_InstallPath, ""),
                                               strLogFileName);
 
                 // A log over 1 MB (1,048,576 bytes) is deleted before writing, so the next append
@@ -94,7 +94,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
         {
             try
             {
-                string PLogFileName = Path.Combine(RegFunction.ReadKey("SOFTWARE\\Selsaro\\WF\\V8.700\\Install\\CurrentInstPath", ""),
+                string PLogFileName = Path.Combine(RegFunction.ReadKey(RegFunction.c_InstallPath, ""),
                                               strLogFileName);
                 if (!System.IO.File.Exists(PLogFileName))
                 {
