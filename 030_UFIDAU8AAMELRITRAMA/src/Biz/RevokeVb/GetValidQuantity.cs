@@ -129,13 +129,11 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb
        public DataTable GetKCZWRst2(string InvCode, string ByInvFree)
        {
            System.Data.DataTable rstKCZWData;
-           // The result is an inventory-code filter, not a warehouse code, despite the variable's
-           // name.
-           string cWhCode = ProssString("T.cInvCode", InvCode);  //货位   
+           string cInvCodeFilter = ProssString("T.cInvCode", InvCode);  //货位   
            object pKczw = Activator.CreateInstance(Type.GetType("HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory", true));
 
            ADODB.Recordset adors = (ADODB.Recordset)Exec(pKczw, "GetValidQuantity", new object[] { mILogin,
-               cWhCode,DateTime.Now.ToString("yyyy-MM-dd"),ByInvFree});
+               cInvCodeFilter,DateTime.Now.ToString("yyyy-MM-dd"),ByInvFree});
            // Returns null, rather than an empty table, when the COM call returns no recordset.
            if (adors != null)
            {
