@@ -62,9 +62,9 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
 
             object[] args = new object[] { ExtLogin, CodyCode };
             // The form taking these two arguments: a plug-in may also have other GetValidQuantity forms.
-            MethodInfo methODobj = TypeObj.GetMethod("GetValidQuantity", new Type[] { ExtLogin.GetType(), typeof(string) });
+            MethodInfo methodObj = TypeObj.GetMethod("GetValidQuantity", new Type[] { ExtLogin.GetType(), typeof(string) });
 
-            thedblValidQuantity = (double)methODobj.Invoke(ExtObj, args);
+            thedblValidQuantity = (double)methodObj.Invoke(ExtObj, args);
 
             return thedblValidQuantity;
         }
