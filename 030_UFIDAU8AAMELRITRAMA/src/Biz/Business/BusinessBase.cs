@@ -68,15 +68,15 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Biz.Business
         /// <returns>元数据库名</returns>
         private String GetMetaDbNameFromDBConstr(String DBConstr)
         {
-            String[] strArray1;
+            String[] connParts;
             String DataBaseName = "";
             String metaDBName = "";
-            strArray1 = DBConstr.Split(';');
-            for (int i = 0; i < strArray1.Length; i++)
+            connParts = DBConstr.Split(';');
+            for (int i = 0; i < connParts.Length; i++)
             {
-                if ((strArray1[i].Length > 15) && (strArray1[i].Substring(0, 15).ToUpper() == "INITIAL CATALOG"))
+                if ((connParts[i].Length > 15) && (connParts[i].Substring(0, 15).ToUpper() == "INITIAL CATALOG"))
                 {
-                    DataBaseName = (strArray1[i].Substring(strArray1[i].Length - 15));
+                    DataBaseName = (connParts[i].Substring(connParts[i].Length - 15));
                     metaDBName = "UFMETA_" + DataBaseName.Split('_')[1];
                 }
             }
