@@ -310,7 +310,7 @@ namespace UFIDA.U8.Framework.Lib.Context
                         result.operDate = reader.GetAttribute("operdate");
                         result.DataSource = reader.GetAttribute("datasource");
                         result.LanguageID = reader.GetAttribute("languageid");
-                        // Overwritten at 274 by the "employee" attribute, which is the name the
+                        // Overwritten below by the "employee" attribute, which is the name the
                         // serializer writes.
                         result.EmployeeId = reader.GetAttribute("employeeid");
                         result.IsAdmin = bool.Parse(reader.GetAttribute("isadmin"));
