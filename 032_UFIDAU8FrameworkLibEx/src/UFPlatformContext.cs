@@ -39,34 +39,33 @@ namespace UFIDA.U8.Framework.LibEx
         private static UserData ConvertUserDataFromObject(Object srcData)
         {
             SelsaRo.U8.Framework.LoginContext.UserData _data = new SelsaRo.U8.Framework.LoginContext.UserData();
-            Object obj = srcData;
 
             // Each value is read as a public field by exact name and cast directly; a renamed
             // field throws, and a field of another type fails the cast.
-            _data.UserId = (string)MethodBindInvoker.GetFieldInfo(obj, "UserId");
-            _data.AccID = (string)MethodBindInvoker.GetFieldInfo(obj, "AccID");
-            _data.cSubID = (string)MethodBindInvoker.GetFieldInfo(obj, "cSubID");
-            _data.iYear = (string)MethodBindInvoker.GetFieldInfo(obj, "iYear");
-            _data.operDate = (string)MethodBindInvoker.GetFieldInfo(obj, "operDate");
-            _data.DataSource = (string)MethodBindInvoker.GetFieldInfo(obj, "DataSource");
-            _data.LanguageID = (string)MethodBindInvoker.GetFieldInfo(obj, "LanguageID");
-            _data.EmployeeId = (string)MethodBindInvoker.GetFieldInfo(obj, "EmployeeId");
+            _data.UserId = (string)MethodBindInvoker.GetFieldInfo(srcData, "UserId");
+            _data.AccID = (string)MethodBindInvoker.GetFieldInfo(srcData, "AccID");
+            _data.cSubID = (string)MethodBindInvoker.GetFieldInfo(srcData, "cSubID");
+            _data.iYear = (string)MethodBindInvoker.GetFieldInfo(srcData, "iYear");
+            _data.operDate = (string)MethodBindInvoker.GetFieldInfo(srcData, "operDate");
+            _data.DataSource = (string)MethodBindInvoker.GetFieldInfo(srcData, "DataSource");
+            _data.LanguageID = (string)MethodBindInvoker.GetFieldInfo(srcData, "LanguageID");
+            _data.EmployeeId = (string)MethodBindInvoker.GetFieldInfo(srcData, "EmployeeId");
             // Unboxing to bool throws if the source field is not a bool, so the source type must
             // keep it as a non-nullable bool.
-            _data.IsAdmin = (bool)MethodBindInvoker.GetFieldInfo(obj, "IsAdmin");
-            _data.UserName = (string)MethodBindInvoker.GetFieldInfo(obj, "UserName");
-            _data.AppServer = (string)MethodBindInvoker.GetFieldInfo(obj, "AppServer");
-            _data.Customer = (string)MethodBindInvoker.GetFieldInfo(obj, "Customer");
-            _data.EmployeeId = (string)MethodBindInvoker.GetFieldInfo(obj, "EmployeeId");
-            _data.iBeginYear = (string)MethodBindInvoker.GetFieldInfo(obj, "iBeginYear");
-            _data.ConnString = (string)MethodBindInvoker.GetFieldInfo(obj, "ConnString");
-            _data.Password = (string)MethodBindInvoker.GetFieldInfo(obj, "Password");
+            _data.IsAdmin = (bool)MethodBindInvoker.GetFieldInfo(srcData, "IsAdmin");
+            _data.UserName = (string)MethodBindInvoker.GetFieldInfo(srcData, "UserName");
+            _data.AppServer = (string)MethodBindInvoker.GetFieldInfo(srcData, "AppServer");
+            _data.Customer = (string)MethodBindInvoker.GetFieldInfo(srcData, "Customer");
+            _data.EmployeeId = (string)MethodBindInvoker.GetFieldInfo(srcData, "EmployeeId");
+            _data.iBeginYear = (string)MethodBindInvoker.GetFieldInfo(srcData, "iBeginYear");
+            _data.ConnString = (string)MethodBindInvoker.GetFieldInfo(srcData, "ConnString");
+            _data.Password = (string)MethodBindInvoker.GetFieldInfo(srcData, "Password");
             // The hashtable reference is assigned as returned, not rebuilt here.
-            _data.SecondConnString = (System.Collections.Hashtable)MethodBindInvoker.GetFieldInfo(obj, "SecondConnString");
+            _data.SecondConnString = (System.Collections.Hashtable)MethodBindInvoker.GetFieldInfo(srcData, "SecondConnString");
             _data.Auditor = new AuditorContext();
             // Auditor values are read as properties, not fields, so the auditor object goes
             // through GetMemberInfo.
-            _data.Auditor = ConvertAuditorFromObject(MethodBindInvoker.GetFieldInfo(obj, "Auditor"));
+            _data.Auditor = ConvertAuditorFromObject(MethodBindInvoker.GetFieldInfo(srcData, "Auditor"));
             return _data;
         }
 
