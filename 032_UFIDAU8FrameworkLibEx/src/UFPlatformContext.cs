@@ -14,16 +14,16 @@ namespace UFIDA.U8.Framework.LibEx
         {
             // The login type is resolved by name at run time, so its assembly must be loadable by
             // Assembly.Load from the add-on's probing paths.
-            object ofObj = MethodBindInvoker.CreateInstance("SelsaRo.U8.Framework.Login.UI.clsLogin,SelsaRo.U8.Framework.Login.UI");
+            object loginObj = MethodBindInvoker.CreateInstance("SelsaRo.U8.Framework.Login.UI.clsLogin,SelsaRo.U8.Framework.Login.UI");
 
             Type[] types = new Type[] { typeof(string) };
-            object[] argss = new object[] { UserToken };
+            object[] args = new object[] { UserToken };
 
             SelsaRo.U8.Framework.LoginContext.UserData result = null;
 
             // Dispatch binds on the single string parameter; a missing or differently typed
             // GetLoginInfo makes InvokeMethod throw rather than return null.
-            object info = MethodBindInvoker.InvokeMethod(ofObj, "GetLoginInfo", types, ref argss);
+            object info = MethodBindInvoker.InvokeMethod(loginObj, "GetLoginInfo", types, ref args);
             if (info != null)
             {
                 result = ConvertUserDataFromObject(info);
