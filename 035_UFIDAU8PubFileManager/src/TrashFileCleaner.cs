@@ -175,7 +175,7 @@ namespace UFIDA.U8.Pub.FileManager
 				xmlDoc.LoadXml(xml);
 				XmlNode docNode = xmlDoc.DocumentElement;
 
-				string toEncode = docNode.Attributes.GetNamedItem("AppServer").InnerText;
+				string appServer = docNode.Attributes.GetNamedItem("AppServer").InnerText;
 				string connString = docNode.Attributes.GetNamedItem("ConnString").InnerText;
 				string account = docNode.Attributes.GetNamedItem("account").InnerText;
 				short year = short.Parse(docNode.Attributes.GetNamedItem("year").InnerText);
@@ -193,7 +193,7 @@ namespace UFIDA.U8.Pub.FileManager
 
 				connString = connString + "database="+ "UFDATA_"+ account + "_"+year.ToString();
 				string datasource = "";
-				UFileClient.SetServerInfoStr(GetFileServerInfo(account,year,dbsource,toEncode,userToken,ref datasource));
+				UFileClient.SetServerInfoStr(GetFileServerInfo(account,year,dbsource,appServer,userToken,ref datasource));
 
 				UFileClient.FileOperator = "UFFSManager";
 				UFileClient.OperatorPassWord = "YOUR_FS_OPERATOR_PASSWORD";
