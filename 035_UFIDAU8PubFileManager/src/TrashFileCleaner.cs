@@ -218,13 +218,13 @@ namespace UFIDA.U8.Pub.FileManager
 					{
 						//No data -> then clean ReadOnly Ext Node in order to save data measure
 						m_Log.Debug("empty");
-						string tmpFile2=System.IO.Path.GetTempPath() + "AccEmpty.txt";
-						FileStream fs2 = System.IO.File.Open(tmpFile2,FileMode.OpenOrCreate,FileAccess.Write,FileShare.ReadWrite);
-						sw = new StreamWriter(fs2);
+						string emptyAccFile=System.IO.Path.GetTempPath() + "AccEmpty.txt";
+						FileStream emptyAccStream = System.IO.File.Open(emptyAccFile,FileMode.OpenOrCreate,FileAccess.Write,FileShare.ReadWrite);
+						sw = new StreamWriter(emptyAccStream);
 						sw.WriteLine("#EMPTY#");
 						sw.Close();
 						sw = null;
-						UFileClient.ClearRedundanceFiles(datasource,account,year,tmpFile2);
+						UFileClient.ClearRedundanceFiles(datasource,account,year,emptyAccFile);
 					}
 				}
 				else
@@ -242,31 +242,31 @@ namespace UFIDA.U8.Pub.FileManager
 						string[] acclists = accliststr.Split(new string[]{"\r\n"},StringSplitOptions.RemoveEmptyEntries );
 						tmpSR.Close();
 						string arcListFileName = fi.DirectoryName + "\\ArcList1.txt";
-						FileStream fs1 = File.Open(arcListFileName,FileMode.Create ,FileAccess.Write ,FileShare.ReadWrite );
-						StreamWriter sw1 = new StreamWriter(fs1);
+						FileStream arcListStream = File.Open(arcListFileName,FileMode.Create ,FileAccess.Write ,FileShare.ReadWrite );
+						StreamWriter arcListWriter = new StreamWriter(arcListStream);
 						for(int i=0;i<acclists.Length;++i)
 						{
-							sw1.WriteLine(acclists[i] + ".txt");
+							arcListWriter.WriteLine(acclists[i] + ".txt");
 						}
 						
-						sw1.Close();
+						arcListWriter.Close();
 						UFileClient.ClearRedundanceFiles(datasource,account,year,arcListFileName);
 
 					}
 					else
 					{
 						//No data -> then clean ReadOnly Ext Node in order to save data measure
-						string tmpFile2 = System.IO.Path.GetTempPath() + "AccEmpty.txt";
-						FileStream fs2 = System.IO.File.Open(tmpFile2,FileMode.OpenOrCreate
+						string emptyAccFile = System.IO.Path.GetTempPath() + "AccEmpty.txt";
+						FileStream emptyAccStream = System.IO.File.Open(emptyAccFile,FileMode.OpenOrCreate
 							,FileAccess.Write,FileShare.ReadWrite);
-						sw = new StreamWriter(fs2);
+						sw = new StreamWriter(emptyAccStream);
 						sw.WriteLine("#EMPTY#");
 						sw.Close();
 						sw = null;
 						m_Log.Debug("begin ClearRedundanceFiles: account="+account+
 							",year=" + year + ",datasource=" + datasource +
-							",AccFile=" + tmpFile2);
-						UFileClient.ClearRedundanceFiles(datasource,account,year,tmpFile2);
+							",AccFile=" + emptyAccFile);
+						UFileClient.ClearRedundanceFiles(datasource,account,year,emptyAccFile);
 					}
 				}
 			}
@@ -377,8 +377,8 @@ namespace UFIDA.U8.Pub.FileManager
 						account = sdr.GetString (0);
 						year = sdr.GetInt16(1);
 
-						string datasource1 = "";
-						UFileClient.SetServerInfoStr(GetFileServerInfo(account,year,dsorg,hostname,"",ref datasource1));
+						string datasource = "";
+						UFileClient.SetServerInfoStr(GetFileServerInfo(account,year,dsorg,hostname,"",ref datasource));
 
 						UFileClient.FileOperator = "UFFSManager";
 						UFileClient.OperatorPassWord = "YOUR_FS_OPERATOR_PASSWORD";
@@ -406,14 +406,14 @@ namespace UFIDA.U8.Pub.FileManager
 							{
 								//No data -> then clean ReadOnly Ext Node in order to save data measure
 								m_Log.Debug("empty");
-								string tmpFile3=System.IO.Path.GetTempPath() + "AccEmpty.txt";
-								FileStream fs3 = System.IO.File.Open(tmpFile3,FileMode.OpenOrCreate,FileAccess.Write
+								string emptyAccFile=System.IO.Path.GetTempPath() + "AccEmpty.txt";
+								FileStream emptyAccStream = System.IO.File.Open(emptyAccFile,FileMode.OpenOrCreate,FileAccess.Write
 									,FileShare.ReadWrite);
-								sw = new StreamWriter(fs3);
+								sw = new StreamWriter(emptyAccStream);
 								sw.WriteLine("#EMPTY#");
 								sw.Close();
 								sw = null;
-								UFileClient.ClearRedundanceFiles(datasource1,account,year,tmpFile3);
+								UFileClient.ClearRedundanceFiles(datasource,account,year,emptyAccFile);
 							}
 						}
 						else
@@ -423,24 +423,24 @@ namespace UFIDA.U8.Pub.FileManager
 							if(fi.Length  > 0)
 							{
 								m_Log.Debug("begin ClearRedundanceFiles: account="+account+
-									",year=" + year + ",datasource=" + datasource1 +
+									",year=" + year + ",datasource=" + datasource +
 									",AccFile=" + accfile);
-								UFileClient.ClearRedundanceFiles(datasource1,account,year,accfile);
+								UFileClient.ClearRedundanceFiles(datasource,account,year,accfile);
 							}
 							else
 							{
 								//No data -> then clean ReadOnly Ext Node in order to save data measure
-								string tmpFile1 = System.IO.Path.GetTempPath() + "AccEmpty.txt";
-								FileStream fs1 = System.IO.File.Open(tmpFile1,FileMode.OpenOrCreate
+								string emptyAccFile = System.IO.Path.GetTempPath() + "AccEmpty.txt";
+								FileStream emptyAccStream = System.IO.File.Open(emptyAccFile,FileMode.OpenOrCreate
 									,FileAccess.Write,FileShare.ReadWrite);
-								sw = new StreamWriter(fs1);
+								sw = new StreamWriter(emptyAccStream);
 								sw.WriteLine("#EMPTY#");
 								sw.Close();
 								sw = null;
 								m_Log.Debug("begin ClearRedundanceFiles: account="+account+
-									",year=" + year + ",datasource=" + datasource1 +
-									",AccFile=" + tmpFile1);
-								UFileClient.ClearRedundanceFiles(datasource1,account,year,tmpFile1);
+									",year=" + year + ",datasource=" + datasource +
+									",AccFile=" + emptyAccFile);
+								UFileClient.ClearRedundanceFiles(datasource,account,year,emptyAccFile);
 							}
 						}
 					}
