@@ -25,16 +25,12 @@ namespace UFIDA.U8.Pub.MessageCenter
         {
             try
             {
-                string str = string.Empty;
                 // The channel must be configured before GetUrl and GetObject, since both use it to
                 // reach the application server.
-                UFInvokeService.ConfigureChannel(str);
-                string appServer = string.Empty;
-                appServer = LoginInfo.AppServer;
-                Hashtable protPort = new Hashtable();
-                protPort = LoginInfo.ProtocolPort;
-                string url = string.Empty;
-                url = UFInvokeService.GetUrl("UFIDA.U8.Pub.MessageCenter.MessageSender", appServer, protPort);
+                UFInvokeService.ConfigureChannel(string.Empty);
+                string appServer = LoginInfo.AppServer;
+                Hashtable protPort = LoginInfo.ProtocolPort;
+                string url = UFInvokeService.GetUrl("UFIDA.U8.Pub.MessageCenter.MessageSender", appServer, protPort);
                 _context = new LogicalContext();
 
                 // Every call depends on the session's login info being set; if any step throws,
