@@ -50,12 +50,12 @@ namespace U8LoginAgent
             {
                 try
                 {
-                    string s = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\SelsaRo\\WF\\V8.700\\Install\\CurrentInstPath", null, "").ToString();
+                    string installPath = Registry.GetValue("HKEY_LOCAL_MACHINE\\SOFTWARE\\SelsaRo\\WF\\V8.700\\Install\\CurrentInstPath", null, "").ToString();
 
                     // The registry value is the server install root; if it is absent, GetValue
                     // returns the empty default and the config path becomes relative to the
                     // current directory.
-                    string loginconfigfile = Path.Combine(s, @"AppServer\SelsaRo.U8.Framework.Login.BO.config");
+                    string loginconfigfile = Path.Combine(installPath, @"AppServer\SelsaRo.U8.Framework.Login.BO.config");
                     if (File.Exists(loginconfigfile))
                     {
                         XmlDocument doc = new XmlDocument();
