@@ -25,8 +25,7 @@ namespace UFIDA.U8.Portal.CA.Client
             try
             {
                 selsaro.ElveTor.security.CommonLib.IdentityCertificateCreator creator = new selsaro.ElveTor.security.CommonLib.IdentityCertificateCreator();
-                UFIDA.U8.Framework.LoginPlugInterface.ICertCAIdentityClient client = null;
-                client = (UFIDA.U8.Framework.LoginPlugInterface.ICertCAIdentityClient)creator.CreateInstance(selsaro.ElveTor.securityAndCreditIdentity.AuthenticationMode.AM_CA, false);
+                UFIDA.U8.Framework.LoginPlugInterface.ICertCAIdentityClient client = (UFIDA.U8.Framework.LoginPlugInterface.ICertCAIdentityClient)creator.CreateInstance(selsaro.ElveTor.securityAndCreditIdentity.AuthenticationMode.AM_CA, false);
                 UFIDA.U8.Framework.LoginPlugInterface.SignedDataContext ctx = new UFIDA.U8.Framework.LoginPlugInterface.SignedDataContext();
                 // The provider fills ctx through the ref argument; it is serialized only after
                 // this call returns.
