@@ -58,8 +58,8 @@ namespace UFIDA.U8.Pub.MessageCenter {
         private static bool bIsSetup;
 
         private static readonly ILog log;
-        private static bool iSmtpSSL;
-        private static int ISmtpPort;
+        private static bool bSmtpSSL;
+        private static int nSmtpPort;
 
         private MailMsg message;
         #endregion
@@ -134,8 +134,8 @@ namespace UFIDA.U8.Pub.MessageCenter {
             sMailPassword = Encoding.Unicode.GetString(si.sMailPassword).Trim('\0');
             sUserName = Encoding.Unicode.GetString(si.sSenderName).Trim('\0');
             sMailCharset = Encoding.Unicode.GetString(si.sMailCharset).Trim('\0');
-            iSmtpSSL = si.bSmtpSSL;
-            ISmtpPort = si.nSmtpPort;
+            bSmtpSSL = si.bSmtpSSL;
+            nSmtpPort = si.nSmtpPort;
         }
 
         public static bool Send(string receiver, string content, string subject) {
@@ -482,7 +482,7 @@ namespace UFIDA.U8.Pub.MessageCenter {
                 string body = System.Web.HttpUtility.HtmlDecode(message.Content);
                 body = body.Replace("null;", "&nbsp;");//兼容法人通讯系统(Mail使用),必须把null变成空白字符 否则在邮件内容中有null
                 foreach (string receiver in message.Receivers) {
-                        if (!this.Send(receiver, message.Sender, body, message.Subject, message.Attached,iSmtpSSL,sMailCharset,ISmtpPort)) {
+                        if (!this.Send(receiver, message.Sender, body, message.Subject, message.Attached,bSmtpSSL,sMailCharset,nSmtpPort)) {
                             throw new System.ApplicationException("Mail to " + receiver + " send failed");
                         }
                 }
