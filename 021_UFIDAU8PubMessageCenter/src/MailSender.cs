@@ -380,17 +380,17 @@ namespace UFIDA.U8.Pub.MessageCenter {
                         mailMsg.Attachments.Add(att);
                     }
                 }
-                 bool bIsNetMail = false;
+                 bool bNetMailFailed = false;
                 try { 
                     System.Net.Mail.SmtpClient client = new SmtpClient();
                     client.Host = sSmtp;
                     client.Credentials = new NetworkCredential(sMailUser, sMailPassword);
                     client.Send(mailMsg);
                 }catch(Exception e){
-                    bIsNetMail = true;
+                    bNetMailFailed = true;
                        log.Error("smtpclient.send 异常:!"+e.Message);
                 }
-                if (bIsNetMail == true)
+                if (bNetMailFailed == true)
                 {
                     #region 发送邮件
                     StringBuilder sError = new StringBuilder(255);
