@@ -31,7 +31,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 ShopSetting _shop = GetShopSetting(shopId, shopName);
 
                 //加载平台参数
-                EBPlatSetting _tao = GetEBPlatSetting(_shop.cEbPlatform);
+                EBPlatSetting platSetting = GetEBPlatSetting(_shop.cEbPlatform);
 
                 //---创建电商平台代理对象
                 var platAgFactory = new EBPlatAgentFactory();
@@ -57,7 +57,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                     xmlPara.Add("status", XmlHelper.GetNodeValue(xmlDoc.DocumentElement, "status"));
                 }
 
-                string res = platAg.GetCommodityItems(_tao, _shop, xmlPara);
+                string res = platAg.GetCommodityItems(platSetting, _shop, xmlPara);
 
                 return res;
             }

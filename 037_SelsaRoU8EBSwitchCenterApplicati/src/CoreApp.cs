@@ -70,15 +70,15 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
 
         protected EBPlatSetting GetEBPlatSetting(EnumEBPlatform ebPlat)
         {
-            EBPlatSetting tao = (RepositoryFactory.GetRepository("PlatformSettingRepository") as IEBPlatSettingRepository).GetSetting(ebPlat);
-            return tao;
+            EBPlatSetting platSetting = (RepositoryFactory.GetRepository("PlatformSettingRepository") as IEBPlatSettingRepository).GetSetting(ebPlat);
+            return platSetting;
         }
         protected IEBPlatAgent GetEBPlatAgent(EnumEBPlatform ebPlat)
         {
             IEBPlatAgentFactory platAgFactory = new EBPlatAgentFactory();
-            IEBPlatAgent tao = platAgFactory.Create(ebPlat, UserInfo, RepositoryFactory);
+            IEBPlatAgent platAgent = platAgFactory.Create(ebPlat, UserInfo, RepositoryFactory);
        
-            return tao;
+            return platAgent;
         }
         protected IExCoAgent GetExPlatAgent(EnumExCO exPlat)
         {
@@ -90,15 +90,15 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
 
         protected PayPlatSetting GetPayPlatSetting(EnumPayPlatform ebPlat)
         {
-            PayPlatSetting alipay = (RepositoryFactory.GetRepository("PlatformSettingRepository") as IPayPlatSettingRepository).GetSetting(ebPlat);
-            return alipay;
+            PayPlatSetting paySetting = (RepositoryFactory.GetRepository("PlatformSettingRepository") as IPayPlatSettingRepository).GetSetting(ebPlat);
+            return paySetting;
         }
     
         protected IPayPlatAgent GetPayPlatAgent(EnumPayPlatform ebPlat)
         {
             IPayPlatAgentFactory platAgFactory = new PayPlatAgentFactory();
-            IPayPlatAgent alipay = platAgFactory.Create(ebPlat, UserInfo, RepositoryFactory);
-            return alipay;
+            IPayPlatAgent payAgent = platAgFactory.Create(ebPlat, UserInfo, RepositoryFactory);
+            return payAgent;
         }
 
 

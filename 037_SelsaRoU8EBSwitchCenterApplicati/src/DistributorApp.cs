@@ -28,7 +28,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 ShopSetting shop = GetShopSetting(_shopId, _shopName);
 
                 //加载平台参数
-                EBPlatSetting _tao = GetEBPlatSetting(shop.cEbPlatform);
+                EBPlatSetting platSetting = GetEBPlatSetting(shop.cEbPlatform);
 
                 //---创建电商平台代理对象
                 var platAgFactory = new EBPlatAgentFactory();
@@ -37,7 +37,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 string resXml = "";
                 if (shop.bFenxiao)
                 {
-                    return platAg.GetDistributorBatch(_tao, shop, qryParas, out resXml);
+                    return platAg.GetDistributorBatch(platSetting, shop, qryParas, out resXml);
                 }
                 else
                 {
