@@ -601,14 +601,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 }
                                 if (jsonbody.trade_order_info_cols[0].consignee_address!= null)
                                 {
-                                    if (((object)jsonbody.trade_order_info_cols[0].consignee_address).ToString() == "")
+                                    if (jsonbody.trade_order_info_cols[0].consignee_address.ToString() == "")
                                     {
                                         errmessage = "收货人地址不可以为空";
                                         return errmessage;
                                     }
                                     else
                                     {
-                                        if (((object)jsonbody.trade_order_info_cols[0].consignee_address).ToString().Length > 256)
+                                        if (jsonbody.trade_order_info_cols[0].consignee_address.ToString().Length > 256)
                                         {
                                             errmessage = "收货地址信息长度超过限制,长度限制为256个字符";
                                             return errmessage;
@@ -788,14 +788,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                                 }
                                 if (jsonbody.trade_order_info_cols[0].consignee_address != null)
                                 {
-                                    if (((object)jsonbody.trade_order_info_cols[0].consignee_address).ToString() == "")
+                                    if (jsonbody.trade_order_info_cols[0].consignee_address.ToString() == "")
                                     {
                                         errmessage = "收货人地址不可以为空";
                                         return errmessage;
                                     }
                                     else
                                     {
-                                        if (((object)jsonbody.trade_order_info_cols[0].consignee_address).ToString().Length > 256)
+                                        if (jsonbody.trade_order_info_cols[0].consignee_address.ToString().Length > 256)
                                         {
                                             errmessage = "收货地址信息长度超过限制,长度限制为256个字符";
                                             return errmessage;
