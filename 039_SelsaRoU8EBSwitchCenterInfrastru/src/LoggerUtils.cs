@@ -107,10 +107,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
                 //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
                 if (File.Exists(LogTmpFile))
                 {
-                    FileInfo test = new FileInfo(LogTmpFile);
-                    if (test.Length >= 2 * 1024 * 1024)
+                    FileInfo logFile = new FileInfo(LogTmpFile);
+                    if (logFile.Length >= 2 * 1024 * 1024)
                     {
-                        test.MoveTo(curPathDir + "\\EBLog_" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                        logFile.MoveTo(curPathDir + "\\EBLog_" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                         File.WriteAllText(LogTmpFile, "");
                     }
                 }
@@ -148,10 +148,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
                 //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
                 if (File.Exists(LogTmpFile))
                 {
-                    FileInfo test = new FileInfo(LogTmpFile);
-                    if (test.Length >= 2 * 1024 * 1024)
+                    FileInfo logFile = new FileInfo(LogTmpFile);
+                    if (logFile.Length >= 2 * 1024 * 1024)
                     {
-                        test.MoveTo(curPathDir + "\\taobao" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                        logFile.MoveTo(curPathDir + "\\taobao" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                         File.WriteAllText(LogTmpFile, "");
                     }
                 }
@@ -186,10 +186,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
             //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
             if (File.Exists(LogTmpFile))
             {
-                FileInfo test = new FileInfo(LogTmpFile);
-                if (test.Length >= 2 * 1024 * 1024)
+                FileInfo logFile = new FileInfo(LogTmpFile);
+                if (logFile.Length >= 2 * 1024 * 1024)
                 {
-                    test.MoveTo(curPathDir + "\\jingdong" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                    logFile.MoveTo(curPathDir + "\\jingdong" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                     File.WriteAllText(LogTmpFile, "");
                 }
             }
@@ -219,10 +219,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
             //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
             if (File.Exists(LogTmpFile))
             {
-                FileInfo test = new FileInfo(LogTmpFile);
-                if (test.Length >= 2 * 1024 * 1024)
+                FileInfo logFile = new FileInfo(LogTmpFile);
+                if (logFile.Length >= 2 * 1024 * 1024)
                 {
-                    test.MoveTo(curPathDir + "\\udh" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                    logFile.MoveTo(curPathDir + "\\udh" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                     File.WriteAllText(LogTmpFile, "");
                 }
             }
@@ -252,10 +252,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
             //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
             if (File.Exists(LogTmpFile))
             {
-                FileInfo test = new FileInfo(LogTmpFile);
-                if (test.Length >= 2 * 1024 * 1024)
+                FileInfo logFile = new FileInfo(LogTmpFile);
+                if (logFile.Length >= 2 * 1024 * 1024)
                 {
-                    test.MoveTo(curPathDir + "\\taobao" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                    logFile.MoveTo(curPathDir + "\\taobao" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                     File.WriteAllText(LogTmpFile, "");
                 }
             }
@@ -291,10 +291,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
             //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
             if (File.Exists(LogTmpFile))
             {
-                FileInfo test = new FileInfo(LogTmpFile);
-                if (test.Length >= 2 * 1024 * 1024)
+                FileInfo logFile = new FileInfo(LogTmpFile);
+                if (logFile.Length >= 2 * 1024 * 1024)
                 {
-                    test.MoveTo(curPathDir + "\\express_" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                    logFile.MoveTo(curPathDir + "\\express_" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                     File.WriteAllText(LogTmpFile, "");
                 }
             }
@@ -325,10 +325,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
             else
             {
                 //文件超过2M的话，自动重新建一个文件，否则文件会大得无法打开
-                 FileInfo test = new FileInfo(LogTmpFile);
-                    if (test.Length >= 2 * 1024 * 1024)
+                 FileInfo logFile = new FileInfo(LogTmpFile);
+                    if (logFile.Length >= 2 * 1024 * 1024)
                     {
-                        test.MoveTo(curPathDir + "\\taobaoMutiThread" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
+                        logFile.MoveTo(curPathDir + "\\taobaoMutiThread" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".txt");
                         File.WriteAllText(LogTmpFile, "");
                     }
             }
