@@ -430,25 +430,25 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
             string[] urlparmsSort = BubbleSort(urlparms);
             //截取Sting
             string sign = string.Empty;
-            string[] str1;
+            string[] keyValue;
             //拼接sign
             StringBuilder builder = new StringBuilder();
             for (int i = 0; i < urlparmsSort.Length; i++)
             {
                 sign = urlparmsSort[i].ToString();
                 //按照=截取
-                str1 = sign.Split(new char[] { '=' });
+                keyValue = sign.Split(new char[] { '=' });
                 //获取key value
-                if (str1.Length > 1)
+                if (keyValue.Length > 1)
                 {
 
                     // Only the first two pieces are kept, so "a=b=c" contributes "ab" and drops
                     // "c".
-                    builder.Append(str1[0].ToString() + str1[1].ToString());
+                    builder.Append(keyValue[0].ToString() + keyValue[1].ToString());
                 }
                 else
                 {
-                    builder.Append(str1[0].ToString());
+                    builder.Append(keyValue[0].ToString());
                 }
             }
             sign = builder.ToString();

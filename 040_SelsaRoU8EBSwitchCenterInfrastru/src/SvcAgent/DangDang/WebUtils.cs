@@ -59,7 +59,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
         /// <returns>返回响应文本</returns>
         public string DoPost(string url, IDictionary<string, string> textParams, string xmlFile)
         {
-            Stream memStream1 = null; Stream requestStream = null;
+            Stream memStream = null; Stream requestStream = null;
             try
             {
                 string paramName = "sendGoods";
@@ -118,10 +118,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
 
                 //格式化数据流
                 byte[] fileBytes = _encoding.GetBytes(xmlFile);
-                memStream1 = new MemoryStream(fileBytes);
+                memStream = new MemoryStream(fileBytes);
                 // ContentLength must match the bytes written exactly; headers, file and closing
                 // boundary are the only writes.
-                long length = formitembytes.Length + memStream1.Length + boundarybytes.Length;
+                long length = formitembytes.Length + memStream.Length + boundarybytes.Length;
                 webRequest.ContentLength = length;//设置请求内容 大小
 
                 requestStream = webRequest.GetRequestStream();
@@ -129,9 +129,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
 
                 // An empty XML string gives a zero-length buffer; Read then returns 0 at once and
                 // the loop writes no file bytes.
-                byte[] buffer = new byte[checked((uint)Math.Min(4096, (int)memStream1.Length))];
+                byte[] buffer = new byte[checked((uint)Math.Min(4096, (int)memStream.Length))];
                 int bytesRead = 0;
-                while ((bytesRead = memStream1.Read(buffer, 0, buffer.Length)) != 0) //执行写入 xml数据 流
+                while ((bytesRead = memStream.Read(buffer, 0, buffer.Length)) != 0) //执行写入 xml数据 流
                 {
                     requestStream.Write(buffer, 0, bytesRead);
                 }
@@ -167,19 +167,19 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
                 string response = this.GetResponseAsString(rsp, eCode);
                 return response;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                // Rethrowing with "throw ex2" resets the stack trace to this line.
-                throw ex2;
+                // Rethrowing with "throw ex" resets the stack trace to this line.
+                throw ex;
             }
             finally
             {
                 // The request stream is closed only in finally, after the response has already
                 // been read.
-                if (memStream1 != null)
+                if (memStream != null)
                 {
-                    memStream1.Close();
-                    memStream1.Dispose();
+                    memStream.Close();
+                    memStream.Dispose();
                 }
                 if (requestStream != null)
                 {
@@ -197,7 +197,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
         /// <returns>返回响应文本</returns>
         public string DoPost(string url, string xmlFile)
         {
-            Stream memStream1 = null; Stream requestStream = null;
+            Stream memStream = null; Stream requestStream = null;
             try
             {
                 string paramName = "sendGoods";
@@ -239,15 +239,15 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
 
                 //格式化数据流
                 byte[] fileBytes = _encoding.GetBytes(xmlFile);
-                memStream1 = new MemoryStream(fileBytes);
-                long length = formitembytes.Length + memStream1.Length + boundarybytes.Length;
+                memStream = new MemoryStream(fileBytes);
+                long length = formitembytes.Length + memStream.Length + boundarybytes.Length;
                 webRequest.ContentLength = length;//设置请求内容 大小
                 requestStream = webRequest.GetRequestStream();
                 requestStream.Write(formitembytes, 0, formitembytes.Length);
 
-                byte[] buffer = new byte[checked((uint)Math.Min(4096, (int)memStream1.Length))];
+                byte[] buffer = new byte[checked((uint)Math.Min(4096, (int)memStream.Length))];
                 int bytesRead = 0;
-                while ((bytesRead = memStream1.Read(buffer, 0, buffer.Length)) != 0) //执行写入 xml数据 流
+                while ((bytesRead = memStream.Read(buffer, 0, buffer.Length)) != 0) //执行写入 xml数据 流
                 {
                     requestStream.Write(buffer, 0, bytesRead);
                 }
@@ -279,16 +279,16 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.DangDang
                 string response = this.GetResponseAsString(rsp, eCode);
                 return response;
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                throw ex2;
+                throw ex;
             }
             finally
             {
-                if (memStream1 != null)
+                if (memStream != null)
                 {
-                    memStream1.Close();
-                    memStream1.Dispose();
+                    memStream.Close();
+                    memStream.Dispose();
                 }
                 if (requestStream != null)
                 {
