@@ -309,13 +309,13 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                 // throws on a non-integer quantity. A price that fails to parse gives 0.
                 decimal.TryParse((int.Parse(item.num) * amountear).ToString(), out totolear);
                 item.total_fee = totolear.ToString();
-                decimal decimalResult;
-                decimal decimal1;
-                decimal.TryParse(XmlHelper.GetNodeValue(childNode, "settlement_price"), out decimalResult);
+                decimal settlementPrice;
+                decimal payment;
+                decimal.TryParse(XmlHelper.GetNodeValue(childNode, "settlement_price"), out settlementPrice);
                 // payment is quantity times settlement_price, so it can differ from total_fee. For
                 // example, 3 × 15.00 = 45.00.
-                decimal.TryParse((int.Parse(item.num) * decimalResult).ToString(), out decimal1);
-                item.payment = decimal1.ToString();
+                decimal.TryParse((int.Parse(item.num) * settlementPrice).ToString(), out payment);
+                item.payment = payment.ToString();
                 item.price = XmlHelper.GetNodeValue(childNode, "deal_price");
                 item.sku_id = XmlHelper.GetNodeValue(childNode, "sku_no");
                 item.sku_properties_name = XmlHelper.GetNodeValue(childNode, "attribute").Trim();
@@ -424,9 +424,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                 XmlDocument retanalysis = null;
                 if (ParseResponse(api, shopSetting, strPost, out retanalysis, out errResponse))
                 {
-                    XmlNode itemsXn1 = retanalysis.DocumentElement.SelectSingleNode("message");
+                    XmlNode messageNode = retanalysis.DocumentElement.SelectSingleNode("message");
                     AddItemIDToList(platSetting, shopSetting, retanalysis, items, false);
-                    int iTotalCount = int.Parse(XmlHelper.GetNodeValue(itemsXn1, "totalCount"));
+                    int iTotalCount = int.Parse(XmlHelper.GetNodeValue(messageNode, "totalCount"));
                     pageCount = iTotalCount / pageSize + (iTotalCount % pageSize > 0 ? 1 : 0);
                     pageNo++;
                 }
@@ -694,33 +694,33 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jumei
                                 #region 获取售后单列表
                                 Refund refund = new Refund();
                                 refund.tXmlRefund = childNode.OuterXml;
-                                RefundForXml xrefund2 = new RefundForXml();
-                                xrefund2.refund_id = XmlHelper.GetNodeValue(childNode, "rma_id");
-                                xrefund2.tid = XmlHelper.GetNodeValue(childNode, "order_id"); //退款对应的订单号
+                                RefundForXml xrefund = new RefundForXml();
+                                xrefund.refund_id = XmlHelper.GetNodeValue(childNode, "rma_id");
+                                xrefund.tid = XmlHelper.GetNodeValue(childNode, "order_id"); //退款对应的订单号
                                 refund_status = XmlHelper.GetNodeValue(childNode, "bill_status");//状态
-                                xrefund2.status = GetStandardRefundStatus(refund_status);
-                                xrefund2.created = StringUtil.GetDateTimeFromSec(XmlHelper.GetNodeValue(childNode, "create_time")).ToString();
-                                xrefund2.refund_fee = XmlHelper.GetNodeValue(childNode, "refund_amount");//退款金额
-                                xrefund2.oid = XmlHelper.GetNodeValue(childNode, "order_id");//退款的订单id
-                                xrefund2.company_name = XmlHelper.GetNodeValue(childNode, "logistic_name");//物流公司名称
-                                xrefund2.reason = XmlHelper.GetNodeValue(childNode, "return_reason");//退货原因
-                                xrefund2.order_status = XmlHelper.GetNodeValue(childNode, "bill_status");//订单状态
+                                xrefund.status = GetStandardRefundStatus(refund_status);
+                                xrefund.created = StringUtil.GetDateTimeFromSec(XmlHelper.GetNodeValue(childNode, "create_time")).ToString();
+                                xrefund.refund_fee = XmlHelper.GetNodeValue(childNode, "refund_amount");//退款金额
+                                xrefund.oid = XmlHelper.GetNodeValue(childNode, "order_id");//退款的订单id
+                                xrefund.company_name = XmlHelper.GetNodeValue(childNode, "logistic_name");//物流公司名称
+                                xrefund.reason = XmlHelper.GetNodeValue(childNode, "return_reason");//退货原因
+                                xrefund.order_status = XmlHelper.GetNodeValue(childNode, "bill_status");//订单状态
 
                                 #region 退款商品
                                 XmlNodeList reportlist = childNode.SelectNodes("products_info");
-                                xrefund2.refunddetails = new List<RefundDetail>();
+                                xrefund.refunddetails = new List<RefundDetail>();
                                 foreach (XmlNode reportnode in reportlist)
                                 {
                                     RefundDetail orderItem = new RefundDetail();
-                                    orderItem.oid = xrefund2.oid; //退款对应的订单号
+                                    orderItem.oid = xrefund.oid; //退款对应的订单号
                                     orderItem.num_iid = XmlHelper.GetNodeValue(reportnode, "deal_hash_id");
                                     orderItem.sku_id = XmlHelper.GetNodeValue(reportnode, "sku_no");
                                     orderItem.outer_sku_id = XmlHelper.GetNodeValue(reportnode, "upc_code");
                                     orderItem.num = XmlHelper.GetNodeValue(reportnode, "quantity");
                                     orderItem.refund_fee = XmlHelper.GetNodeValue(reportnode, "settlement_price");//退款金额
-                                    xrefund2.refunddetails.Add(orderItem);
-                                    refund.xRefund = xrefund2;
-                                    refund.tXmlRefund = StringUtil.GetXMLStringOfRefund(xrefund2);
+                                    xrefund.refunddetails.Add(orderItem);
+                                    refund.xRefund = xrefund;
+                                    refund.tXmlRefund = StringUtil.GetXMLStringOfRefund(xrefund);
                                 }
                                 if (reportlist.Count > 0)
                                 {
