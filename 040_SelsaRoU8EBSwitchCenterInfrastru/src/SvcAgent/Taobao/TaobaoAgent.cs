@@ -3882,24 +3882,24 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Taobao
                         // XML 1.0 does not allow control characters other than tab, line feed and
                         // carriage return, so they are removed before reloading.
                         string XMLContent = System.Text.RegularExpressions.Regex.Replace(xmlDocs.InnerXml.ToString(), @"[\x00-\x08\x0b-\x0c\x0e-\x1f]", "");
-                        XmlDocument xb = new XmlDocument();
-                        xb.LoadXml(XMLContent);
+                        XmlDocument printDoc = new XmlDocument();
+                        printDoc.LoadXml(XMLContent);
 
-                        XmlNode xnodes = xb.DocumentElement.SelectSingleNode("data");
+                        XmlNode dataNode = printDoc.DocumentElement.SelectSingleNode("data");
 
                          info = new CaiNiaoWlbBillInfo();
-                        info.waybill_code = XmlHelper.GetNodeValue(xnodes, "waybillCode");
-                        XmlNode xnodeqq = xb.DocumentElement.SelectSingleNode("data/routingInfo/consolidation");
-                        info.package_center_code =XmlHelper.GetNodeValue( xnodeqq, "code");
-                        info.package_center_name = XmlHelper.GetNodeValue(xnodeqq, "name");
-                        XmlNode xnode2 = xb.DocumentElement.SelectSingleNode("data/routingInfo/origin");
-                        info.shipping_branch_code = XmlHelper.GetNodeValue(xnode2, "code");
-                        info.shipping_branch_name = XmlHelper.GetNodeValue(xnode2, "name");
-                        XmlNode xnode3 = xb.DocumentElement.SelectSingleNode("data/routingInfo");
-                        XmlNode xnodess = xb.DocumentElement.SelectSingleNode("data/routingInfo/sortation");
+                        info.waybill_code = XmlHelper.GetNodeValue(dataNode, "waybillCode");
+                        XmlNode consolidationNode = printDoc.DocumentElement.SelectSingleNode("data/routingInfo/consolidation");
+                        info.package_center_code =XmlHelper.GetNodeValue( consolidationNode, "code");
+                        info.package_center_name = XmlHelper.GetNodeValue(consolidationNode, "name");
+                        XmlNode originNode = printDoc.DocumentElement.SelectSingleNode("data/routingInfo/origin");
+                        info.shipping_branch_code = XmlHelper.GetNodeValue(originNode, "code");
+                        info.shipping_branch_name = XmlHelper.GetNodeValue(originNode, "name");
+                        XmlNode routingNode = printDoc.DocumentElement.SelectSingleNode("data/routingInfo");
+                        XmlNode sortationNode = printDoc.DocumentElement.SelectSingleNode("data/routingInfo/sortation");
                         // short_address is the sortation name and the route code, separated by a
                         // space.
-                        info.short_address = XmlHelper.GetNodeValue(xnodess, "name") + " " + XmlHelper.GetNodeValue(xnode3, "routeCode");
+                        info.short_address = XmlHelper.GetNodeValue(sortationNode, "name") + " " + XmlHelper.GetNodeValue(routingNode, "routeCode");
                         // This response carries no consignee branch, so both fields are blank.
                         info.consignee_branch_code = "";
                         info.consignee_branch_name="";
