@@ -2753,8 +2753,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Taobao
         private string GetStandardRefundStatus(string status)
         {
             string retStatus = "";
-            string ebStatus = status;
-            switch (ebStatus)
+            switch (status)
             {
                 case "1":
                     retStatus = "WAIT_SELLER_AGREE";
