@@ -1823,9 +1823,9 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Jingdong
 
                          Trade td = ConvertTrade(shopSetting, docResponse.DocumentElement.SelectSingleNode("order/orderInfo"), simpleTrade);
                          DateTime dTimeEnd = DateTime.Now;
-                         TimeSpan d3 = dTimeEnd.Subtract(dTimeStart);
+                         TimeSpan elapsed = dTimeEnd.Subtract(dTimeStart);
 
-                         string strInfodTime = "****GetTradeDetailXml方法***详情下载结束[" + DateTime.Now.ToString() + "],用时[" + d3.TotalSeconds + "秒]";
+                         string strInfodTime = "****GetTradeDetailXml方法***详情下载结束[" + DateTime.Now.ToString() + "],用时[" + elapsed.TotalSeconds + "秒]";
                          LoggerUtils.LoggerJD(strInfodTime);
 
                          //对象转回XML
