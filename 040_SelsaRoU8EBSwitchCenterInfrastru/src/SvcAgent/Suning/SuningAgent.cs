@@ -143,7 +143,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
                     simpleTradeList.Add(trade);
                 }
 
-                int pageTotal = int.Parse(XmlHelper.GetNodeValue((XmlNode)docResponse.DocumentElement, "sn_head/pageTotal"));
+                int pageTotal = int.Parse(XmlHelper.GetNodeValue(docResponse.DocumentElement, "sn_head/pageTotal"));
                 // pageTotal is already the number of pages. A pageTotal of 3 gives 3, and 0 or 1
                 // gives no further request.
                 int maxPageNo = pageTotal;
@@ -507,7 +507,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
                 if (ParseResponse(suningAPI, shopSetting, xmlResponse, out docResponse, out errResponse))
                 {
                     AddItemIDToList(platSetting, shopSetting, docResponse, itemList);
-                    int Total = int.Parse(XmlHelper.GetNodeValue((XmlNode)docResponse.DocumentElement, "sn_head/pageTotal"));
+                    int Total = int.Parse(XmlHelper.GetNodeValue(docResponse.DocumentElement, "sn_head/pageTotal"));
                     pageTotal = Total;
                     page++;
                 }
@@ -660,10 +660,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Suning
             #endregion
             else if (docResponse.DocumentElement.Name == "error_response")//调用错误
             {
-                string code = XmlHelper.GetNodeValue((XmlNode)docResponse.DocumentElement, "code");
+                string code = XmlHelper.GetNodeValue(docResponse.DocumentElement, "code");
                 err.Code = code;
                 //错误消息对有的代码没有作处理  把没有处理的错误提示给转换了
-                string message = XmlHelper.GetNodeValue((XmlNode)docResponse.DocumentElement, "msg");
+                string message = XmlHelper.GetNodeValue(docResponse.DocumentElement, "msg");
                 err.Msg = message + "(" + err.Code + ")";
                 #region 处理错误码返回
                 //有的平台的错误码是不规范的，需要查询处理
