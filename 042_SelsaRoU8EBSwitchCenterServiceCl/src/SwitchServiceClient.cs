@@ -272,22 +272,22 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient
             if (dd != null)
             {
                 string strkey = dd.ToString();
-                XmlDocument xmlTemp1 = new XmlDocument();
-                xmlTemp1.LoadXml(strkey);
-                string strerr = XmlHelper.GetNodeValue(xmlTemp1.DocumentElement, "err");
+                XmlDocument authResultDoc = new XmlDocument();
+                authResultDoc.LoadXml(strkey);
+                string strerr = XmlHelper.GetNodeValue(authResultDoc.DocumentElement, "err");
                 if (strerr != "")
                 {
                     throw new System.ApplicationException(strerr);
                 }
-                if (XmlHelper.GetNodeValue(xmlTemp1.DocumentElement, "shop_id") == shopId)
+                if (XmlHelper.GetNodeValue(authResultDoc.DocumentElement, "shop_id") == shopId)
                 {
                     if (cEbPlatForm.ToLower() == "yilian" || cEbPlatForm.ToLower() == "umall" || cEbPlatForm.ToLower() == "alibaba")
                     {
-                        return XmlHelper.GetNodeXML(xmlTemp1.DocumentElement, "session_key");
+                        return XmlHelper.GetNodeXML(authResultDoc.DocumentElement, "session_key");
                     }
                     else
                     {
-                        return XmlHelper.GetNodeValue(xmlTemp1.DocumentElement, "session_key");
+                        return XmlHelper.GetNodeValue(authResultDoc.DocumentElement, "session_key");
                     }
                 }
                 else

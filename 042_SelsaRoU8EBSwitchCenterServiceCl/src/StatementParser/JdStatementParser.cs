@@ -226,7 +226,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
 
             #region  构建目标列和源列对应
             Dictionary<string, int> dicTargetCol = new Dictionary<string, int>();
-            Dictionary<string, string> dicTargetCol2 = new Dictionary<string, string>();
+            Dictionary<string, string> dicTargetSrcCol = new Dictionary<string, string>();
             foreach (DataRow row in dtDataMap.Rows)
             {
                 string targetCol = row["cTargetCol"].ToString();
@@ -236,7 +236,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
                 // make Add throw.
                 if (srcCol != "")
                 {
-                    dicTargetCol2.Add(targetCol.ToLower(), srcCol);
+                    dicTargetSrcCol.Add(targetCol.ToLower(), srcCol);
                     int colIndex = ExcelHelper.ToIndex(srcCol);
                     // A source column beyond the sheet's width is an error, except for these three
                     // fields. For those an empty column is appended at the end, and its ordinal is
@@ -507,14 +507,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
 
             #region  构建目标列和源列对应
             Dictionary<string, int> dicTargetCol = new Dictionary<string, int>();
-            Dictionary<string, string> dicTargetCol2 = new Dictionary<string, string>();
+            Dictionary<string, string> dicTargetSrcCol = new Dictionary<string, string>();
             foreach (DataRow row in dtDataMap.Rows)
             {
                 string targetCol = row["cTargetCol"].ToString();
                 string srcCol = row["cSourceCol"].ToString();
                 if (srcCol != "")
                 {
-                    dicTargetCol2.Add(targetCol.ToLower(), srcCol);
+                    dicTargetSrcCol.Add(targetCol.ToLower(), srcCol);
                     int colIndex = ExcelHelper.ToIndex(srcCol);
                     if (colIndex >= dtStatement.Columns.Count)
                     {

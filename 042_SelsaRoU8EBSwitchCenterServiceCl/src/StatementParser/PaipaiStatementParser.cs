@@ -77,14 +77,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
 
             #region  构建目标列和源列对应
             Dictionary<string, int> dicTargetCol = new Dictionary<string, int>();
-            Dictionary<string, string> dicTargetCol2 = new Dictionary<string, string>();
+            Dictionary<string, string> dicTargetSrcCol = new Dictionary<string, string>();
             foreach (DataRow row in dtDataMap.Rows)
             {
                 string targetCol = row["cTargetCol"].ToString();
                 string srcCol = row["cSourceCol"].ToString();
                 if (srcCol != "")
                 {
-                    dicTargetCol2.Add(targetCol.ToLower(), srcCol);
+                    dicTargetSrcCol.Add(targetCol.ToLower(), srcCol);
                     int colIndex = ExcelHelper.ToIndex(srcCol);
                     if (colIndex >= dtStatement.Columns.Count)
                     {
@@ -173,14 +173,14 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
 
             #region  构建目标列和源列对应
             Dictionary<string, int> dicTargetCol = new Dictionary<string, int>();
-            Dictionary<string, string> dicTargetCol2 = new Dictionary<string, string>();
+            Dictionary<string, string> dicTargetSrcCol = new Dictionary<string, string>();
             foreach (DataRow row in dtDataMap.Rows)
             {
                 string targetCol = row["cTargetCol"].ToString();
                 string srcCol = row["cSourceCol"].ToString();
                 if (srcCol != "")
                 {
-                    dicTargetCol2.Add(targetCol.ToLower(), srcCol);
+                    dicTargetSrcCol.Add(targetCol.ToLower(), srcCol);
                     int colIndex = ExcelHelper.ToIndex(srcCol);
                     if (colIndex >= dtStatement.Columns.Count)
                     {

@@ -179,16 +179,16 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
 
             using (SqlConnection cnn = new SqlConnection(strConn))
             {
-                using (SqlBulkCopy cnn2 = new SqlBulkCopy(strConn, SqlBulkCopyOptions.UseInternalTransaction))
+                using (SqlBulkCopy bulkCopy = new SqlBulkCopy(strConn, SqlBulkCopyOptions.UseInternalTransaction))
                 {
                     try
                     {
-                        cnn2.DestinationTableName = TableName;
+                        bulkCopy.DestinationTableName = TableName;
                         for (int i = 0; i < dt.Columns.Count; i++)
                         {
-                            cnn2.ColumnMappings.Add(dt.Columns[i].ColumnName, dt.Columns[i].ColumnName);
+                            bulkCopy.ColumnMappings.Add(dt.Columns[i].ColumnName, dt.Columns[i].ColumnName);
                         }
-                        cnn2.WriteToServer(dt);
+                        bulkCopy.WriteToServer(dt);
                         return true;
                     }
                     catch (Exception ex)

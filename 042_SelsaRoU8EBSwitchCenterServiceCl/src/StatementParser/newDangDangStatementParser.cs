@@ -145,8 +145,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
             // SqlHelper.strConn is static shared state, so concurrent parses against different
             // databases would overwrite each other.
             SqlHelper.strConn = oleConnStr;
-            bool NewTable = SqlHelper.JudgeTableExist(TableName);
-            if (!NewTable)
+            bool exists = SqlHelper.JudgeTableExist(TableName);
+            if (!exists)
             {
                 SqlHelper.CreatTable(TableName, null);
             }
