@@ -107,8 +107,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.ServiceClient.StatementParser
             for (int iRow = startRow; iRow < dtStatement.Rows.Count; iRow++)
             {
                 DateTime outDateTime;
-                bool flag = DateTime.TryParse(dtStatement.Rows[iRow][dicTargetCol["dEndTime".ToLower()]].ToString().Trim(), out outDateTime);
-                if (!flag)
+                if (!DateTime.TryParse(dtStatement.Rows[iRow][dicTargetCol["dEndTime".ToLower()]].ToString().Trim(), out outDateTime))
                     break;
                 XmlElement accountStatement = statementAccountDoc.CreateElement("AccountStatement");
                 statementAccountDoc.DocumentElement.AppendChild(accountStatement);
