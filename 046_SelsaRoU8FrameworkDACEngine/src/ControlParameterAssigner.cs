@@ -81,8 +81,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 				}
 				else
 				{
-					Hashtable str = Cacher.PickUpCache[commandCstText] as Hashtable;
-					ht = str;
+					ht = Cacher.PickUpCache[commandCstText] as Hashtable;
 				}
 
 				foreach (DictionaryEntry de in ht)
