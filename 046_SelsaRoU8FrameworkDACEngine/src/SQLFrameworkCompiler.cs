@@ -34,9 +34,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 				{
 					evolvingCodeTemplate.Render(writer);
 					//生成SQL文本
-					string strTiansform = writer.ToString();
-				
-					return strTiansform;
+					return writer.ToString();
 				}
 				catch(Exception ex)
 				{
