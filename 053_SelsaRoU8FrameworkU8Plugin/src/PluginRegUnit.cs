@@ -132,9 +132,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			// as the "initialised" flag.
 			this._node = node;
 			
-			string str = "";
-			str = "//Configuration/PluginSets/PluginSet";
-			XmlNodeList nl = this._document.SelectNodes(str);
+			XmlNodeList nl = this._document.SelectNodes("//Configuration/PluginSets/PluginSet");
 
 			foreach (XmlNode n in nl)
 			{
