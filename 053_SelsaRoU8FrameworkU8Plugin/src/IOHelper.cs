@@ -52,7 +52,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			// Relative paths are resolved by temporarily changing the process-wide current
 			// directory, and the original is restored afterwards. Other threads see the change
 			// while it lasts, and an exception leaves it unrestored.
-			string bp = Directory.GetCurrentDirectory();
+			string savedDirectory = Directory.GetCurrentDirectory();
 			Directory.SetCurrentDirectory(GetAppStartPath());
 
 			FileInfo fi = new FileInfo( path );			
@@ -63,10 +63,10 @@ namespace SelsaRo.U8.Framework.U8Plugin
 				Directory.SetCurrentDirectory( GetAssemlbyBasePath( typeof(PluginConfiger).Assembly ) );
 				fi = new FileInfo(path);
 			}
-			string s = fi.FullName;
-			Directory.SetCurrentDirectory(bp);
+			string fullPath = fi.FullName;
+			Directory.SetCurrentDirectory(savedDirectory);
 			
-			return s ;
+			return fullPath ;
 		}
 
 		/// <summary>
