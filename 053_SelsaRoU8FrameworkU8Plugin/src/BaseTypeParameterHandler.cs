@@ -196,7 +196,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			else if( type == typeof(System.Int16)   ) 
 				return (short)0;
 			else if( type == typeof(System.Int32)   ) 
-				return (int)0;
+				return 0;
 			else if( type == typeof(System.Int64)   ) 
 				return (long)0;
 			else if( type == typeof(System.Byte)    ) 
@@ -216,15 +216,15 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			else if( type == typeof(System.Boolean) ) 
 				return false;
 			else if( type == typeof(System.Char)    ) 
-				return (char)' ';
+				return ' ';
 			else if( type == typeof(System.String)  ) 
-				return (string)"";
+				return "";
 			else if( type == typeof(System.DateTime) ) 
 				return new System.DateTime(0);
 			else if( type == typeof(System.Array)    ) 
 				return (System.Array)null;
 			else if( type == typeof(System.Object)    ) 
-				return (System.Object)null;
+				return null;
 			else if( type == typeof(System.Runtime.InteropServices.CurrencyWrapper) )
 				return new System.Runtime.InteropServices.CurrencyWrapper(0.0m);
 			else if( type == typeof(System.Runtime.InteropServices.VariantWrapper) )
@@ -252,9 +252,9 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			if( paramValue is System.Runtime.InteropServices.CurrencyWrapper )
 			{
 				if( toType == typeof(System.Object) )
-					return (System.Object)((System.Runtime.InteropServices.CurrencyWrapper)paramValue).WrappedObject;
+					return ((System.Runtime.InteropServices.CurrencyWrapper)paramValue).WrappedObject;
 				if( toType == typeof(System.Runtime.InteropServices.VariantWrapper) )
-					return new System.Runtime.InteropServices.VariantWrapper((object)((System.Runtime.InteropServices.CurrencyWrapper)paramValue).WrappedObject);
+					return new System.Runtime.InteropServices.VariantWrapper(((System.Runtime.InteropServices.CurrencyWrapper)paramValue).WrappedObject);
 			}
 			else if( paramValue is System.Runtime.InteropServices.VariantWrapper )
 			{
@@ -262,7 +262,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 				// the IConvertible path below, and that path throws because the wrapper is not
 				// IConvertible.
 				if( toType == typeof(System.Object) )
-					return (System.Object)((System.Runtime.InteropServices.VariantWrapper)paramValue).WrappedObject;	
+					return ((System.Runtime.InteropServices.VariantWrapper)paramValue).WrappedObject;	
 			}
 			else
 			{

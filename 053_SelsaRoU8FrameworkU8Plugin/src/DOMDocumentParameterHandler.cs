@@ -70,7 +70,7 @@ namespace SelsaRo.U8.Framework.U8Plugin
 			if( type == null )
 				throw new System.NotSupportedException("DOMDocumentParameterHandler is not support " + typeinfo + " !");
 			// Always a new, empty MSXML document; typeinfo serves only to validate the name.
-			return (object)new MSXML2.DOMDocumentClass();
+			return new MSXML2.DOMDocumentClass();
 		}
 
 		/// <summary>
