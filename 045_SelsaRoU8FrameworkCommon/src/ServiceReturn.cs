@@ -94,17 +94,17 @@ namespace SelsaRo.U8.Framework.Common
             {
                 // Success is true unless a system exception is set or some recorded error ranks
                 // above WARN; warnings alone keep it true.
-                bool flag = true;
+                bool success = true;
 
                 if (this._sysException != null)
-                    flag = false;
+                    success = false;
 
                 // The backing field is checked first so that asking for Success does not create an
                 // empty error collection.
                 if (this._Errors != null && this.Errors.MaxErrorLevel > U8ErrorLevel.WARN)
-                    flag = false;
+                    success = false;
 
-                return flag;
+                return success;
             }
         }
         /// <summary>
