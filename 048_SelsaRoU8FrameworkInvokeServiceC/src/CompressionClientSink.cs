@@ -137,8 +137,8 @@ namespace SelsaRo.U8.Framework.InvokeService.ClientSink
         /// </summary>
         private Stream UnCompressStream(ITransportHeaders headers, Stream stream)
         {
-            string bCompress = (string)headers["COMPRESSION"];
-            if (bCompress == "TRUE")
+            string compression = (string)headers["COMPRESSION"];
+            if (compression == "TRUE")
             {
                 stream = CompressionHelper.UncompressedStream(stream);
             }

@@ -116,7 +116,7 @@ namespace SelsaRo.U8.Framework.InvokeService.ClientSink
         private Stream EncryptStream(ITransportHeaders headers, Stream stream)
         {
             //如过不需要加密的话，就使用以前的代码
-            string _userToken = Cryptography.m_userToken;
+            string userToken = Cryptography.m_userToken;
             ContextService service = new ContextService();
             ContextServiceOption option = service.GetService("ENCRYPTION");
 
@@ -124,13 +124,13 @@ namespace SelsaRo.U8.Framework.InvokeService.ClientSink
             {
                 // With no signed-in token the request goes out in plain form, marked "FALSE",
                 // instead of failing.
-                if (_userToken != null && _userToken != string.Empty)
+                if (userToken != null && userToken != string.Empty)
                 {
                     headers["ENCRYPTION"] = "TRUE";
                     // The token is sent as Base64 of its ASCII bytes, so any non-ASCII character
                     // in it turns into '?' before encoding.
-                    byte[] bb = Encoding.ASCII.GetBytes(_userToken);
-                    headers["USERTOKEN"] = Convert.ToBase64String(bb);
+                    byte[] tokenBytes = Encoding.ASCII.GetBytes(userToken);
+                    headers["USERTOKEN"] = Convert.ToBase64String(tokenBytes);
 
                     // The header is set before the body is replaced; if EncryptString throws, the
                     // headers still say "TRUE" but the wrapper below rethrows and the call is not
@@ -159,11 +159,11 @@ namespace SelsaRo.U8.Framework.InvokeService.ClientSink
         {
             if ((string)headers["ENCRYPTION"] == "TRUE")
             {
-                string _userToken = Cryptography.m_userToken;
+                string userToken = Cryptography.m_userToken;
                 
                 // A reply marked encrypted cannot be read without the token, so this is an error
                 // rather than a pass-through.
-                if (_userToken != null && _userToken != string.Empty)
+                if (userToken != null && userToken != string.Empty)
                 {
                     stream = Cryptography.DecryptString(stream);
                 }
