@@ -235,7 +235,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                 rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
                 string err1 = "";
                 bool isOk = false, searchalt = true; double changeRate = 1.0; short iType = 1;
-                bool boo = false; bool MCSStatus = false;
+                bool bomFound = false; bool MCSStatus = false;
                 int index = 0, pc;//PC:产品数量
                 #region 处理单据子项
 
@@ -280,10 +280,10 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     // passed by ref, so a fresh copy is set for each row.
                     string MixTable = "0,3,0";
                     string bomMsg = null;
-                    boo = bom.GetBomId(ref login, ref cinvcode, ref cfree1, ref cfree2, ref cfree3, ref cfree4,
+                    bomFound = bom.GetBomId(ref login, ref cinvcode, ref cfree1, ref cfree2, ref cfree3, ref cfree4,
                         ref cfree5, ref cfree6, ref cfree7, ref cfree8, ref cfree9, ref cfree10, ref rs, ref err1,
                         ref created, ref bomDays, ref bomErr, ref MixTable, ref bomMsg);
-                    if (boo == false)
+                    if (bomFound == false)
                     {
                         err += "订单行获取BOMID失败,请确认设置了BOM清单!";
                         parenlist.Add(parentid);
@@ -378,7 +378,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     rs.CursorLocation = ADODB.CursorLocationEnum.adUseClient;
                     string err1 = "";
                     bool isOk = false, searchalt = true; double changeRate = 1.0; short iType = 1;
-                    bool boo = false; bool MCSStatus = false;
+                    bool bomFound = false; bool MCSStatus = false;
                     int index = 0, pc;//PC:产品数量
                     #region 处理单据子项
 
@@ -417,10 +417,10 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         string bomErr = null;
                         string MixTable = "0,3,0";
                         string bomMsg = null;
-                        boo = bom.GetBomId(ref login, ref cinvcode, ref cfree1, ref cfree2, ref cfree3, ref cfree4,
+                        bomFound = bom.GetBomId(ref login, ref cinvcode, ref cfree1, ref cfree2, ref cfree3, ref cfree4,
                             ref cfree5, ref cfree6, ref cfree7, ref cfree8, ref cfree9, ref cfree10, ref rs, ref err1,
                             ref created, ref bomDays, ref bomErr, ref MixTable, ref bomMsg);
-                        if (boo == false)
+                        if (bomFound == false)
                         {
                             err += "订单行获取BOMID失败,请确认设置了BOM清单!";
                             parenlist.Add(parentid);
