@@ -848,11 +848,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 
                 // Orders that pass come back in YesUtfStr, and their utfs are updated because the
                 // last argument is true.
-                string b1 = dal.CheckDicUtfs(user_token, autoUftsDic, ref YesUtfStr, ref NoUtfStr, true);
+                string utfsErr = dal.CheckDicUtfs(user_token, autoUftsDic, ref YesUtfStr, ref NoUtfStr, true);
 
-                if (b1 != "")
+                if (utfsErr != "")
                 {
-                    errlog += b1;
+                    errlog += utfsErr;
                     return tidCount;
                 }
 
