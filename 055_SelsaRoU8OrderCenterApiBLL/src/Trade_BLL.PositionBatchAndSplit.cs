@@ -186,17 +186,17 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     cmd.CommandType = CommandType.Text;
                     cmd.CommandText = sql;
 
-                    DataSet result1 = new DataSet();
-                    SqlDataAdapter adapter1 = new SqlDataAdapter(cmd);
-                    adapter1.Fill(result1, "ds");
+                    DataSet shortages = new DataSet();
+                    SqlDataAdapter shortageAdapter = new SqlDataAdapter(cmd);
+                    shortageAdapter.Fill(shortages, "ds");
 
                     // Tables[0] is read directly. If the procedure returns no result set, this
                     // throws and the transaction is rolled back.
-                    if (result1 != null && result1.Tables != null && result1.Tables[0].Rows.Count > 0)
+                    if (shortages != null && shortages.Tables != null && shortages.Tables[0].Rows.Count > 0)
                     {
                         sb.Remove(0, sb.Length);
                         err1 += "货位存量不足";
-                        foreach (DataRow item in result1.Tables[0].Rows)
+                        foreach (DataRow item in shortages.Tables[0].Rows)
                         {
                             // Shortage rows are logged with an empty tid, one insert per returned
                             // row, and all are sent as a single batch.
@@ -213,8 +213,8 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         // succeeded.
                         inpositionResult = false;
                     }
-                    result1.Dispose();
-                    adapter1.Dispose();
+                    shortages.Dispose();
+                    shortageAdapter.Dispose();
                     sb.Remove(0, sb.Length);
                 }
 
