@@ -38,7 +38,6 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 
             string cSql = "";
             string s = "";
-            bool mflag = false;
             bool mBeginTransaction = false;
             SqlConnection mConnection = new SqlConnection(ObjParam.LoginInfo.ConnectionStringForNet);
             mConnection.Open();
