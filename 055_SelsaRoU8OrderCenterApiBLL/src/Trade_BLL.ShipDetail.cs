@@ -388,7 +388,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 
             string cSql = "";
             string s = "";
-            bool flag = false;
+            bool saved = false;
             try
             {
                 XmlNodeList xn = null;
@@ -488,14 +488,14 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                     s += deleteSql.ToString();
                     deleteSql.Clear();
                 }
-                flag = dal.ExecuteSql(mConnectionString, cSql + s);
+                saved = dal.ExecuteSql(mConnectionString, cSql + s);
             }
             catch (Exception e)
             {
                 err += e.Message;
                 return false;
             }
-            return flag;
+            return saved;
         }
         /// <summary>
         /// 保存交易信息
@@ -513,7 +513,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 
             string cSql = "";
             string s = "";
-            bool flag = false;
+            bool saved = false;
 
             try
             {
@@ -597,14 +597,14 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         values_body.Clear();
                     }
                 }
-                flag = dal.ExecuteSql(mConnectionString, cSql + s);
+                saved = dal.ExecuteSql(mConnectionString, cSql + s);
             }
             catch (Exception e)
             {
                 err += e.Message;
                 return false;
             }
-            return flag;
+            return saved;
         }
 
         public bool EBGiftChange(ObjParam ObjParam, ref string err)
@@ -639,7 +639,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             }
 
 
-            bool mflag = false;
+            bool saved = false;
             bool mBeginTransaction = false;
             try
             {
@@ -723,7 +723,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
                         @" exec EB_PROC_Operationlog " +
                         @" 'null', 'null', N' select autoid " +
                         @" from eb_trade where autoid in (" + string.Join(",", autoids.ToArray()) + @")  ', '1', N'赠品调整', '" + userName + @"';");
-                    mflag = dal.ExecuteSql(mConnectionString, mySBSql.ToString());
+                    saved = dal.ExecuteSql(mConnectionString, mySBSql.ToString());
                 }
             }
             catch (Exception e)
@@ -735,7 +735,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             {
                  UA_Task(ObjParam, "EB102015", "True", ref err);
             }
-            return mflag;
+            return saved;
         }
 
         public string BarCodeService(ObjParam oParam, ref string err)
