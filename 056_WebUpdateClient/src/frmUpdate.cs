@@ -307,18 +307,18 @@ namespace WebUpdateClient
         /// </summary>
         public static string Detect3264()
         {
-            string ss = null;
+            string bits = null;
             string windir = Environment.GetFolderPath(Environment.SpecialFolder.System);
             string syswow64 = windir.Substring(0, Math.Max(0, windir.LastIndexOf("\\"))) + "\\SysWOW64";
             if (File.Exists(windir + "\\cmd.exe") && File.Exists(syswow64 + "\\cmd.exe") && File.Exists(syswow64 + "\\msiexec.exe"))
             {
-                ss = "64";
+                bits = "64";
             }
             else
             {
-                ss = "32";
+                bits = "32";
             }
-            return ss;
+            return bits;
         }
 
         private void btWebUpdate_Click(object sender, EventArgs e)
