@@ -1515,7 +1515,6 @@ namespace SelsaRo.U8.Framework.SecurityCommon
         private string GetAuthDimControlType(ref BusObject busObject, string cFuncID)
         {
             string CmdText = "";
-            string CmdText0 = "";
             string privilege_Type = "";
             if (m_UserGroup.Length == 0)
                 CmdText = "cuserId  =@UserId";
@@ -1527,16 +1526,13 @@ namespace SelsaRo.U8.Framework.SecurityCommon
             // wins. Example: user "10200000" and group "03100000" give "13200000". With no
             // matching row the result is NULL, because MAX over no rows is NULL and + with NULL
             // yields NULL.
-            CmdText0 = " SELECT MAX(SUBSTRING(cACCode, 1, 1))+MAX(SUBSTRING(cACCode, 2, 1)) "
+            CmdText = " SELECT MAX(SUBSTRING(cACCode, 1, 1))+MAX(SUBSTRING(cACCode, 2, 1)) "
                 + " +MAX(SUBSTRING(cACCode, 3, 1))+MAX(SUBSTRING(cACCode, 4, 1)) "
                 + " +MAX(SUBSTRING(cACCode, 5, 1))+MAX(SUBSTRING(cACCode, 6, 1)) "
                 + " +MAX(SUBSTRING(cACCode, 7, 1))+MAX(SUBSTRING(cACCode, 8, 1)) "
                 + " FROM AA_HoldAuth WHERE cBusObId=@BusObId"
                 + " AND LEN(cACCode)=8 AND ISNUMERIC(cACCode)=1 AND cFuncID='"
                 + cFuncID + "' AND " + CmdText;
-
-
-            CmdText = CmdText0;
 
             SqlCommand Comm = new SqlCommand();
             Comm.CommandText = CmdText;
