@@ -27,14 +27,14 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 		{
 			// The file is reloaded from the system directory on every call; nothing here caches
 			// it.
-			XmlDocument XMLDocument = new XmlDocument();
+			XmlDocument configDoc = new XmlDocument();
 			// A null resolver stops the loader from fetching external DTDs or entities referenced
 			// by the config file.
-			XMLDocument.XmlResolver = null;
-			XMLDocument.Load(Environment.SystemDirectory + @"\ConnectionConfig.xml");
+			configDoc.XmlResolver = null;
+			configDoc.Load(Environment.SystemDirectory + @"\ConnectionConfig.xml");
 			
 			System.Xml.XmlNodeList nodeList;
-			System.Xml.XmlElement elem = XMLDocument.DocumentElement;
+			System.Xml.XmlElement elem = configDoc.DocumentElement;
 			// tagName is spliced into the XPath as an element name, so it must be a valid XML name
 			// directly under the ConnectionString root.
 			nodeList = elem.SelectNodes("/ConnectionString/" + tagName);
