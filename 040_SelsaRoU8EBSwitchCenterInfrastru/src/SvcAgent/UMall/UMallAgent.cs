@@ -88,6 +88,43 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
             }
         }
 
+        private static bool SkipByDeliverType(XmlNode tradeNode, bool YShipFlag, List<string> YShipType, bool NShipFlag, List<string> NShipType)
+        {
+            // Include filter: an order passes only if its cDeliverType is in the list. An
+            // order with no cDeliverType element passes only if the list holds a
+            // single-space entry. For example, the setting "EXPRESS, " splits into
+            // "EXPRESS" and " ".
+            if (YShipFlag)
+            {
+                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
+                if (node != null)
+                {
+                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
+                    if (!YShipType.Contains(strDeliverType))
+                        return true;
+                }
+                else
+                {
+                    if (!YShipType.Contains(" "))
+                        return true;
+                }
+
+            }
+
+            // Exclude filter: an order with no cDeliverType element is never excluded.
+            if (NShipFlag)
+            {
+                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
+                if (node != null)
+                {
+                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
+                    if (NShipType.Contains(strDeliverType))
+                        return true;
+                }
+            }
+            return false;
+        }
+
         /// <param name="shopID"></param>
         /// <param name="apiName"></param>
         /// <param name="ItemKey"></param>
@@ -190,38 +227,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
                 XmlNodeList tradeNodes = xmlDoc.DocumentElement.SelectNodes("data/data");
                 foreach (XmlNode tradeNode in tradeNodes)
                 {
-                    // Include filter: an order passes only if its cDeliverType is in the list. An
-                    // order with no cDeliverType element passes only if the list holds a
-                    // single-space entry. For example, the setting "EXPRESS, " splits into
-                    // "EXPRESS" and " ".
-                    if (YShipFlag)
-                    {
-                        XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
-                        if (node != null)
-                        {
-                            string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
-                            if (!YShipType.Contains(strDeliverType))
-                                continue;
-                        }
-                        else
-                        {
-                            if (!YShipType.Contains(" "))
-                                continue;
-                        }
-
-                    }
-
-                    // Exclude filter: an order with no cDeliverType element is never excluded.
-                    if (NShipFlag)
-                    {
-                        XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
-                        if (node != null)
-                        {
-                            string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
-                            if (NShipType.Contains(strDeliverType))
-                                continue;
-                        }
-                    }
+                    if (SkipByDeliverType(tradeNode, YShipFlag, YShipType, NShipFlag, NShipType))
+                        continue;
 
                     Trade t = new Trade()
                     {
@@ -252,32 +259,8 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.UMall
                         tradeNodes = xmlDoc.DocumentElement.SelectNodes("data/data");
                         foreach (XmlNode tradeNode in tradeNodes)
                         {
-                            if (YShipFlag)
-                            {
-                                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
-                                if (node != null)
-                                {
-                                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
-                                    if (!YShipType.Contains(strDeliverType))
-                                        continue;
-                                }
-                                else
-                                {
-                                    if (!YShipType.Contains(" "))
-                                        continue;
-                                }
-                            }
-
-                            if (NShipFlag)
-                            {
-                                XmlNode node = tradeNode.SelectSingleNode("cDeliverType");
-                                if (node != null)
-                                {
-                                    string strDeliverType = XmlHelper.GetNodeValue(tradeNode, "cDeliverType");
-                                    if (NShipType.Contains(strDeliverType))
-                                        continue;
-                                }
-                            }
+                            if (SkipByDeliverType(tradeNode, YShipFlag, YShipType, NShipFlag, NShipType))
+                                continue;
 
                             Trade t = new Trade()
                             {
