@@ -130,7 +130,7 @@ namespace MessageCenter.Tests
         /// </summary>
         public static string RunAsHost(string root, Func<InDomain, string> job)
         {
-            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "019_UFIDA", "bin", "Debug");
+            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "UFIDA", "bin", "Debug");
             string host = Path.Combine(root, "host-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(host);
             foreach (string file in Directory.GetFiles(built))

@@ -31,13 +31,13 @@ namespace OrderCenter.Tests
         public OrderCenterSite()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL")))
+            while (!Directory.Exists(Path.Combine(dir, "SelsaRo.U8.OrderCenter.Api.BLL")))
                 dir = Path.GetDirectoryName(dir.TrimEnd('/'));
-            WebRoot = Path.Combine(dir, "055_SelsaRoU8OrderCenterApiBLL", "web");
+            WebRoot = Path.Combine(dir, "SelsaRo.U8.OrderCenter.Api.BLL", "web");
             // The host's tables that the jobs read (the host database stand-in), then the parts' own scripts.
             Sql.ExecuteScript(Db, Path.Combine(dir, "stubs", "HostDatabase", "HostDatabase.sql"));
             Sql.ExecuteScript("UFSystem", Path.Combine(dir, "stubs", "HostDatabase", "UFSystem.sql"));
-            Sql.ExecuteScript(Db, Path.Combine(dir, "040_SelsaRoU8EBSwitchCenterInfrastru", "sql", "SwitchCenter.sql"));
+            Sql.ExecuteScript(Db, Path.Combine(dir, "SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data", "sql", "SwitchCenter.sql"));
             Sql.ExecuteScript(Db, Path.Combine(WebRoot, "OrderCenter.sql"));
 
             string settings = Path.Combine(Path.GetTempPath(), "ordercenter-tests-login.config");
