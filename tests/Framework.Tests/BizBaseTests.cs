@@ -6,6 +6,10 @@ using SelsaRo.U8.Framework.Error;
 using SelsaRo.U8.Framework.LoginContext;
 using Xunit;
 
+// One test class at a time: Mono 6.8 has crashed the test host loading assemblies on several
+// threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Framework.Tests
 {
     public class BizBaseTests
