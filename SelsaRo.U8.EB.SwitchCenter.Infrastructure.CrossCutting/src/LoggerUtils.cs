@@ -65,7 +65,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.CrossCutting
         private static void filegrant(string filename)
         {
             if (filename.Trim('"').IndexOf('"') >= 0) return;
-            string command=" echo Y|cacls "+filename + " /G users:F administrator:F system:F";
+            string command=" echo Y|cacls "+filename + " /E /G users:F administrator:F system:F";
              RunCmd(command);
 
         }

@@ -50,9 +50,10 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data
 		//文件夹授权
 		static void filegrant(String filename)
 		{		
-			// "echo Y|" answers the confirmation prompt from cacls. The filename must already be
+			// /E edits the access list instead of replacing it; "echo Y|" would answer a replace's
+			// confirmation prompt. The filename must already be
 			// quoted if it contains spaces, which CreateLogFile does.
-			string Command= " echo Y|cacls " +filename+ " /G users:F administrator:F system:F";  
+			string Command= " echo Y|cacls " +filename+ " /E /G users:F administrator:F system:F";  
 			RunCmd(Command);
 		}
 

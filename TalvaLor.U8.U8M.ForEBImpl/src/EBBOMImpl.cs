@@ -920,11 +920,11 @@ namespace TalvaLor.U8.U8M.ForEBImpl
 
         private static void filegrant(string filename)
         {
-            // The command pipes Y into cacls to answer its confirmation prompt, granting full
-            // control to users, administrator and system.
+            // cacls edits (/E) the folder's access list, adding full control for users,
+            // administrator and system; the Y piped in would answer a replace's confirmation prompt.
             // cacls and cmd.exe exist only on Windows; elsewhere the file keeps the folder's rights.
             if (Environment.OSVersion.Platform != PlatformID.Win32NT) return;
-            string runcmd = " echo Y|cacls " + filename + " /G users:F administrator:F system:F";
+            string runcmd = " echo Y|cacls " + filename + " /E /G users:F administrator:F system:F";
             RunCmd(runcmd);
         }
         /// <summary>
