@@ -169,24 +169,21 @@ namespace UFIDA.U8.Pub.MessageCenter
 				tx =session.BeginTransaction();
 				//获取消息对象
 				MsgEntity msgDel=(MsgEntity)session.Get(typeof(MsgEntity),msg.Id);
-				// If no row has this id, msgDel is null and Delete throws, yet the finally block
-				// still commits.
+				// If no row has this id, msgDel is null and Delete throws; the catch block rolls back.
 				session.Delete(msgDel);
-				
+				tx.Commit();
 			}
 			catch (Exception ex)
 			{
 				log.Error(ex.Message);
+				if (tx!=null)
+				{
+					tx.Rollback();
+				}
 				throw;
 			}
 			finally
 			{
-				// Commit runs in finally, so it is also attempted after an exception and may raise
-				// its own exception in place of the first.
-				if (tx!=null)
-				{
-					tx.Commit();
-				}
 				if (session!=null)
 				{
 					session.Close();
