@@ -208,21 +208,21 @@ namespace UFIDA.U8.Pub.MessageCenter
 				tx =session.BeginTransaction();
 			
 				//更新或者创建消息
-				return	(MsgEntity)session.Merge(msg);
+				MsgEntity msgSaved=(MsgEntity)session.Merge(msg);
+				tx.Commit();
+				return msgSaved;
 			}
 			catch (Exception ex)
 			{
 				log.Error(ex.Message);
+				if (tx!=null)
+				{
+					tx.Rollback();
+				}
 				throw;
 			}
 			finally
 			{
-				if (tx!=null)
-				{
-					// The commit runs after the return value has been taken, so the write only
-					// lands once finally completes.
-					tx.Commit();
-				}
 				if (session!=null)
 				{
 					session.Close();
