@@ -343,23 +343,25 @@ namespace UFIDA.U8.Pub.MessageCenter
 			try
 			{
 				session =factory.OpenSession();
-				// A transaction is opened so the commit in finally flushes the write.
+				// A transaction is opened so the commit flushes the write.
 				tx =session.BeginTransaction();
 			
 				//更新或者创建消息
-				return (MsgStyleEntity)session.Merge(msgStyle);
+				MsgStyleEntity styleSaved=(MsgStyleEntity)session.Merge(msgStyle);
+				tx.Commit();
+				return styleSaved;
 			}
 			catch (Exception ex)
 			{
 				log.Error(ex.Message);
+				if (tx!=null)
+				{
+					tx.Rollback();
+				}
 				throw;
 			}
 			finally
 			{
-				if (tx!=null)
-				{
-					tx.Commit();
-				}
 				if (session!=null)
 				{
 					session.Close();
@@ -382,19 +384,19 @@ namespace UFIDA.U8.Pub.MessageCenter
 			
 				//创建日志
 				session.Save(logEntity);
-				
+				tx.Commit();
 			}
 			catch (Exception ex)
 			{
 				log.Error(ex.Message);
+				if (tx!=null)
+				{
+					tx.Rollback();
+				}
 				throw;
 			}
 			finally
 			{
-				if (tx!=null)
-				{
-					tx.Commit();
-				}
 				if (session!=null)
 				{
 					session.Close();
