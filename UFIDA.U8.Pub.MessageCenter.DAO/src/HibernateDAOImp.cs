@@ -447,19 +447,19 @@ namespace UFIDA.U8.Pub.MessageCenter
 				tx =session.BeginTransaction();
 				//删除日志对象
 				session.Delete("from LogEntity");
-				
+				tx.Commit();
 			}
 			catch (Exception ex)
 			{
 				log.Error(ex.Message);
+				if (tx!=null)
+				{
+					tx.Rollback();
+				}
 				throw;
 			}
 			finally
 			{
-				if (tx!=null)
-				{
-					tx.Commit();
-				}
 				if (session!=null)
 				{
 					session.Close();
