@@ -109,7 +109,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 Paras.Add("agentsJson", XmlHelper.GetNodeValue(xmldoc.DocumentElement, "agentsJson"));
 
                 string failInfo = "";
-                string msg = ebPlatAgent.UploadCusCredit(eEbSetting, eShop, Paras, out failInfo);
+                string msg = ebPlatAgent.UploadPriceJust(eEbSetting, eShop, Paras, out failInfo);
 
                 // A non-empty failInfo is returned instead of msg.
                 if (failInfo.Length > 0)
