@@ -2276,6 +2276,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 if (TidList.Count == 0)
                 {
                     LoggerUtils.Logger("****GetReturnXml方法-NoData");
+                    rd.Close();
+                    DBContext.DisposeCmd(cmd);
+                    cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
+                    cmd.ExecuteScalar();
+                    DBContext.DisposeCmd(cmd);
                     return GetReturnXml("NoData", TidList.Count, "");
                 }
                 rd.Close();
@@ -2523,6 +2528,11 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                 if (TidList.Count == 0)
                 {
                     LoggerUtils.Logger("****GetReturnXml方法-NoData");
+                    rd.Close();
+                    DBContext.DisposeCmd(cmd);
+                    cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
+                    cmd.ExecuteScalar();
+                    DBContext.DisposeCmd(cmd);
                     return GetReturnXml("NoData", TidList.Count, "");
                 }
                 rd.Close();

@@ -119,6 +119,13 @@ namespace SwitchService.Tests
                 Assert.Equal(new[] { "T1", "T2" }, shops.Column("select cTradeID from EB_Switch_Trade order by cTradeID").ToArray());
                 Assert.Equal(shops.Column("select autoid from EB_Switch_Trade order by autoid").Select(o => o.ToString()).ToArray(),
                     result.SelectSingleNode("/download_result/autoidList").InnerText.Split(',').OrderBy(s => long.Parse(s)).ToArray());
+
+                // Once the order centre holds both unchanged, nothing is left to fetch and the download's work table is dropped.
+                shops.Execute("insert into EB_Trade (tid, modified) values ('T1', '2024-05-01 10:05:00')");
+                shops.Execute("insert into EB_Trade (tid, modified) values ('T2', '2024-05-01 11:05:00')");
+                result.LoadXml(client.GetTrades(shops.Token, Query("11"), "manual"));
+                Assert.Equal("NoData", result.SelectSingleNode("/download_result/Msg").InnerText);
+                Assert.Empty(shops.Column("select name from tempdb..sysobjects where name like 'tmpEBInsert%'"));
             }
         }
             [Fact]
