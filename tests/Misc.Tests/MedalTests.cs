@@ -143,6 +143,10 @@ namespace Misc.Tests
         {
             BusinessBase business = new BusinessBase(login);
             Assert.Equal(0, business.GetPrice("A01", "", "", "", "", "", "", "", "", "", "", "C01", 2));
+            // A plug-in made with an empty setting has no object: both calls give 0.
+            UFIDA.U8.AA.MELRITRA.MA.Framework.PlugIn none = new UFIDA.U8.AA.MELRITRA.MA.Framework.PlugIn(business.ILogin, "");
+            Assert.Equal(0, none.GetPirce("A01", "", "", "", "", "", "", "", "", "", "", "C01", 2));
+            Assert.Equal(0, none.GetValidQuantity("A01"));
 
             Exec("INSERT INTO accinformation (cSysID, cName, cValue, cDefault) VALUES (N'KU', N'PARAM_KU_GetPrice_DLL', N'HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory', NULL)");
             Exec("INSERT INTO accinformation (cSysID, cName, cValue, cDefault) VALUES (N'KU', N'PARAM_KU_GetValidQuantity_DLL', N'HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory', NULL)");

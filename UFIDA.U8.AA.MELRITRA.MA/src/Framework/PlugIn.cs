@@ -40,7 +40,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
         /// </summary>
         public double GetPirce(string codycode, string free1, string free2, string free3, string free4, string free5, string free6, string free7, string free8, string free9, string free10, string ccuscode, double iquantity)
         {
-            if (ExtObj is Nullable) return 0;
+            if (ExtObj == null) return 0;
             double thePrice = 0;
 
             MethodInfo MethodObj = TypeObj.GetMethod("GetPrice");
@@ -56,7 +56,7 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
         /// </summary>
         public double GetValidQuantity(string CodyCode)
         {
-            if (ExtObj is Nullable) return 0;
+            if (ExtObj == null) return 0;
             
             double thedblValidQuantity = 0;
 
