@@ -147,6 +147,8 @@ namespace Misc.Tests
             UFIDA.U8.AA.MELRITRA.MA.Framework.PlugIn none = new UFIDA.U8.AA.MELRITRA.MA.Framework.PlugIn(business.ILogin, "");
             Assert.Equal(0, none.GetPirce("A01", "", "", "", "", "", "", "", "", "", "", "C01", 2));
             Assert.Equal(0, none.GetValidQuantity("A01"));
+            // A name that is no .NET type is taken as a COM ProgID; Mono has no ProgID lookup.
+            Assert.Throws<NotImplementedException>(() => new UFIDA.U8.AA.MELRITRA.MA.Framework.PlugIn(business.ILogin, "HY_KU_Inventory.clsDotNetInteface"));
 
             Exec("INSERT INTO accinformation (cSysID, cName, cValue, cDefault) VALUES (N'KU', N'PARAM_KU_GetPrice_DLL', N'HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory', NULL)");
             Exec("INSERT INTO accinformation (cSysID, cName, cValue, cDefault) VALUES (N'KU', N'PARAM_KU_GetValidQuantity_DLL', N'HY_KU_Inventory.clsDotNetInteface, HY_KU_Inventory', NULL)");

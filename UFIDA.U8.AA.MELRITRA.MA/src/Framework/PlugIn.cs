@@ -12,8 +12,8 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
         object ExtLogin;
 
         /// <summary>
-        /// The type name is resolved from the configured string. COM types are created through
-        /// their ProgID, and others are created directly.
+        /// The type name is resolved from the configured string. A name that is no .NET type, or a
+        /// COM type, is created through its ProgID, and others are created directly.
         /// </summary>
         public PlugIn(object Login, string fldassembly)
         {
@@ -22,9 +22,10 @@ namespace UFIDA.U8.AA.MELRITRA.MA.Framework
             if (fldassembly != "")
             {
                 TypeObj = Type.GetType(fldassembly);
-                if (TypeObj.IsCOMObject)
+                if (TypeObj == null || TypeObj.IsCOMObject)
                 {
                     ExtObj = Activator.CreateInstance(Type.GetTypeFromProgID(fldassembly));
+                    if (TypeObj == null) TypeObj = ExtObj.GetType();
                 }
                 else
                 {
