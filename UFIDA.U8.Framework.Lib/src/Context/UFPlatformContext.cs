@@ -206,7 +206,7 @@ namespace UFIDA.U8.Framework.Lib.Context
                     if (result.Auditor == null || result.Auditor.AuditorId == null)
                     {
                         AuditorContext temp = GetAuditorFromToken(Token);
-                        // An auditor whose AuditorId is null would throw on Length here.
+                        // An auditor element with no id attribute would throw on Length here.
                         if (temp == null || temp.AuditorId.Length == 0)
                         {
                             UserData tempUserData = GetLoginInfoFromUI(Token);
@@ -394,11 +394,9 @@ namespace UFIDA.U8.Framework.Lib.Context
                     reader.XmlResolver = null;
                     while (reader.Read())
                     {
-                        // A fresh object is made on every node read, so XML with no auditor
-                        // element still returns an empty AuditorContext whose AuditorId is null.
-                        result = new AuditorContext();
                         if ((reader.NodeType == XmlNodeType.Element) && (reader.LocalName == "auditor"))
                         {
+                            result = new AuditorContext();
                             result.AuditorId = reader.GetAttribute("id");
                             result.AuditorName = reader.GetAttribute("name");
                             break;
