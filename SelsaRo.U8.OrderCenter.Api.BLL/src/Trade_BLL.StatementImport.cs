@@ -44,11 +44,11 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             if (_11Last == "9")
             {
                 int index = GetIndexValueForSF(currentNo, 10);
-                string tIndex = Mid(currentNo, index, 1);
                 if (index == 0)
                 {
                     return "";
                 }
+                string tIndex = Mid(currentNo, index, 1);
                 switch (index)
                 {
 
@@ -300,7 +300,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 		private string Mid(string param, int startIndex, int length)
 		{
 			//substring函数的实现，截取字符串，指定开始位置及长度
-			string result = param.Substring(startIndex, length);
+			string result = param.Substring(startIndex - 1, length);
 			return result;
 		}
 		
@@ -313,7 +313,7 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
 		private string Mid(string param, int startIndex)
 		{
 			//substring函数的实现，截取字符串，指定开始位置
-			string result = param.Substring(startIndex);
+			string result = param.Substring(startIndex - 1);
 			return result;
 		}
 

@@ -25,6 +25,18 @@ namespace OrderCenter.Tests
             Assert.Equal(1, ok.Result);
         }
 
+        // Waybill numbers typed in from a start number: the next SF number carries its check digit.
+        [Fact]
+        public void DistributeBillGivesTheTradesWaybillNumbers()
+        {
+            site.Exec("insert into EB_ExpressCo (OID, cCompanyCode) values (741, 'SF')");
+            long a = site.Trade("WB-1", 741, "Effective", "I-1", 1, 10);
+            Reply typed = site.Call("DistributeBill", new { iExCodeSrc = "0", StartNo = "444000000019", cExpressCoID = "741", cCompanyCode = "SF", shipAutoDic = site.Stamps(a) });
+            Assert.Equal(true, typed.Result);
+            Assert.Equal("444000000019", site.Scalar("select cExpressCode from EB_Trade where autoID = " + a));
+            Assert.Equal("444000000028", site.Scalar("select cStartExpressCode from EB_ExpressCo where OID = 741"));
+        }
+
         [Fact]
         public void ReCalcTradeWeightSumsTheLinesQuantitiesTimesTheItemsWeights()
         {
