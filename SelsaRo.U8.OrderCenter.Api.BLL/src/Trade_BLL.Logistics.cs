@@ -376,6 +376,7 @@ group by cexpresscode) aa where ishipcount > iexpresscount";
                                 return false;
                             }
                             err = "成功分配 " + UploadCount.ToString() + " 张，失败 " + UploadFCount.ToString() + " 张。可在错误日志节点查询具体失败订单的错误信息。";
+                            return true;
                             }
                             catch (Exception ex)
                             {
@@ -511,6 +512,7 @@ group by cexpresscode) aa where ishipcount > iexpresscount";
                             return false;
                         }
                         err = "成功分配 " + UploadCount.ToString() + " 张，失败 " + UploadFCount.ToString() + " 张。可在错误日志节点查询具体失败订单的错误信息。";
+                        return true;
                         }
                         catch (Exception ex)
                         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using PlatformStandIns;
 using Xunit;
 
 namespace OrderCenter.Tests
@@ -25,7 +26,8 @@ namespace OrderCenter.Tests
             Assert.Equal(1, ok.Result);
         }
 
-        // Waybill numbers typed in from a start number: the next SF number carries its check digit.
+        // Waybill numbers typed in from a start number (the next SF number carries its check digit), or
+        // ordered from the courier's own service (the SF stand-in).
         [Fact]
         public void DistributeBillGivesTheTradesWaybillNumbers()
         {
@@ -35,6 +37,21 @@ namespace OrderCenter.Tests
             Assert.Equal(true, typed.Result);
             Assert.Equal("444000000019", site.Scalar("select cExpressCode from EB_Trade where autoID = " + a));
             Assert.Equal("444000000028", site.Scalar("select cStartExpressCode from EB_ExpressCo where OID = 741"));
+
+            SfServer sf = new SfServer { NextMailNo = 444000000101 };
+            sf.Shops.Add(new PlatformShop { AppKey = "SZ0001", AppSecret = "checkword" });
+            sf.CityCodes["深圳市"] = "755";
+            sf.CityCodes["北京市"] = "010";
+            sf.Start();
+            site.Exec("insert into EB_Switch_ExCoSetting (ccompanycode, bsystem, cUrl, cusercode, cpassword, ccustid, ccity, ccompany, ccontact, caddress) values ('SF', 0, '" + sf.Url + "', 'SZ0001', 'checkword', '7550000001', N'深圳市', N'茶具店', N'李四', N'科技园1号')");
+            site.Exec("insert into EB_Shop (OID, cShopName, cEBPlatform) values (741, 'Shop 741', 'TOP'); insert into EB_Switch_ShopSetting (iShopID) values (741); insert into EB_WlbPlatChannels (cEBPlatForm, channels) values ('TOP', 'TB')");
+            long b = site.Trade("WB-2", 741, "Effective", "I-1", 1, 10);
+            site.Exec("update EB_Trade set receiver_name = N'张三', receiver_city = N'北京市', receiver_address = N'长安街1号' where autoID = " + b);
+            Reply ordered = site.Call("DistributeBill", new { iExCodeSrc = "2", cExpressCoID = "741", cCompanyCode = "SF", shipAutoDic = site.Stamps(b), shipIDs = new[] { "741" } });
+            sf.Stop();
+            Assert.StartsWith("成功分配 1 张，失败 0 张", ordered.Err);
+            Assert.Equal(true, ordered.Result);
+            Assert.Equal("444000000101", site.Scalar("select cExpressCode from EB_Trade where autoID = " + b));
         }
 
         [Fact]
