@@ -247,9 +247,9 @@ namespace SelsaRo.U8.OrderCenter.Api.BLL
             foreach (string autoIDTemp in autoIDs)
             {
                 autoid = autoIDTemp;
-                if (exshipCodes.Keys.Contains(autoid))
+                if (exautoCodes.Keys.Contains(autoid))
                 {
-                    cExpressCode = exshipCodes[autoid];
+                    cExpressCode = exautoCodes[autoid];
                     sb.Append(" update EB_Trade set cExpressCode = N'" + EscapeSqlLiteral(cExpressCode) + "' where autoID = '" + EscapeSqlLiteral(autoid) + "';");
                     sb.Append("delete from  EB_Expresslist where parentid in ( select autoid from eb_trade  where autoID = '" + EscapeSqlLiteral(autoid) + "');");
                     sb.Append(" insert into EB_Expresslist(parentid,cexpresscode,iweight,cweighter,tid,ismain) select autoid,'" + EscapeSqlLiteral(cExpressCode) + "', '','',tid,1 from eb_trade  where autoID = '" + EscapeSqlLiteral(autoid) + "';");
