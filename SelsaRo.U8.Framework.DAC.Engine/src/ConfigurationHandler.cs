@@ -358,6 +358,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 						default:
 							break;
 					}
+				}
 				
 					Debug.Assert(cmndParaMD.Name != ""
 									, strFormat
@@ -367,11 +368,8 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 					// skipped rather than replacing it.
 					if (!sqlUnitSchema.CommandParameterMetadataMap.ContainsKey(cmndParaMD.Name))
 					{
-						// The metadata object is stored before all of its attributes are read, so
-						// attributes read later still change the stored entry.
 						sqlUnitSchema.CommandParameterMetadataMap.Add(cmndParaMD.Name, cmndParaMD);
 					}
-				}
 
 				if (cmndParaMD.Default != null)
 				{

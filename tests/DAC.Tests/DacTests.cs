@@ -143,6 +143,18 @@ namespace DAC.Tests
             {
                 env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsByCode' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.ByCode'");
             }
+
+            // Parameters whose Name is not their first attribute are keyed by that name.
+            env.AddFramework("Items.Between", "QUERY", ("SELECT", "Q_ItemsBetween", "SELECT cCode FROM Items WHERE iQty BETWEEN @Low AND @High",
+                DacFixture.Schema("QUERY", "SELECT", null, "<CommandParameter Type=\"Int32\" Name=\"@Low\" /><CommandParameter Type=\"Int32\" Name=\"@High\" />"), 0));
+            try
+            {
+                Assert.Equal(new[] { "@High", "@Low" }, Keys(DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.Between", env.Context))));
+            }
+            finally
+            {
+                env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsBetween' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.Between'");
+            }
         }
 
         [Fact]
