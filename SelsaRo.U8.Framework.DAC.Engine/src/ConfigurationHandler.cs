@@ -155,9 +155,9 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 		{
 			foreach (XmlNode node in parametersNodeList)
 			{
-				// The "as" cast leaves non-element nodes such as comments null, and LocalName is
-				// then read on null.
+				// Non-element nodes such as comments are passed over.
 				XmlElement eleChild = node as XmlElement;
+				if (eleChild == null) continue;
 				if (eleChild.LocalName == "ControlParameters")
 				{
 					XmlNodeList nlControlParameters = eleChild.ChildNodes;

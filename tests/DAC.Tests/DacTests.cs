@@ -155,6 +155,18 @@ namespace DAC.Tests
             {
                 env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsBetween' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.Between'");
             }
+
+            // A comment beside the parameter lists is passed over.
+            env.AddFramework("Items.Noted", "QUERY", ("SELECT", "Q_ItemsNoted", "SELECT cCode FROM Items WHERE iQty >= @MinQty",
+                DacFixture.Schema("QUERY", "SELECT", null, "<CommandParameter Name=\"@MinQty\" Type=\"Int32\" />").Replace("<CommandParameters>", "<!-- by quantity --><CommandParameters>"), 0));
+            try
+            {
+                Assert.Equal(new[] { "@MinQty" }, Keys(DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.Noted", env.Context))));
+            }
+            finally
+            {
+                env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsNoted' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.Noted'");
+            }
         }
 
         [Fact]
