@@ -80,9 +80,8 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 					, sFrameworkType));
 				
 				sqlUnitSchema = new SQLUnitSchema();
-				// Only the first child node is read; a leading comment or whitespace node makes
-				// this null.
-				XmlElement sqlUnitElement = sqlFrameworkElement.ChildNodes[0] as XmlElement;
+				// Only the first child element is read; comments before it are passed over.
+				XmlElement sqlUnitElement = sqlFrameworkElement.SelectSingleNode("*") as XmlElement;
 				
 				if (sFrameworkType == FrameworkUnitType.PERSIST.ToString())
 				{
@@ -189,6 +188,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 			ControlParameterMetadata cntrlParaMD = null;
 			foreach(XmlNode controlParameterNode in controlParameterNodeList)
 			{
+				if (!(controlParameterNode is XmlElement)) continue;
 				cntrlParaMD = new ControlParameterMetadata();
 				
 				string attrValue  = "";
@@ -252,6 +252,7 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 			CommandParameterMetadata cmndParaMD = null;
 			foreach(XmlNode commandParameterNode in commandParameterNodeList)
 			{
+				if (!(commandParameterNode is XmlElement)) continue;
 				cmndParaMD = new CommandParameterMetadata();
 				
 				string attrValue  = "";

@@ -156,9 +156,10 @@ namespace DAC.Tests
                 env.Sql.Execute(DacFixture.LibDb, "DELETE FROM SQLLibrary WHERE SQLID = 'Q_ItemsBetween' DELETE FROM SQLFrameworkLibrary WHERE FrameworkID = 'Items.Between'");
             }
 
-            // A comment beside the parameter lists is passed over.
+            // Comments before the SQL element, beside the parameter lists and among the parameters are passed over.
             env.AddFramework("Items.Noted", "QUERY", ("SELECT", "Q_ItemsNoted", "SELECT cCode FROM Items WHERE iQty >= @MinQty",
-                DacFixture.Schema("QUERY", "SELECT", null, "<CommandParameter Name=\"@MinQty\" Type=\"Int32\" />").Replace("<CommandParameters>", "<!-- by quantity --><CommandParameters>"), 0));
+                DacFixture.Schema("QUERY", "SELECT", "<!-- rows --><ControlParameter Name=\"Top\" Type=\"Int32\" />", "<!-- lower bound --><CommandParameter Name=\"@MinQty\" Type=\"Int32\" />")
+                    .Replace("<CommandParameters>", "<!-- by quantity --><CommandParameters>").Replace("<SQL ", "<!-- items --><SQL "), 0));
             try
             {
                 Assert.Equal(new[] { "@MinQty" }, Keys(DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.Noted", env.Context))));
