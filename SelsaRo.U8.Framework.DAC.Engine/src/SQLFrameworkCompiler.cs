@@ -61,12 +61,16 @@ namespace SelsaRo.U8.Framework.DAC.Engine
 		{
 			CodeTemplate template = Compile(commandCstText, sCommandPath, sCommandFile);
 
-			// With no control values, the template renders with whatever property values it
-			// already has.
+			// With no control values, a new instance of the template renders with its declared
+			// defaults, not with the values an earlier call set on the cached instance.
 			if (cntrlParaFromHt.Count != 0 )
 			{
 				ControlParameterAssigner.ReplaceControlParameter(commandCstText
 					, template, cntrlParaFromHt);
+			}
+			else
+			{
+				template = Activator.CreateInstance(template.GetType()) as CodeTemplate;
 			}
 			string sqlText = this.Render(template);
 			

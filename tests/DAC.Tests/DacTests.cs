@@ -73,6 +73,11 @@ namespace DAC.Tests
             string sql = ((QuerySQLFramework)second).QuerySQLUnit.SQLText;
             Assert.Equal("SELECT TOP 2 cCode, iQty FROM Items WHERE iQty >= @MinQty ORDER BY iQty DESC", sql.Trim());
 
+            // No control values: the template's own defaults (none declared), not the last call's values.
+            SQLFramework plain = DACController.GetCurrentQuerySQLFramework("Items.Top", env.Context);
+            DACController.EvolveSQLFramework(ref plain);
+            Assert.Equal("SELECT TOP 0 cCode, iQty FROM Items WHERE iQty >= @MinQty ORDER BY", ((QuerySQLFramework)plain).QuerySQLUnit.SQLText.Trim());
+
             var codes = new List<string>();
             using (IDataReader r = DACController.CultivateReader(sql, CommandType.Text, new Hashtable { { "@MinQty", 0 } },
                 DACController.MineCommandParameters(DACController.GetCurrentQuerySQLFrameworkSchema("Items.Top", env.Context)), env.Context))
