@@ -49,22 +49,16 @@ namespace SelsaRo.U8.Framework.U8Plugin
 		/// <returns>绝对路径</returns>
 		public static string GetAbsolutionPath(string path)
 		{
-			// Relative paths are resolved by temporarily changing the process-wide current
-			// directory, and the original is restored afterwards. Other threads see the change
-			// while it lasts, and an exception leaves it unrestored.
-			string savedDirectory = Directory.GetCurrentDirectory();
-			Directory.SetCurrentDirectory(GetAppStartPath());
-
-			FileInfo fi = new FileInfo( path );			
+			// Relative paths are combined with the start path, leaving the process-wide current
+			// directory as it is; an absolute path is kept as given.
+			FileInfo fi = new FileInfo( Path.Combine( GetAppStartPath(), path ) );
 			if( !fi.Exists )
 			{
 				// If the file is not found under the start path, the folder of this assembly is
 				// tried. The path is returned even if the file is missing there too.
-				Directory.SetCurrentDirectory( GetAssemlbyBasePath( typeof(PluginConfiger).Assembly ) );
-				fi = new FileInfo(path);
+				fi = new FileInfo( Path.Combine( GetAssemlbyBasePath( typeof(PluginConfiger).Assembly ), path ) );
 			}
 			string fullPath = fi.FullName;
-			Directory.SetCurrentDirectory(savedDirectory);
 			
 			return fullPath ;
 		}

@@ -110,5 +110,26 @@ namespace SecurityCommon.Tests
             Assert.Throws<FormatException>(() => container.SetParameterValue("qty", "five"));
             Assert.Throws<FormatException>(() => container.SetParameterValue("doc", "<order"));
         }
+
+        /// <summary>A relative path resolves beside the part when the start folder lacks it; the current directory stays, also when a unit names no file.</summary>
+        [Fact]
+        public void RelativePathsResolveWithoutMovingTheCurrentDirectory()
+        {
+            string saved = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                string here = Directory.GetCurrentDirectory();
+                string beside = Path.GetDirectoryName(typeof(IOHelper).Assembly.Location);
+                Assert.Equal(Path.Combine(beside, "SelsaRo.U8.Framework.U8Plugin.config"), IOHelper.GetAbsolutionPath(".\\SelsaRo.U8.Framework.U8Plugin.config"));
+                Assert.Equal(Path.Combine(dir, "unit1.xml"), IOHelper.GetAbsolutionPath(Path.Combine(dir, "unit1.xml")));
+                try { IOHelper.GetAbsolutionPath(""); } catch (ArgumentException) { }
+                Assert.Equal(here, Directory.GetCurrentDirectory());
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(saved);
+            }
+        }
     }
 }
