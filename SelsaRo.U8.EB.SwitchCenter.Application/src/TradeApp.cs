@@ -2273,22 +2273,17 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                     TidList.Remove(DBHelper.ReadString(rd, "order_id"));
                     TidList.Add(DBHelper.ReadString(rd, "order_id"));
                 }
-                if (TidList.Count == 0)
-                {
-                    LoggerUtils.Logger("****GetReturnXml方法-NoData");
-                    rd.Close();
-                    DBContext.DisposeCmd(cmd);
-                    cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
-                    cmd.ExecuteScalar();
-                    DBContext.DisposeCmd(cmd);
-                    return GetReturnXml("NoData", TidList.Count, "");
-                }
                 rd.Close();
                 DBContext.DisposeCmd(cmd);
                 //delete临时数据
                 cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
                 cmd.ExecuteScalar();
                 DBContext.DisposeCmd(cmd);
+                if (TidList.Count == 0)
+                {
+                    LoggerUtils.Logger("****GetReturnXml方法-NoData");
+                    return GetReturnXml("NoData", TidList.Count, "");
+                }
                 xmluserds = null;
                 StringBuilder xmldetails = new StringBuilder();
                 xmldetails.Append("<tradedetail>");
@@ -2525,22 +2520,17 @@ namespace SelsaRo.U8.EB.SwitchCenter.Application
                     TidList.Remove(DBHelper.ReadString(rd, "tid"));
                     TidList.Add(DBHelper.ReadString(rd, "tid"));
                 }
-                if (TidList.Count == 0)
-                {
-                    LoggerUtils.Logger("****GetReturnXml方法-NoData");
-                    rd.Close();
-                    DBContext.DisposeCmd(cmd);
-                    cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
-                    cmd.ExecuteScalar();
-                    DBContext.DisposeCmd(cmd);
-                    return GetReturnXml("NoData", TidList.Count, "");
-                }
                 rd.Close();
                 DBContext.DisposeCmd(cmd);
                 //delete临时数据
                 cmd = DBContext.NewCmdforDownload("drop table  " + downloadTablename + " ");
                 cmd.ExecuteScalar();
                 DBContext.DisposeCmd(cmd);
+                if (TidList.Count == 0)
+                {
+                    LoggerUtils.Logger("****GetReturnXml方法-NoData");
+                    return GetReturnXml("NoData", TidList.Count, "");
+                }
                 xmluserds = null;
                 StringBuilder xmldetails = new StringBuilder();
                 xmldetails.Append("<tradedetail>");
