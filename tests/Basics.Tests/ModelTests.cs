@@ -7,6 +7,9 @@ using SelsaRo.U8.Framework.Memento;
 using SelsaRo.U8.OrderCenter.Api.Common;
 using Xunit;
 
+// Mono 6.8 sometimes crashes the test host when test classes start their first tests at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Basics.Tests
 {
     public class ModelTests

@@ -8,6 +8,8 @@ using SqlServerStandIn;
 using TalvaLor.U8.U8M.ForEBImpl;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Bom.Tests
 {
     /// <summary>The SQL Server stand-in with the host's BOM tables, and a signed-in user of its account.</summary>

@@ -6,6 +6,8 @@ using U8.HY.Common.U8Login;
 using U8LoginAgent;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace LoginHelpers.Tests
 {
     /// <summary>

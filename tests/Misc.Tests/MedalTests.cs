@@ -9,6 +9,8 @@ using UFIDA.U8.AA.MELRITRA.MA.Biz.Business;
 using UFIDA.U8.AA.MELRITRA.MA.Biz.RevokeVb;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Misc.Tests
 {
     /// <summary>030: the handlers the host calls, signed in through the sign-in stand-in, on the SQL Server stand-in.</summary>

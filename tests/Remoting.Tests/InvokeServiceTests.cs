@@ -13,6 +13,8 @@ using SelsaRo.U8.Framework.Login.UI;
 using SelsaRo.U8.Framework.ServiceMarkable;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Remoting.Tests
 {
     public interface IEchoService

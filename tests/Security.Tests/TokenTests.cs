@@ -6,6 +6,8 @@ using System.Xml;
 using selsaro.ElveTor.securityAndCreditIdentity;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Security.Tests
 {
     // Jobs 1 and 2 of 026: a caller type marked with a Guid creates the signed token; the

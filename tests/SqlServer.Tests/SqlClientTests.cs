@@ -4,6 +4,8 @@ using System.Data.SqlClient;
 using SqlServerStandIn;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SqlServer.Tests
 {
     /// <summary>The SqlClient path every database job rests on, against the SQL Server stand-in.</summary>
