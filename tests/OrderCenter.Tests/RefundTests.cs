@@ -53,6 +53,11 @@ namespace OrderCenter.Tests
             });
             Assert.Equal("", edit.Err);
             Assert.Equal("call back", site.Scalar("select cMemo from EB_RefundOrder where AutoID = " + id));
+            // A deleted exchange line is removed too.
+            site.Exec("insert into EB_RefundDetails (ParentID, cItemOID, bExchangeFlag) values (" + id + ", 'I-X', 1)");
+            string ex = site.Scalar("select AutoID from EB_RefundDetails where cItemOID = 'I-X' and ParentID = " + id).ToString();
+            Assert.Equal("", site.Call("SaveRefundOrder", new { cAction = "update", AutoidUtfsDic = Stamps(id), Deleted = new[] { new { autoid = ex, bexchangeflag = "1" } } }).Err);
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundDetails where AutoID = " + ex)));
         }
 
         [Fact]
