@@ -379,7 +379,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
  declare @PageSize int;
  set @pagesize = {0};
  set @pagecurrent = {1}
-; select identity(int,1,1) as ID_galAxylcw,{2} as KeyField,{7} into {3} from {4} {5} {6} 
+; select identity(int,1,1) as ID_galAxylcw,{2} as KeyField into {3} from {4} {5} {6} 
  select @RecordCount = count(0) from {3} 
  set @PageCount = ceiling(convert(float,@RecordCount)/@PageSize) 
  set @PageCurrent = @PageCurrent ; if @PageCurrent <> 0 

@@ -469,7 +469,7 @@ namespace UFIDA.U8.HR.Framework.DbAccess
             {
                 string tableName = "#tmphrpage" + System.Guid.NewGuid().ToString().Replace("-", "_");
                 sqlStr = string.Format(" declare @RecordCount int;declare @PageCount int;\n declare @PageCurrent int;\n declare @PageSize int;\n set @pagesize = {0};\n set @pagecurrent = {1}\n;" +
-                        " select identity(int,1,1) as ID_galAxylcw,{2} as KeyField,{7} into {3} from {4} {5} {6} \n" +
+                        " select identity(int,1,1) as ID_galAxylcw,{2} as KeyField into {3} from {4} {5} {6} \n" +
                         " select @RecordCount = count(0) from {3} \n" +
                         " set @PageCount = ceiling(convert(float,@RecordCount)/@PageSize) \n" +
                         " set @PageCurrent = @PageCurrent ; if @PageCurrent <> 0 \n" +

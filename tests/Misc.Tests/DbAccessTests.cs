@@ -61,6 +61,8 @@ namespace Misc.Tests
             // Page size and index 0: all rows, without a filter or an order when none is given.
             Assert.Equal(7, session.GetDataTable("cPsn_Num", "hr_hi_person", "", "cPsn_Num", "", 0, 0).Rows.Count);
             Assert.Equal(new[] { "P07" }, Column(session.GetDataTableByNewFrom("", "", "cPsn_Num", "hr_hi_person", "iSalary > 6000", "cPsn_Num", "", 0, 0)));
+            Assert.Equal(new[] { "P04", "P05" }, Column(session.GetDataTableByNewFrom("", "", "cPsn_Num, cPsn_Name", "hr_hi_person", "iSalary > 1000", "cPsn_Num", "cPsn_Num", 2, 2)));
+            Assert.Equal(new[] { "P04", "P05" }, Column(DbSessionFactory.CreateDbSession(conn, false).GetDataTableByNewFrom("", "", "cPsn_Num, cPsn_Name", "hr_hi_person", "iSalary > 1000", "cPsn_Num", "cPsn_Num", 2, 2)));
             Assert.Equal(7, DbSessionFactory.CreateDbSession(conn, false).GetDataTable("cPsn_Num", "hr_hi_person", "", "cPsn_Num", "", 0, 0).Rows.Count);
             session.Close();
         }
