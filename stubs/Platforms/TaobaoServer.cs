@@ -63,6 +63,7 @@ namespace PlatformStandIns
                     case "taobao.fenxiao.distributors.get": return DistributorsGet(p);
                     case "taobao.fenxiao.orders.get": return FenxiaoOrdersGet(p);
                     case "taobao.fenxiao.dealer.requisitionorder.get": return RequisitionOrdersGet(p);
+                    case "taobao.fenxiao.refund.query": return FenxiaoRefundQuery(p);
                     case "alipay.user.accountreport.get": return AccountReportGet(p);
                     default: return Error("22", "Invalid method", "", "");
                 }
@@ -727,6 +728,41 @@ namespace PlatformStandIns
             }
             sb.Append("</dealer_orders><total_results>").Append(found.Count).Append("</total_results>");
             return sb.Append("</fenxiao_dealer_requisitionorder_get_response>").ToString();
+        }
+
+        /// <summary>
+        /// The supplier's distributor refunds modified in the range, one page; their Status holds the
+        /// numeric refund_status of the distributor refunds (1, 2, 3, 4, 5, ...).
+        /// </summary>
+        private string FenxiaoRefundQuery(NameValueCollection p)
+        {
+            DateTime start, end;
+            if (!TryTime(p["start_date"], out start)) return Missing("start_date");
+            if (!TryTime(p["end_date"], out end)) return Missing("end_date");
+            int pageNo = Page(p, "page_no", 1), pageSize = Page(p, "page_size", 50);
+            List<PlatformRefund> found = Refunds.FindAll(r => r.Modified >= start && r.Modified <= end);
+            found.Sort((a, b) => a.Modified.CompareTo(b.Modified));
+            StringBuilder sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"utf-8\" ?><fenxiao_refund_query_response><refund_list list=\"true\">");
+            for (int i = (pageNo - 1) * pageSize; i < found.Count && i < pageNo * pageSize; i++)
+            {
+                PlatformRefund r = found[i];
+                sb.Append("<refund_detail>");
+                Append(sb, "sub_order_id", r.Oid);
+                Append(sb, "purchase_order_id", r.Tid);
+                Append(sb, "refund_status", r.Status);
+                Append(sb, "distributor_nick", r.BuyerNick);
+                Append(sb, "supplier_nick", "");
+                Append(sb, "refund_create_time", Time(r.Created));
+                Append(sb, "refund_fee", Money(r.RefundFee));
+                Append(sb, "pay_sup_fee", Money(r.Payment));
+                Append(sb, "refund_reason", r.Reason);
+                Append(sb, "refund_desc", r.Desc);
+                Append(sb, "is_return_goods", r.HasGoodReturn ? "true" : "false");
+                Append(sb, "modified", Time(r.Modified));
+                sb.Append("</refund_detail>");
+            }
+            sb.Append("</refund_list><total_results>").Append(found.Count).Append("</total_results>");
+            return sb.Append("</fenxiao_refund_query_response>").ToString();
         }
 
         /// <summary>The seller's Alipay records created in the range (at most 7 days), of the type when given, one page.</summary>

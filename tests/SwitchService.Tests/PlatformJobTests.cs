@@ -163,6 +163,19 @@ namespace SwitchService.Tests
                 // Taobao's agent has no confirmation: it throws as its other unsupported calls do.
                 Exception confirm = Assert.Throws<NullReferenceException>(() => client.RefundConfirm(shops.Token, "<QryParas>" + Shop11 + "<tid>T1</tid></QryParas>"));
                 Assert.Contains("TaobaoAgent", confirm.StackTrace);
+
+                // A supplier shop reads distributor refunds, 50 a page: one on page 2 also takes its sub-order id as refund_id.
+                shops.Execute("update EB_Shop set bFenxiao = 1 where OID = 11");
+                for (int i = 1; i <= 51; i++)
+                {
+                    PlatformRefund f = refund("F" + i, "1", "2024-06-01 10:" + i.ToString("00") + ":00");
+                    f.Oid = "S" + i;
+                    shops.Taobao.Refunds.Add(f);
+                }
+                XmlDocument fenxiao = Xml(client.GetRefunds(shops.Token, "<QryParas>" + Shop11
+                    + "<start_modified>2024-06-01 00:00:00</start_modified><end_modified>2024-06-02 00:00:00</end_modified></QryParas>"));
+                Assert.Equal(51, fenxiao.SelectNodes("/refunds/refund").Count);
+                Assert.Equal("S51", fenxiao.SelectSingleNode("/refunds/refund[oid='S51']/refund_id").InnerText);
             }
         }
 

@@ -1773,7 +1773,7 @@ namespace SelsaRo.U8.EB.SwitchCenter.Infrastructure.Data.SvcAgent.Taobao
                             Refund refund = new Refund();
                             refund.tXmlRefund = refundNode.OuterXml;
                             RefundForXml refundForXml = new RefundForXml();
-                            refundForXml.refund_id = System.Guid.NewGuid().ToString();
+                            refundForXml.refund_id = XmlHelper.GetNodeValue(refundNode, "sub_order_id");
                             refundForXml.tid = XmlHelper.GetNodeValue(refundNode, "purchase_order_id");
                             refundForXml.title = "";
                             refundForXml.buyer_nick = XmlHelper.GetNodeValue(refundNode, "distributor_nick");
