@@ -53,11 +53,13 @@ namespace OrderCenter.Tests
             });
             Assert.Equal("", edit.Err);
             Assert.Equal("call back", site.Scalar("select cMemo from EB_RefundOrder where AutoID = " + id));
-            // A deleted exchange line is removed too.
+            // Deleted lines are removed, an exchange line too; the trade of a deleted refund line is released.
             site.Exec("insert into EB_RefundDetails (ParentID, cItemOID, bExchangeFlag) values (" + id + ", 'I-X', 1)");
             string ex = site.Scalar("select AutoID from EB_RefundDetails where cItemOID = 'I-X' and ParentID = " + id).ToString();
-            Assert.Equal("", site.Call("SaveRefundOrder", new { cAction = "update", AutoidUtfsDic = Stamps(id), Deleted = new[] { new { autoid = ex, bexchangeflag = "1" } } }).Err);
-            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundDetails where AutoID = " + ex)));
+            string line = site.Scalar("select AutoID from EB_RefundDetails where cItemOID = 'I-1' and ParentID = " + id).ToString();
+            Assert.Equal("", site.Call("SaveRefundOrder", new { cAction = "update", AutoidUtfsDic = Stamps(id), Deleted = new[] { new { autoid = ex, bexchangeflag = "1" }, new { autoid = line, bexchangeflag = "0" } } }).Err);
+            Assert.Equal(0L, Convert.ToInt64(site.Scalar("select count(*) from EB_RefundDetails where ParentID = " + id)));
+            Assert.Equal(1L, Convert.ToInt64(site.Scalar("select count(*) from EB_OperationLog where action = N'自动解挂' and orderid = " + t)));
         }
 
         [Fact]
